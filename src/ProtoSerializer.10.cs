@@ -259,7 +259,7 @@ namespace proto
                             token_ = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each Res is read into a new object, so two outputs on the wire
                             // always give two separate elements.
-                            Res v = Read(null, source);
+                            Res v = Read((Res)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token_, source);
                             list2.Add(v);
                         }
@@ -527,7 +527,7 @@ namespace proto
                         ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each land entry is decoded into its own new FarmLand; entries are never
                         // merged.
-                        FarmLand item = Read(null, source);
+                        FarmLand item = Read((FarmLand)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token_, source);
                         list2.Add(item);
                     }
@@ -810,16 +810,16 @@ namespace proto
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance);
                     break;
-                case FEED_ATTR.FA_NUTRIENT:
+                case FEED_ATTR.FEED_HP:
                     ProtoBuf.ProtoWriter.WriteInt32((int)instance, writer);
                     break;
-                case FEED_ATTR.FA_STAR:
+                case FEED_ATTR.FEED_ATTACK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)instance, writer);
                     break;
-                case FEED_ATTR.FA_FEED_MATERIAL:
+                case FEED_ATTR.FEED_DEFENSE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)instance, writer);
                     break;
-                case FEED_ATTR.FA_FEED_PRODUCT:
+                case FEED_ATTR.FEED_SPEED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)instance, writer);
                     break;
             }
@@ -838,17 +838,17 @@ namespace proto
                 default:
                     writer.ThrowEnumException(typeof(FEED_ATTR), value);
                     break;
-                case (int)FEED_ATTR.FA_NUTRIENT:
-                    result = FEED_ATTR.FA_NUTRIENT;
+                case (int)FEED_ATTR.FEED_HP:
+                    result = FEED_ATTR.FEED_HP;
                     break;
-                case (int)FEED_ATTR.FA_STAR:
-                    result = FEED_ATTR.FA_STAR;
+                case (int)FEED_ATTR.FEED_ATTACK:
+                    result = FEED_ATTR.FEED_ATTACK;
                     break;
-                case (int)FEED_ATTR.FA_FEED_MATERIAL:
-                    result = FEED_ATTR.FA_FEED_MATERIAL;
+                case (int)FEED_ATTR.FEED_DEFENSE:
+                    result = FEED_ATTR.FEED_DEFENSE;
                     break;
-                case (int)FEED_ATTR.FA_FEED_PRODUCT:
-                    result = FEED_ATTR.FA_FEED_PRODUCT;
+                case (int)FEED_ATTR.FEED_SPEED:
+                    result = FEED_ATTR.FEED_SPEED;
                     break;
             }
             return result;
@@ -871,16 +871,16 @@ namespace proto
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, num);
                         break;
-                    case FEED_ATTR.FA_NUTRIENT:
+                    case FEED_ATTR.FEED_HP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
                         break;
-                    case FEED_ATTR.FA_STAR:
+                    case FEED_ATTR.FEED_ATTACK:
                         ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
                         break;
-                    case FEED_ATTR.FA_FEED_MATERIAL:
+                    case FEED_ATTR.FEED_DEFENSE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
                         break;
-                    case FEED_ATTR.FA_FEED_PRODUCT:
+                    case FEED_ATTR.FEED_SPEED:
                         ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
                         break;
                 }
@@ -924,17 +924,17 @@ namespace proto
                                 default:
                                     source.ThrowEnumException(typeof(FEED_ATTR), readInt);
                                     break;
-                                case (int)FEED_ATTR.FA_NUTRIENT:
-                                    type = FEED_ATTR.FA_NUTRIENT;
+                                case (int)FEED_ATTR.FEED_HP:
+                                    type = FEED_ATTR.FEED_HP;
                                     break;
-                                case (int)FEED_ATTR.FA_STAR:
-                                    type = FEED_ATTR.FA_STAR;
+                                case (int)FEED_ATTR.FEED_ATTACK:
+                                    type = FEED_ATTR.FEED_ATTACK;
                                     break;
-                                case (int)FEED_ATTR.FA_FEED_MATERIAL:
-                                    type = FEED_ATTR.FA_FEED_MATERIAL;
+                                case (int)FEED_ATTR.FEED_DEFENSE:
+                                    type = FEED_ATTR.FEED_DEFENSE;
                                     break;
-                                case (int)FEED_ATTR.FA_FEED_PRODUCT:
-                                    type = FEED_ATTR.FA_FEED_PRODUCT;
+                                case (int)FEED_ATTR.FEED_SPEED:
+                                    type = FEED_ATTR.FEED_SPEED;
                                     break;
                             }
 
@@ -1029,7 +1029,7 @@ namespace proto
                             ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null means every element is a fresh object. Entries of the
                             // repeated field never merge into each other or into earlier ones.
-                            Item item = Read(null, source);
+                            Item item = Read((Item)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token_, source);
                             list2.Add(item);
                         }

@@ -82,13 +82,13 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
 // of writing an arbitrary integer.
 switch (val7)
 {
-case SEX.UNKNOWN:
+case SEX.MALE:
 ProtoBuf.ProtoWriter.WriteInt32(0,b);
 break;
-case SEX.MALE:
+case SEX.FEMALE:
 ProtoBuf.ProtoWriter.WriteInt32(1,b);
 break;
-case SEX.FEMALE:
+case SEX.PLAYER:
 ProtoBuf.ProtoWriter.WriteInt32(2,b);
 break;
 default:
@@ -333,17 +333,17 @@ ProtoBuf.ProtoReader.NoteObject(obj9, b);
 a = obj9;
 }
 int num9 = b.ReadInt32();
-SEX sex = SEX.UNKNOWN;
+SEX sex = SEX.MALE;
 switch (num9)
 {
 case 0:
-sex = SEX.UNKNOWN;
-break;
-case 1:
 sex = SEX.MALE;
 break;
-case 2:
+case 1:
 sex = SEX.FEMALE;
+break;
+case 2:
+sex = SEX.PLAYER;
 break;
 default:
 // Numbers outside 0 to 2 throw. The message is rejected rather than mapping the value to UNKNOWN.

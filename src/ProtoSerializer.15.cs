@@ -278,9 +278,9 @@ namespace proto
         switch(sex)
         {
           default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, sex); break;
-            case SEX.NEUTRAL: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case SEX.MALE: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case SEX.FEMALE: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case SEX.MALE: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case SEX.FEMALE: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case SEX.PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
         }
       }
       if(instance.arena_gradeSpecified)
@@ -388,9 +388,9 @@ namespace proto
             {
               // Unknown sex values throw rather than storing an out-of-range enum.
               default: source.ThrowEnumException(typeof(SEX), sex_tmp); break;
-                case (int)SEX.NEUTRAL: sex = SEX.NEUTRAL; break;
                 case (int)SEX.MALE: sex = SEX.MALE; break;
                 case (int)SEX.FEMALE: sex = SEX.FEMALE; break;
+                case (int)SEX.PLAYER: sex = SEX.PLAYER; break;
             }
             instance.sex = sex;
             instance.sexSpecified = true;
@@ -468,9 +468,9 @@ namespace proto
         switch(sex)
         {
           default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, sex); break;
-            case SEX.NEUTRAL: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case SEX.MALE: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case SEX.FEMALE: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case SEX.MALE: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case SEX.FEMALE: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case SEX.PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
         }
       }
       if(instance.arena_gradeSpecified)
@@ -543,9 +543,9 @@ namespace proto
             switch(sex_tmp)
             {
               default: source.ThrowEnumException(typeof(SEX), sex_tmp); break;
-                case (int)SEX.NEUTRAL: sex = SEX.NEUTRAL; break;
                 case (int)SEX.MALE: sex = SEX.MALE; break;
                 case (int)SEX.FEMALE: sex = SEX.FEMALE; break;
+                case (int)SEX.PLAYER: sex = SEX.PLAYER; break;
             }
             instance.sex = sex;
             instance.sexSpecified = true;

@@ -5,7 +5,7 @@ namespace proto {
     /// it is not null. The loop stops at a field header of 0, which marks the end of the enclosing
     /// message or sub-item.
     /// </summary>
-    private static global::Item Read(global::Item __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.Item Read(global::proto.Item __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -16,13 +16,13 @@ namespace proto {
             // The instance is created only when the first field arrives and is registered with
             // NoteObject so the reader can track it. Every case repeats this check because any
             // field may come first.
-            if (__pbn__instance == null) { __pbn__instance = new global::Item(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.Item(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             uint id = source.ReadUInt32();
             __pbn__instance.id = id;
             __pbn__instance.idSpecified = true;
             break;
           case 2:
-            if (__pbn__instance == null) { __pbn__instance = new global::Item(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.Item(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             // The amount is a signed varint. A negative value such as -1 takes 10 bytes on the
             // wire, because the sign is extended to 64 bits.
             int amount = source.ReadInt32();
@@ -30,7 +30,7 @@ namespace proto {
             __pbn__instance.amountSpecified = true;
             break;
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::Item(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.Item(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             // Field numbers not listed above are kept as extension data, so that Write can emit
             // them again unchanged.
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
@@ -38,17 +38,17 @@ namespace proto {
         }
       }
       // An empty payload still yields a non-null instance with no Specified flags set.
-      if(__pbn__instance == null) { __pbn__instance = new global::Item(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.Item(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
     /// <summary>
     /// Writes fields in ascending field number order, and only those whose Specified flag is set.
     /// </summary>
-    private static void Write(global::LatLng __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LatLng __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
       // Only the exact type is accepted. A derived type is rejected here rather than being written
       // with fields its Write does not know about.
-      if(((object)__pbn__instance).GetType() != typeof(global::LatLng)) ThrowUnexpectedSubtype(typeof(global::LatLng), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LatLng)) ThrowUnexpectedSubtype(typeof(global::proto.LatLng), ((object)__pbn__instance).GetType());
       if (__pbn__instance.latSpecified)
       {
         double val = __pbn__instance.lat;
@@ -70,7 +70,7 @@ namespace proto {
     /// A field that is absent from the input leaves the matching value and Specified flag on a
     /// passed-in instance untouched. Fields that are present overwrite them.
     /// </summary>
-    private static global::LatLng Read(global::LatLng __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LatLng Read(global::proto.LatLng __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -78,33 +78,33 @@ namespace proto {
         switch (num)
         {
           case 1:
-            if (__pbn__instance == null) { __pbn__instance = new global::LatLng(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LatLng(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             double lat = source.ReadDouble();
             __pbn__instance.lat = lat;
             __pbn__instance.latSpecified = true;
             break;
           case 2:
-            if (__pbn__instance == null) { __pbn__instance = new global::LatLng(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LatLng(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             double lng = source.ReadDouble();
             __pbn__instance.lng = lng;
             __pbn__instance.lngSpecified = true;
             break;
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LatLng(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LatLng(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LatLng(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LatLng(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
     /// <summary>
     /// Field 15 is the highest field number that still fits in a one-byte tag: 15 &lt;&lt; 3 | 2 =
     /// 122.
     /// </summary>
-    private static void Write(global::LOGIN_REQ __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LOGIN_REQ __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LOGIN_REQ)) ThrowUnexpectedSubtype(typeof(global::LOGIN_REQ), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LOGIN_REQ)) ThrowUnexpectedSubtype(typeof(global::proto.LOGIN_REQ), ((object)__pbn__instance).GetType());
       if (__pbn__instance.tokenSpecified)
       {
         global::System.String val = __pbn__instance.token;
@@ -118,7 +118,7 @@ namespace proto {
       }
       if (__pbn__instance.location != null)
       {
-        global::LatLng val = __pbn__instance.location;
+        global::proto.LatLng val = __pbn__instance.location;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         // StartSubItem and EndSubItem must always pair up, because the nested message is written
         // with a length prefix that covers everything between them.
@@ -137,7 +137,7 @@ namespace proto {
       }
       if (__pbn__instance._token != null)
       {
-        global::Token val = __pbn__instance._token;
+        global::proto.Token val = __pbn__instance._token;
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
         Write(val, dest);
@@ -145,7 +145,7 @@ namespace proto {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(__pbn__instance, dest);
     }
-    private static global::LOGIN_REQ Read(global::LOGIN_REQ __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LOGIN_REQ Read(global::proto.LOGIN_REQ __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -153,7 +153,7 @@ namespace proto {
         switch (num)
         {
           case 1:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             // The Specified flag is set below even when the string is not stored, so a later Write
             // depends on both the flag and the value.
             global::System.String token = source.ReadString();
@@ -164,12 +164,12 @@ namespace proto {
             __pbn__instance.tokenSpecified = true;
             break;
           case 2:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             // The existing nested value is passed in so that a repeated field 2 merges into it
             // instead of replacing it.
-            global::LatLng locationq = __pbn__instance.location;
+            global::proto.LatLng locationq = __pbn__instance.location;
             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-            global::LatLng location = Read(locationq, source);
+            global::proto.LatLng location = Read(locationq, source);
             ProtoBuf.ProtoReader.EndSubItem(token0, source);
             // If the nested read returns null, any location already on the instance is kept.
             if(location != null)
@@ -178,7 +178,7 @@ namespace proto {
             }
             break;
           case 3:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             global::System.String dn = source.ReadString();
             if(dn != null)
             {
@@ -187,10 +187,10 @@ namespace proto {
             __pbn__instance.dnSpecified = true;
             break;
           case 15:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
-            global::Token _tokenq = __pbn__instance._token;
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            global::proto.Token _tokenq = __pbn__instance._token;
             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Token _token = Read(_tokenq, source);
+            global::proto.Token _token = Read(_tokenq, source);
             ProtoBuf.ProtoReader.EndSubItem(token2, source);
             if(_token != null)
             {
@@ -198,24 +198,24 @@ namespace proto {
             }
             break;
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
     /// <summary>
     /// A null player or theme_list is skipped entirely, while an empty theme_list writes no bytes
     /// either. Both read back the same way.
     /// </summary>
-    private static void Write(global::LOGIN_RSP __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LOGIN_RSP __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LOGIN_RSP)) ThrowUnexpectedSubtype(typeof(global::LOGIN_RSP), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LOGIN_RSP)) ThrowUnexpectedSubtype(typeof(global::proto.LOGIN_RSP), ((object)__pbn__instance).GetType());
       if (__pbn__instance.player != null)
       {
-        global::Player val = __pbn__instance.player;
+        global::proto.Player val = __pbn__instance.player;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
         Write(val, dest);
@@ -249,7 +249,7 @@ namespace proto {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(__pbn__instance, dest);
     }
-    private static global::LOGIN_RSP Read(global::LOGIN_RSP __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LOGIN_RSP Read(global::proto.LOGIN_RSP __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -257,10 +257,10 @@ namespace proto {
         switch (num)
         {
           case 1:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
-            global::Player playerq = __pbn__instance.player;
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            global::proto.Player playerq = __pbn__instance.player;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Player player = Read(playerq, source);
+            global::proto.Player player = Read(playerq, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             if(player != null)
             {
@@ -268,7 +268,7 @@ namespace proto {
             }
             break;
           case 2:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             global::System.String guide_state = source.ReadString();
             if(guide_state != null)
             {
@@ -277,7 +277,7 @@ namespace proto {
             __pbn__instance.guide_stateSpecified = true;
             break;
           case 3:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             global::System.Collections.Generic.List<uint> theme_list = __pbn__instance.theme_list;
             if(theme_list == null)
             {
@@ -309,32 +309,32 @@ namespace proto {
             }
             break;
           case 4:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             uint sign_in_id = source.ReadUInt32();
             __pbn__instance.sign_in_id = sign_in_id;
             __pbn__instance.sign_in_idSpecified = true;
             break;
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LOGIN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
     /// <summary>
     /// This message has no known fields, so only the extension data kept by Read is written.
     /// </summary>
-    private static void Write(global::LOTTERY_QUERY_REQ __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LOTTERY_QUERY_REQ __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LOTTERY_QUERY_REQ)) ThrowUnexpectedSubtype(typeof(global::LOTTERY_QUERY_REQ), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LOTTERY_QUERY_REQ)) ThrowUnexpectedSubtype(typeof(global::proto.LOTTERY_QUERY_REQ), ((object)__pbn__instance).GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(__pbn__instance, dest);
     }
     /// <summary>
     /// Every field in the input counts as unknown here and ends up as extension data.
     /// </summary>
-    private static global::LOTTERY_QUERY_REQ Read(global::LOTTERY_QUERY_REQ __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LOTTERY_QUERY_REQ Read(global::proto.LOTTERY_QUERY_REQ __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -342,17 +342,17 @@ namespace proto {
         switch (num)
         {
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_QUERY_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_QUERY_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_QUERY_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_QUERY_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
-    private static void Write(global::LOTTERY_QUERY_RSP __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LOTTERY_QUERY_RSP __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LOTTERY_QUERY_RSP)) ThrowUnexpectedSubtype(typeof(global::LOTTERY_QUERY_RSP), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LOTTERY_QUERY_RSP)) ThrowUnexpectedSubtype(typeof(global::proto.LOTTERY_QUERY_RSP), ((object)__pbn__instance).GetType());
       // Entries are written in list order, each as its own field 1 sub-item. A null entry in the
       // list would fail at the type check in the LotteryEntry Write.
       if (__pbn__instance.list != null)
@@ -379,7 +379,7 @@ namespace proto {
     /// <summary>
     /// The repeated field 1 may be split into runs by other fields. Each run re-enters case 1.
     /// </summary>
-    private static global::LOTTERY_QUERY_RSP Read(global::LOTTERY_QUERY_RSP __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LOTTERY_QUERY_RSP Read(global::proto.LOTTERY_QUERY_RSP __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -387,7 +387,7 @@ namespace proto {
         switch (num)
         {
           case 1:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_QUERY_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_QUERY_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             // When the instance already holds a list, entries read here are appended after its
             // existing ones rather than replacing them.
             global::System.Collections.Generic.List<LotteryEntry> list = __pbn__instance.list;
@@ -403,32 +403,32 @@ namespace proto {
               ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
               // Passing null makes each entry a new object, so repeated entries never merge into
               // one another.
-              global::LotteryEntry entry = Read((global::LotteryEntry)null, source);
+              global::proto.LotteryEntry entry = Read((global::proto.LotteryEntry)null, source);
               ProtoBuf.ProtoReader.EndSubItem(token0, source);
               list.Add(entry);
             } while (source.TryReadFieldHeader(num2));
             break;
           case 2:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_QUERY_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_QUERY_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             long refresh_time = source.ReadInt64();
             __pbn__instance.refresh_time = refresh_time;
             __pbn__instance.refresh_timeSpecified = true;
             break;
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_QUERY_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_QUERY_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_QUERY_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_QUERY_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
-    private static void Write(global::LOTTERY_REFRESH_REQ __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LOTTERY_REFRESH_REQ __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LOTTERY_REFRESH_REQ)) ThrowUnexpectedSubtype(typeof(global::LOTTERY_REFRESH_REQ), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LOTTERY_REFRESH_REQ)) ThrowUnexpectedSubtype(typeof(global::proto.LOTTERY_REFRESH_REQ), ((object)__pbn__instance).GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(__pbn__instance, dest);
     }
-    private static global::LOTTERY_REFRESH_REQ Read(global::LOTTERY_REFRESH_REQ __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LOTTERY_REFRESH_REQ Read(global::proto.LOTTERY_REFRESH_REQ __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -436,17 +436,17 @@ namespace proto {
         switch (num)
         {
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_REFRESH_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_REFRESH_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_REFRESH_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_REFRESH_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
-    private static void Write(global::LOTTERY_REFRESH_RSP __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LOTTERY_REFRESH_RSP __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LOTTERY_REFRESH_RSP)) ThrowUnexpectedSubtype(typeof(global::LOTTERY_REFRESH_RSP), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LOTTERY_REFRESH_RSP)) ThrowUnexpectedSubtype(typeof(global::proto.LOTTERY_REFRESH_RSP), ((object)__pbn__instance).GetType());
       if (__pbn__instance.list != null)
       {
         global::System.Collections.Generic.List<LotteryEntry> val = __pbn__instance.list;
@@ -468,7 +468,7 @@ namespace proto {
       // lower-numbered fields.
       if (__pbn__instance.diff_player != null)
       {
-        global::Player val = __pbn__instance.diff_player;
+        global::proto.Player val = __pbn__instance.diff_player;
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
         Write(val, dest);
@@ -476,7 +476,7 @@ namespace proto {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(__pbn__instance, dest);
     }
-    private static global::LOTTERY_REFRESH_RSP Read(global::LOTTERY_REFRESH_RSP __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LOTTERY_REFRESH_RSP Read(global::proto.LOTTERY_REFRESH_RSP __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -484,7 +484,7 @@ namespace proto {
         switch (num)
         {
           case 1:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             global::System.Collections.Generic.List<LotteryEntry> list = __pbn__instance.list;
             if (list == null)
             {
@@ -494,23 +494,23 @@ namespace proto {
             do
             {
               ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-              global::LotteryEntry entry = Read((global::LotteryEntry)null, source);
+              global::proto.LotteryEntry entry = Read((global::proto.LotteryEntry)null, source);
               ProtoBuf.ProtoReader.EndSubItem(token0, source);
               list.Add(entry);
             } while (source.TryReadFieldHeader(num2));
             break;
           case 2:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             long refresh_time = source.ReadInt64();
             __pbn__instance.refresh_time = refresh_time;
             __pbn__instance.refresh_timeSpecified = true;
             break;
           case 15:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
-            global::Player diff_playerq = __pbn__instance.diff_player;
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            global::proto.Player diff_playerq = __pbn__instance.diff_player;
             // The existing diff_player is passed in so that the incoming fields merge into it.
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Player diff_player = Read(diff_playerq, source);
+            global::proto.Player diff_player = Read(diff_playerq, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             if(diff_player != null)
             {
@@ -518,17 +518,17 @@ namespace proto {
             }
             break;
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_REFRESH_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
-    private static void Write(global::LOTTERY_RUN_REQ __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LOTTERY_RUN_REQ __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LOTTERY_RUN_REQ)) ThrowUnexpectedSubtype(typeof(global::LOTTERY_RUN_REQ), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LOTTERY_RUN_REQ)) ThrowUnexpectedSubtype(typeof(global::proto.LOTTERY_RUN_REQ), ((object)__pbn__instance).GetType());
       // A boolean is a one-byte varint holding 0 or 1. Without the Specified flag, false and
       // absent look the same to the reader.
       if (__pbn__instance.rich_manSpecified)
@@ -539,7 +539,7 @@ namespace proto {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(__pbn__instance, dest);
     }
-    private static global::LOTTERY_RUN_REQ Read(global::LOTTERY_RUN_REQ __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LOTTERY_RUN_REQ Read(global::proto.LOTTERY_RUN_REQ __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -547,23 +547,23 @@ namespace proto {
         switch (num)
         {
           case 1:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             bool rich_man = source.ReadBoolean();
             __pbn__instance.rich_man = rich_man;
             __pbn__instance.rich_manSpecified = true;
             break;
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_REQ(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
-    private static void Write(global::LOTTERY_RUN_RSP __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LOTTERY_RUN_RSP __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LOTTERY_RUN_RSP)) ThrowUnexpectedSubtype(typeof(global::LOTTERY_RUN_RSP), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LOTTERY_RUN_RSP)) ThrowUnexpectedSubtype(typeof(global::proto.LOTTERY_RUN_RSP), ((object)__pbn__instance).GetType());
       if (__pbn__instance.list != null)
       {
         global::System.Collections.Generic.List<LotteryEntry> val = __pbn__instance.list;
@@ -596,7 +596,7 @@ namespace proto {
       }
       if (__pbn__instance.diff_player != null)
       {
-        global::Player val = __pbn__instance.diff_player;
+        global::proto.Player val = __pbn__instance.diff_player;
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
         Write(val, dest);
@@ -604,7 +604,7 @@ namespace proto {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(__pbn__instance, dest);
     }
-    private static global::LOTTERY_RUN_RSP Read(global::LOTTERY_RUN_RSP __pbn__instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.LOTTERY_RUN_RSP Read(global::proto.LOTTERY_RUN_RSP __pbn__instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -612,7 +612,7 @@ namespace proto {
         switch (num)
         {
           case 1:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             global::System.Collections.Generic.List<LotteryEntry> list = __pbn__instance.list;
             if (list == null)
             {
@@ -622,19 +622,19 @@ namespace proto {
             do
             {
               ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-              global::LotteryEntry entry = Read((global::LotteryEntry)null, source);
+              global::proto.LotteryEntry entry = Read((global::proto.LotteryEntry)null, source);
               ProtoBuf.ProtoReader.EndSubItem(token0, source);
               list.Add(entry);
             } while (source.TryReadFieldHeader(num2));
             break;
           case 2:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             long refresh_time = source.ReadInt64();
             __pbn__instance.refresh_time = refresh_time;
             __pbn__instance.refresh_timeSpecified = true;
             break;
           case 3:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             // As with list, entries read here are appended after any bingo entries the instance
             // already holds.
             global::System.Collections.Generic.List<LotteryEntry> bingo = __pbn__instance.bingo;
@@ -646,16 +646,16 @@ namespace proto {
             do
             {
               ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-              global::LotteryEntry bingoEntry = Read((global::LotteryEntry)null, source);
+              global::proto.LotteryEntry bingoEntry = Read((global::proto.LotteryEntry)null, source);
               ProtoBuf.ProtoReader.EndSubItem(token1, source);
               bingo.Add(bingoEntry);
             } while (source.TryReadFieldHeader(num3));
             break;
           case 15:
-            if (__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
-            global::Player diff_playerq = __pbn__instance.diff_player;
+            if (__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            global::proto.Player diff_playerq = __pbn__instance.diff_player;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Player diff_player = Read(diff_playerq, source);
+            global::proto.Player diff_player = Read(diff_playerq, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             if(diff_player != null)
             {
@@ -663,21 +663,21 @@ namespace proto {
             }
             break;
           default:
-            if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+            if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
             source.AppendExtensionData((ProtoBuf.IExtensible)__pbn__instance);
             break;
         }
       }
-      if(__pbn__instance == null) { __pbn__instance = new global::LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
+      if(__pbn__instance == null) { __pbn__instance = new global::proto.LOTTERY_RUN_RSP(); ProtoBuf.ProtoReader.NoteObject(__pbn__instance, source); }
       return __pbn__instance;
     }
     /// <summary>
     /// res is written as a nested sub-item only when it is not null. pos and got are written only
     /// when flagged as specified.
     /// </summary>
-    private static void Write(global::LotteryEntry __pbn__instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.LotteryEntry __pbn__instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)__pbn__instance).GetType() != typeof(global::LotteryEntry)) ThrowUnexpectedSubtype(typeof(global::LotteryEntry), ((object)__pbn__instance).GetType());
+      if(((object)__pbn__instance).GetType() != typeof(global::proto.LotteryEntry)) ThrowUnexpectedSubtype(typeof(global::proto.LotteryEntry), ((object)__pbn__instance).GetType());
       if (__pbn__instance.posSpecified)
       {
         // pos is a signed varint, so a negative position costs 10 bytes on the wire.
@@ -687,7 +687,7 @@ namespace proto {
       }
       if (__pbn__instance.res != null)
       {
-        global::Res val = __pbn__instance.res;
+        global::proto.Res val = __pbn__instance.res;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
         Write(val, dest);

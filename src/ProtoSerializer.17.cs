@@ -9,14 +9,14 @@ namespace proto {
         /// Reads one LotteryEntry from the current message or sub-item. When instance is given, the
         /// fields read are merged into it.
         /// </summary>
-        private static global::LotteryEntry Read(global::LotteryEntry instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.LotteryEntry Read(global::proto.LotteryEntry instance, global::ProtoBuf.ProtoReader source) {
             int num;
             // A field header of 0 ends the loop. That marks the end of the enclosing sub-item or
             // of the stream.
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::LotteryEntry tmp0 = new global::LotteryEntry();
+                        global::proto.LotteryEntry tmp0 = new global::proto.LotteryEntry();
                         // The new object is registered with the reader as soon as it is created,
                         // before any field is set, so the reader's object tracking sees the same
                         // instance that is returned.
@@ -31,16 +31,16 @@ namespace proto {
                 }
                 if (((int)(num) == 2)) {
                     if ((instance == null)) {
-                        global::LotteryEntry tmp1 = new global::LotteryEntry();
+                        global::proto.LotteryEntry tmp1 = new global::proto.LotteryEntry();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                         instance = tmp1;
                     }
                     global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The current res is passed in, so repeated field 2 records merge into one
                     // Res. A null result leaves the field unchanged.
-                    global::Res tmp3 = Read(instance.res, source);
+                    global::proto.Res tmp3 = Read(instance.res, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                    global::Res oldValue = tmp3;
+                    global::proto.Res oldValue = tmp3;
                     if ((oldValue != null)) {
                         instance.res = oldValue;
                     }
@@ -48,7 +48,7 @@ namespace proto {
                 }
                 if (((int)(num) == 3)) {
                     if ((instance == null)) {
-                        global::LotteryEntry tmp4 = new global::LotteryEntry();
+                        global::proto.LotteryEntry tmp4 = new global::proto.LotteryEntry();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
                         instance = tmp4;
                     }
@@ -59,7 +59,7 @@ namespace proto {
                 // Field numbers this reader does not handle are stored as extension data, so they
                 // survive a read and write round trip.
                 if ((instance == null)) {
-                    global::LotteryEntry tmp6 = new global::LotteryEntry();
+                    global::proto.LotteryEntry tmp6 = new global::proto.LotteryEntry();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
                     instance = tmp6;
                 }
@@ -68,7 +68,7 @@ namespace proto {
             // A message with no fields at all still yields a new, non-null LotteryEntry, never
             // null.
             if ((instance == null)) {
-                global::LotteryEntry tmp7 = new global::LotteryEntry();
+                global::proto.LotteryEntry tmp7 = new global::proto.LotteryEntry();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
                 instance = tmp7;
             }
@@ -79,11 +79,11 @@ namespace proto {
         /// Writes a Mail in ascending field-number order. Numbers 3, 4 and 10 to 13 are not used
         /// here, and such fields only pass through as extension data.
         /// </summary>
-        private static void Write(global::Mail instance, global::ProtoBuf.ProtoWriter dest) {
+        private static void Write(global::proto.Mail instance, global::ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A subclass throws here because the model has no
             // mapping for subtypes.
-            if ((instance.GetType() != typeof(global::Mail))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mail), instance.GetType());
+            if ((instance.GetType() != typeof(global::proto.Mail))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.Mail), instance.GetType());
             }
             // Each optional scalar is written only when its Specified flag is set. A zero value
             // with the flag set is still written, and an unset flag omits the field even if the
@@ -114,30 +114,30 @@ namespace proto {
             // A null sub-message is left out entirely. A non-null one is written with a length
             // prefix, which StartSubItem and EndSubItem fill in.
             if ((instance.from != null)) {
-                global::MailText subItem = instance.from;
+                global::proto.MailText subItem = instance.from;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
                 Write(subItem, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             if ((instance.title != null)) {
-                global::MailText subItem = instance.title;
+                global::proto.MailText subItem = instance.title;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
                 Write(subItem, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             if ((instance.text != null)) {
-                global::MailText subItem = instance.text;
+                global::proto.MailText subItem = instance.text;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
                 Write(subItem, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             if (instance.srcSpecified) {
-                global::RES_SRC value = instance.src;
+                global::proto.RES_SRC value = instance.src;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-                global::RES_SRC enumValueLocal0 = value;
+                global::proto.RES_SRC enumValueLocal0 = value;
                 // Only these source values may be written. 1007 and every value not listed,
                 // including negatives, are rejected. The same list is checked on read, so any
                 // change must be made in both places.
@@ -181,13 +181,13 @@ namespace proto {
             // Each attachment is written as its own field 15 record, not as a packed block. An
             // empty list writes nothing, so it reads back the same as a missing list.
             if ((instance.attach != null)) {
-                global::System.Collections.Generic.List<global::Res> list = instance.attach;
+                global::System.Collections.Generic.List<global::proto.Res> list = instance.attach;
                 if ((list != null)) {
-                    global::System.Collections.Generic.List<global::Res>.Enumerator en = list.GetEnumerator();
+                    global::System.Collections.Generic.List<global::proto.Res>.Enumerator en = list.GetEnumerator();
                     try {
                         for (
                         ; en.MoveNext(); ) {
-                            global::Res subValue = en.Current;
+                            global::proto.Res subValue = en.Current;
                             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
                             Write(subValue, dest);
@@ -208,12 +208,12 @@ namespace proto {
         /// Reads a Mail and merges it into instance when one is given. Each field sets its
         /// Specified flag so that a later write emits it again.
         /// </summary>
-        private static global::Mail Read(global::Mail instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.Mail Read(global::proto.Mail instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::Mail tmp0 = new global::Mail();
+                        global::proto.Mail tmp0 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         instance = tmp0;
                     }
@@ -228,7 +228,7 @@ namespace proto {
                 }
                 if (((int)(num) == 2)) {
                     if ((instance == null)) {
-                        global::Mail tmp1 = new global::Mail();
+                        global::proto.Mail tmp1 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                         instance = tmp1;
                     }
@@ -239,7 +239,7 @@ namespace proto {
                 }
                 if (((int)(num) == 5)) {
                     if ((instance == null)) {
-                        global::Mail tmp2 = new global::Mail();
+                        global::proto.Mail tmp2 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                         instance = tmp2;
                     }
@@ -249,7 +249,7 @@ namespace proto {
                 }
                 if (((int)(num) == 6)) {
                     if ((instance == null)) {
-                        global::Mail tmp3 = new global::Mail();
+                        global::proto.Mail tmp3 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
                         instance = tmp3;
                     }
@@ -259,16 +259,16 @@ namespace proto {
                 }
                 if (((int)(num) == 7)) {
                     if ((instance == null)) {
-                        global::Mail tmp4 = new global::Mail();
+                        global::proto.Mail tmp4 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
                         instance = tmp4;
                     }
                     global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing from value is passed in, so a second field 7 record merges into
                     // it rather than replacing it. The same applies to title and text below.
-                    global::MailText tmp6 = Read(instance.from, source);
+                    global::proto.MailText tmp6 = Read(instance.from, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                    global::MailText oldValue = tmp6;
+                    global::proto.MailText oldValue = tmp6;
                     if ((oldValue != null)) {
                         instance.from = oldValue;
                     }
@@ -276,14 +276,14 @@ namespace proto {
                 }
                 if (((int)(num) == 8)) {
                     if ((instance == null)) {
-                        global::Mail tmp7 = new global::Mail();
+                        global::proto.Mail tmp7 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
                         instance = tmp7;
                     }
                     global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::MailText tmp9 = Read(instance.title, source);
+                    global::proto.MailText tmp9 = Read(instance.title, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                    global::MailText oldValue = tmp9;
+                    global::proto.MailText oldValue = tmp9;
                     if ((oldValue != null)) {
                         instance.title = oldValue;
                     }
@@ -291,14 +291,14 @@ namespace proto {
                 }
                 if (((int)(num) == 9)) {
                     if ((instance == null)) {
-                        global::Mail tmp10 = new global::Mail();
+                        global::proto.Mail tmp10 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp10, source);
                         instance = tmp10;
                     }
                     global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::MailText tmp12 = Read(instance.text, source);
+                    global::proto.MailText tmp12 = Read(instance.text, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                    global::MailText oldValue = tmp12;
+                    global::proto.MailText oldValue = tmp12;
                     if ((oldValue != null)) {
                         instance.text = oldValue;
                     }
@@ -306,12 +306,12 @@ namespace proto {
                 }
                 if (((int)(num) == 14)) {
                     if ((instance == null)) {
-                        global::Mail tmp13 = new global::Mail();
+                        global::proto.Mail tmp13 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp13, source);
                         instance = tmp13;
                     }
                     int tmp14 = source.ReadInt32();
-                    global::RES_SRC enumValue = ((global::RES_SRC)(tmp14));
+                    global::proto.RES_SRC enumValue = ((global::proto.RES_SRC)(tmp14));
                     if ((((int)(enumValue) == 0) 
                                 || (((int)(enumValue) == 1) 
                                 || (((int)(enumValue) == 1001) 
@@ -341,29 +341,29 @@ namespace proto {
                                 || (((int)(enumValue) == 1026) 
                                 || ((int)(enumValue) == 1027)))))))))))))))))))))))))))))
                     {
-                        enumValue = ((global::RES_SRC)(tmp14));
+                        enumValue = ((global::proto.RES_SRC)(tmp14));
                     }
                     else {
                         // An unknown source value rejects the whole message rather than being kept
                         // as extension data. The value is assigned only after this check passes.
-                        source.ThrowEnumException(typeof(global::RES_SRC), tmp14);
+                        source.ThrowEnumException(typeof(global::proto.RES_SRC), tmp14);
                     }
                     // The value assigned is the one just validated, and srcSpecified marks it for
                     // writing back.
-                    global::RES_SRC oldValue = enumValue;
+                    global::proto.RES_SRC oldValue = enumValue;
                     instance.src = oldValue;
                     instance.srcSpecified = true;
                     continue;
                 }
                 if (((int)(num) == 15)) {
                     if ((instance == null)) {
-                        global::Mail tmp15 = new global::Mail();
+                        global::proto.Mail tmp15 = new global::proto.Mail();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp15, source);
                         instance = tmp15;
                     }
-                    global::System.Collections.Generic.List<global::Res> list = instance.attach;
+                    global::System.Collections.Generic.List<global::proto.Res> list = instance.attach;
                     if ((list == null)) {
-                        list = new global::System.Collections.Generic.List<global::Res>();
+                        list = new global::System.Collections.Generic.List<global::proto.Res>();
                     }
                     // The do/while loop takes every consecutive record of the same field number in
                     // one pass. A later, non-adjacent record of field 15 enters this branch again.
@@ -372,7 +372,7 @@ namespace proto {
                         global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes each attachment a new Res instance, so repeated
                         // records never merge into one element.
-                        global::Res tmp18 = Read(null, source);
+                        global::proto.Res tmp18 = Read((global::proto.Res)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
                         list.Add(tmp18);
                     }
@@ -380,14 +380,14 @@ namespace proto {
                     continue;
                 }
                 if ((instance == null)) {
-                    global::Mail tmp19 = new global::Mail();
+                    global::proto.Mail tmp19 = new global::proto.Mail();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp19, source);
                     instance = tmp19;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::Mail tmp20 = new global::Mail();
+                global::proto.Mail tmp20 = new global::proto.Mail();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp20, source);
                 instance = tmp20;
             }
@@ -398,9 +398,9 @@ namespace proto {
         /// Writes a MailText. template_id and text depend on their Specified flags, while
         /// template_args depends only on being non-null.
         /// </summary>
-        private static void Write(global::MailText instance, global::ProtoBuf.ProtoWriter dest) {
-            if ((instance.GetType() != typeof(global::MailText))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MailText), instance.GetType());
+        private static void Write(global::proto.MailText instance, global::ProtoBuf.ProtoWriter dest) {
+            if ((instance.GetType() != typeof(global::proto.MailText))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MailText), instance.GetType());
             }
             if (instance.template_idSpecified) {
                 uint value = instance.template_id;
@@ -440,12 +440,12 @@ namespace proto {
         /// Reads a MailText and merges it into instance when one is given. A message with no fields
         /// returns a new, empty MailText.
         /// </summary>
-        private static global::MailText Read(global::MailText instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.MailText Read(global::proto.MailText instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::MailText tmp0 = new global::MailText();
+                        global::proto.MailText tmp0 = new global::proto.MailText();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         instance = tmp0;
                     }
@@ -455,7 +455,7 @@ namespace proto {
                 }
                 if (((int)(num) == 2)) {
                     if ((instance == null)) {
-                        global::MailText tmp1 = new global::MailText();
+                        global::proto.MailText tmp1 = new global::proto.MailText();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                         instance = tmp1;
                     }
@@ -474,7 +474,7 @@ namespace proto {
                 }
                 if (((int)(num) == 3)) {
                     if ((instance == null)) {
-                        global::MailText tmp3 = new global::MailText();
+                        global::proto.MailText tmp3 = new global::proto.MailText();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
                         instance = tmp3;
                     }
@@ -489,14 +489,14 @@ namespace proto {
                     continue;
                 }
                 if ((instance == null)) {
-                    global::MailText tmp6 = new global::MailText();
+                    global::proto.MailText tmp6 = new global::proto.MailText();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
                     instance = tmp6;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::MailText tmp7 = new global::MailText();
+                global::proto.MailText tmp7 = new global::proto.MailText();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
                 instance = tmp7;
             }
@@ -507,9 +507,9 @@ namespace proto {
         /// Writes every id as a separate field 1 varint, never packed. An empty or null list writes
         /// nothing.
         /// </summary>
-        private static void Write(global::MARK_EQUIP_VIEWED_REQ instance, global::ProtoBuf.ProtoWriter dest) {
-            if ((instance.GetType() != typeof(global::MARK_EQUIP_VIEWED_REQ))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MARK_EQUIP_VIEWED_REQ), instance.GetType());
+        private static void Write(global::proto.MARK_EQUIP_VIEWED_REQ instance, global::ProtoBuf.ProtoWriter dest) {
+            if ((instance.GetType() != typeof(global::proto.MARK_EQUIP_VIEWED_REQ))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MARK_EQUIP_VIEWED_REQ), instance.GetType());
             }
             if ((instance.id_list != null)) {
                 global::System.Collections.Generic.List<uint> list = instance.id_list;
@@ -534,12 +534,12 @@ namespace proto {
         /// <summary>
         /// Reads the id list in either encoding. Duplicate ids are all kept, in stream order.
         /// </summary>
-        private static global::MARK_EQUIP_VIEWED_REQ Read(global::MARK_EQUIP_VIEWED_REQ instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.MARK_EQUIP_VIEWED_REQ Read(global::proto.MARK_EQUIP_VIEWED_REQ instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::MARK_EQUIP_VIEWED_REQ tmp0 = new global::MARK_EQUIP_VIEWED_REQ();
+                        global::proto.MARK_EQUIP_VIEWED_REQ tmp0 = new global::proto.MARK_EQUIP_VIEWED_REQ();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         instance = tmp0;
                     }
@@ -570,14 +570,14 @@ namespace proto {
                     continue;
                 }
                 if ((instance == null)) {
-                    global::MARK_EQUIP_VIEWED_REQ tmp2 = new global::MARK_EQUIP_VIEWED_REQ();
+                    global::proto.MARK_EQUIP_VIEWED_REQ tmp2 = new global::proto.MARK_EQUIP_VIEWED_REQ();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                     instance = tmp2;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::MARK_EQUIP_VIEWED_REQ tmp3 = new global::MARK_EQUIP_VIEWED_REQ();
+                global::proto.MARK_EQUIP_VIEWED_REQ tmp3 = new global::proto.MARK_EQUIP_VIEWED_REQ();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
                 instance = tmp3;
             }
@@ -588,9 +588,9 @@ namespace proto {
         /// This response has no known fields, so only extension data captured by an earlier read is
         /// written.
         /// </summary>
-        private static void Write(global::MARK_EQUIP_VIEWED_RSP instance, global::ProtoBuf.ProtoWriter dest) {
-            if ((instance.GetType() != typeof(global::MARK_EQUIP_VIEWED_RSP))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MARK_EQUIP_VIEWED_RSP), instance.GetType());
+        private static void Write(global::proto.MARK_EQUIP_VIEWED_RSP instance, global::ProtoBuf.ProtoWriter dest) {
+            if ((instance.GetType() != typeof(global::proto.MARK_EQUIP_VIEWED_RSP))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MARK_EQUIP_VIEWED_RSP), instance.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -599,18 +599,18 @@ namespace proto {
         /// Every field is unknown to this type and is kept as extension data. An empty message
         /// yields a new, empty instance.
         /// </summary>
-        private static global::MARK_EQUIP_VIEWED_RSP Read(global::MARK_EQUIP_VIEWED_RSP instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.MARK_EQUIP_VIEWED_RSP Read(global::proto.MARK_EQUIP_VIEWED_RSP instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if ((instance == null)) {
-                    global::MARK_EQUIP_VIEWED_RSP tmp0 = new global::MARK_EQUIP_VIEWED_RSP();
+                    global::proto.MARK_EQUIP_VIEWED_RSP tmp0 = new global::proto.MARK_EQUIP_VIEWED_RSP();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     instance = tmp0;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::MARK_EQUIP_VIEWED_RSP tmp1 = new global::MARK_EQUIP_VIEWED_RSP();
+                global::proto.MARK_EQUIP_VIEWED_RSP tmp1 = new global::proto.MARK_EQUIP_VIEWED_RSP();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                 instance = tmp1;
             }
@@ -620,25 +620,25 @@ namespace proto {
         /// <summary>
         /// This request has no known fields, so only extension data is written.
         /// </summary>
-        private static void Write(global::MARK_NEW_NORMAL_STAGE_PASSED_REQ instance, global::ProtoBuf.ProtoWriter dest) {
-            if ((instance.GetType() != typeof(global::MARK_NEW_NORMAL_STAGE_PASSED_REQ))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MARK_NEW_NORMAL_STAGE_PASSED_REQ), instance.GetType());
+        private static void Write(global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ instance, global::ProtoBuf.ProtoWriter dest) {
+            if ((instance.GetType() != typeof(global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ), instance.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::MARK_NEW_NORMAL_STAGE_PASSED_REQ Read(global::MARK_NEW_NORMAL_STAGE_PASSED_REQ instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ Read(global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if ((instance == null)) {
-                    global::MARK_NEW_NORMAL_STAGE_PASSED_REQ tmp0 = new global::MARK_NEW_NORMAL_STAGE_PASSED_REQ();
+                    global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ tmp0 = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     instance = tmp0;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::MARK_NEW_NORMAL_STAGE_PASSED_REQ tmp1 = new global::MARK_NEW_NORMAL_STAGE_PASSED_REQ();
+                global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ tmp1 = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                 instance = tmp1;
             }
@@ -648,25 +648,25 @@ namespace proto {
         /// <summary>
         /// This response has no known fields, so only extension data is written.
         /// </summary>
-        private static void Write(global::MARK_NEW_NORMAL_STAGE_PASSED_RSP instance, global::ProtoBuf.ProtoWriter dest) {
-            if ((instance.GetType() != typeof(global::MARK_NEW_NORMAL_STAGE_PASSED_RSP))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MARK_NEW_NORMAL_STAGE_PASSED_RSP), instance.GetType());
+        private static void Write(global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP instance, global::ProtoBuf.ProtoWriter dest) {
+            if ((instance.GetType() != typeof(global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP), instance.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::MARK_NEW_NORMAL_STAGE_PASSED_RSP Read(global::MARK_NEW_NORMAL_STAGE_PASSED_RSP instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP Read(global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if ((instance == null)) {
-                    global::MARK_NEW_NORMAL_STAGE_PASSED_RSP tmp0 = new global::MARK_NEW_NORMAL_STAGE_PASSED_RSP();
+                    global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP tmp0 = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     instance = tmp0;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::MARK_NEW_NORMAL_STAGE_PASSED_RSP tmp1 = new global::MARK_NEW_NORMAL_STAGE_PASSED_RSP();
+                global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP tmp1 = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                 instance = tmp1;
             }
@@ -676,9 +676,9 @@ namespace proto {
         /// <summary>
         /// id here is an unsigned plain varint with no zigzag, unlike the Mail id.
         /// </summary>
-        private static void Write(global::MARK_SCENE_OUTPUT_REQ instance, global::ProtoBuf.ProtoWriter dest) {
-            if ((instance.GetType() != typeof(global::MARK_SCENE_OUTPUT_REQ))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MARK_SCENE_OUTPUT_REQ), instance.GetType());
+        private static void Write(global::proto.MARK_SCENE_OUTPUT_REQ instance, global::ProtoBuf.ProtoWriter dest) {
+            if ((instance.GetType() != typeof(global::proto.MARK_SCENE_OUTPUT_REQ))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MARK_SCENE_OUTPUT_REQ), instance.GetType());
             }
             if (instance.idSpecified) {
                 uint value = instance.id;
@@ -688,12 +688,12 @@ namespace proto {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::MARK_SCENE_OUTPUT_REQ Read(global::MARK_SCENE_OUTPUT_REQ instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.MARK_SCENE_OUTPUT_REQ Read(global::proto.MARK_SCENE_OUTPUT_REQ instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::MARK_SCENE_OUTPUT_REQ tmp0 = new global::MARK_SCENE_OUTPUT_REQ();
+                        global::proto.MARK_SCENE_OUTPUT_REQ tmp0 = new global::proto.MARK_SCENE_OUTPUT_REQ();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                         instance = tmp0;
                     }
@@ -702,14 +702,14 @@ namespace proto {
                     continue;
                 }
                 if ((instance == null)) {
-                    global::MARK_SCENE_OUTPUT_REQ tmp1 = new global::MARK_SCENE_OUTPUT_REQ();
+                    global::proto.MARK_SCENE_OUTPUT_REQ tmp1 = new global::proto.MARK_SCENE_OUTPUT_REQ();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     instance = tmp1;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::MARK_SCENE_OUTPUT_REQ tmp2 = new global::MARK_SCENE_OUTPUT_REQ();
+                global::proto.MARK_SCENE_OUTPUT_REQ tmp2 = new global::proto.MARK_SCENE_OUTPUT_REQ();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                 instance = tmp2;
             }
@@ -719,25 +719,25 @@ namespace proto {
         /// <summary>
         /// This response has no known fields, so only extension data is written.
         /// </summary>
-        private static void Write(global::MARK_SCENE_OUTPUT_RSP instance, global::ProtoBuf.ProtoWriter dest) {
-            if ((instance.GetType() != typeof(global::MARK_SCENE_OUTPUT_RSP))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MARK_SCENE_OUTPUT_RSP), instance.GetType());
+        private static void Write(global::proto.MARK_SCENE_OUTPUT_RSP instance, global::ProtoBuf.ProtoWriter dest) {
+            if ((instance.GetType() != typeof(global::proto.MARK_SCENE_OUTPUT_RSP))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MARK_SCENE_OUTPUT_RSP), instance.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::MARK_SCENE_OUTPUT_RSP Read(global::MARK_SCENE_OUTPUT_RSP instance, global::ProtoBuf.ProtoReader source) {
+        private static global::proto.MARK_SCENE_OUTPUT_RSP Read(global::proto.MARK_SCENE_OUTPUT_RSP instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if ((instance == null)) {
-                    global::MARK_SCENE_OUTPUT_RSP tmp0 = new global::MARK_SCENE_OUTPUT_RSP();
+                    global::proto.MARK_SCENE_OUTPUT_RSP tmp0 = new global::proto.MARK_SCENE_OUTPUT_RSP();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     instance = tmp0;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::MARK_SCENE_OUTPUT_RSP tmp1 = new global::MARK_SCENE_OUTPUT_RSP();
+                global::proto.MARK_SCENE_OUTPUT_RSP tmp1 = new global::proto.MARK_SCENE_OUTPUT_RSP();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                 instance = tmp1;
             }

@@ -12,134 +12,134 @@ namespace proto
 			// The header goes out before the value is checked. An unlisted value therefore throws
 			// with a field header already in the writer, and that output should not be used.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::proto.MISSION_GOAL.MG_NONE) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_NONE, writer);
+			if (value == global::proto.MISSION_GOAL.GOAL_FINISH_HARDPWD_FLOOR) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_FINISH_HARDPWD_FLOOR, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_IN_LIMIT_SEC) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_IN_LIMIT_SEC, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_RESCUE_PEOPLE) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_RESCUE_PEOPLE, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_WITH_LIMIT_HP) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_WITH_LIMIT_HP, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_USE_SLOT) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_USE_SLOT, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_PHYSICAL_ATTACK_LIMIT_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_PHYSICAL_ATTACK_LIMIT_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_DEFEAT_ENEMY) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_DEFEAT_ENEMY, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_MAGIC_ATTACK_LIMIT_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_MAGIC_ATTACK_LIMIT_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ACHIEVE_BONUS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACHIEVE_BONUS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_RECOVERY_LIMIT_HP) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_RECOVERY_LIMIT_HP, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_OBTAIN_SUN) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_SUN, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_CONSUMPTION_LIMIT_HP) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_CONSUMPTION_LIMIT_HP, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_CONSUME_AP) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_CONSUME_AP, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_EVENT_LIMIT_TIMES) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_EVENT_LIMIT_TIMES, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ONLINE_DURATION) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ONLINE_DURATION, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_USE_LIMIT_MAGIC) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_USE_LIMIT_MAGIC, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_OBTAIN_COIN) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_COIN, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_COMBO_ATTACK_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_COMBO_ATTACK_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_OBTAIN_BLUE) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_BLUE, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_DURABILITY_LIMIT_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_DURABILITY_LIMIT_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_OBTAIN_COLOR) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_COLOR, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_DEAD_LIMIT_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_DEAD_LIMIT_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_OBTAIN_PURPLE) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_PURPLE, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ATK_PACK_FIRSTLY_LIMIT_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ATK_PACK_FIRSTLY_LIMIT_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_IMPROVE_LEVEL) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_IMPROVE_LEVEL, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_USE_LIMIT_MONEY_ON_MARKET) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_USE_LIMIT_MONEY_ON_MARKET, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_USE_SKILL) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_USE_SKILL, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ENCHANT_ON_EQUIPMENT_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ENCHANT_ON_EQUIPMENT_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_COLLECT_SUNSHINE) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_COLLECT_SUNSHINE, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_USE_RECOVERY_ON_TARGET) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_USE_RECOVERY_ON_TARGET, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_PLASTOR) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_PLASTOR, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_DUPLICATE_EXP) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_DUPLICATE_EXP, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ESCORT) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ESCORT, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_GOLD_COIN) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_GOLD_COIN, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ACQUIRE_HDCOLOR) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_HDCOLOR, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ITEM_EXP) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ITEM_EXP, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ACQUIRE_PLANTCOLOR) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_PLANTCOLOR, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_GOLD_ON_ARENA) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_GOLD_ON_ARENA, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ACQUIRE_LEVEL) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_LEVEL, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_REPUTATION_ON_ARENA) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_REPUTATION_ON_ARENA, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ACQUIRE_COUNTER_SEEDS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_COUNTER_SEEDS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_REPUTATION_ON_GUILD) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_REPUTATION_ON_GUILD, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ACQUIRE_LOGIN_DAYS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_LOGIN_DAYS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_STICKER_POINT) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_STICKER_POINT, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ACQUIRE_FOODS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_FOODS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_DRAWING_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_DRAWING_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_TREE_LENGTH_CHECK) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_TREE_LENGTH_CHECK, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_SOCIAL) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_SOCIAL, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_BUY_GOODS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_BUY_GOODS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_UPGRADE_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_UPGRADE_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_GRIDS_ACCUMULATION) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_GRIDS_ACCUMULATION, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_BOSS_TEAM_NUM) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_BOSS_TEAM_NUM, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_GRID_ACCUMULAR) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_GRID_ACCUMULAR, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_GROUP) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_GROUP, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_CONSUME_GRIDS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_CONSUME_GRIDS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_INSTANCE) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_INSTANCE, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_DAILYTASK_SCORE) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_DAILYTASK_SCORE, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_PLAY_TIME) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_PLAY_TIME, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_LEVEL) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_LEVEL, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ARENA_RANKING) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ARENA_RANKING, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_HARDLEVEL) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_HARDLEVEL, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_LEARN_FUNCTION) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_LEARN_FUNCTION, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_HORN_POWER_LEVELUP) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_HORN_POWER_LEVELUP, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_TRAIN_FUNCTION) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_TRAIN_FUNCTION, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_UPGRADE_SPEED) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_UPGRADE_SPEED, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_CATCH_NPC) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_CATCH_NPC, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_DEFEAT_ZOMBIE_NUM) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_DEFEAT_ZOMBIE_NUM, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_TEMPLE) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_TEMPLE, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_PASS_ZOMBIE_NUM) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_PASS_ZOMBIE_NUM, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CORE) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CORE, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_PKXYQ_CHALLENGE) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_PKXYQ_CHALLENGE, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_HALL) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_HALL, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_PKXYQ_GONGFENG) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_PKXYQ_GONGFENG, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_AVENUE) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_AVENUE, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_TANK_ZHENYA_REWARDS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_TANK_ZHENYA_REWARDS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CITY) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CITY, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_ENTER_HUYAO) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ENTER_HUYAO, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_JAIL) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_JAIL, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_PASS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_PASS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_SUB_MISSION) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_SUB_MISSION, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_SELECT_CERTAIN_TZPLANTS) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_SELECT_CERTAIN_TZPLANTS, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_FLASH_MISSION) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_FLASH_MISSION, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_CLICK_MISSION_BOARD) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_CLICK_MISSION_BOARD, writer);
 			}
-			else if (value == global::proto.MISSION_GOAL.MG_PATCHED_EXP) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_PATCHED_EXP, writer);
+			else if (value == global::proto.MISSION_GOAL.GOAL_LOGIN_GAME) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_LOGIN_GAME, writer);
 			}
 			else {
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -155,134 +155,134 @@ namespace proto
 			// The raw value is compared member by member rather than cast, so an int with no
 			// matching member is rejected instead of producing an undefined enum value.
 			int raw = reader.ReadInt32();
-			if (raw == (int)global::proto.MISSION_GOAL.MG_NONE) {
-				result = global::proto.MISSION_GOAL.MG_NONE;
+			if (raw == (int)global::proto.MISSION_GOAL.GOAL_FINISH_HARDPWD_FLOOR) {
+				result = global::proto.MISSION_GOAL.GOAL_FINISH_HARDPWD_FLOOR;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_IN_LIMIT_SEC) {
-				result = global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_IN_LIMIT_SEC;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_RESCUE_PEOPLE) {
+				result = global::proto.MISSION_GOAL.GOAL_RESCUE_PEOPLE;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_WITH_LIMIT_HP) {
-				result = global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_WITH_LIMIT_HP;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_USE_SLOT) {
+				result = global::proto.MISSION_GOAL.GOAL_USE_SLOT;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_PHYSICAL_ATTACK_LIMIT_NUM) {
-				result = global::proto.MISSION_GOAL.MG_PHYSICAL_ATTACK_LIMIT_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_DEFEAT_ENEMY) {
+				result = global::proto.MISSION_GOAL.GOAL_DEFEAT_ENEMY;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_MAGIC_ATTACK_LIMIT_NUM) {
-				result = global::proto.MISSION_GOAL.MG_MAGIC_ATTACK_LIMIT_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ACHIEVE_BONUS) {
+				result = global::proto.MISSION_GOAL.GOAL_ACHIEVE_BONUS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_RECOVERY_LIMIT_HP) {
-				result = global::proto.MISSION_GOAL.MG_RECOVERY_LIMIT_HP;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_OBTAIN_SUN) {
+				result = global::proto.MISSION_GOAL.GOAL_OBTAIN_SUN;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_CONSUMPTION_LIMIT_HP) {
-				result = global::proto.MISSION_GOAL.MG_CONSUMPTION_LIMIT_HP;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_CONSUME_AP) {
+				result = global::proto.MISSION_GOAL.GOAL_CONSUME_AP;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_EVENT_LIMIT_TIMES) {
-				result = global::proto.MISSION_GOAL.MG_EVENT_LIMIT_TIMES;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ONLINE_DURATION) {
+				result = global::proto.MISSION_GOAL.GOAL_ONLINE_DURATION;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_USE_LIMIT_MAGIC) {
-				result = global::proto.MISSION_GOAL.MG_USE_LIMIT_MAGIC;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_OBTAIN_COIN) {
+				result = global::proto.MISSION_GOAL.GOAL_OBTAIN_COIN;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_COMBO_ATTACK_NUM) {
-				result = global::proto.MISSION_GOAL.MG_COMBO_ATTACK_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_OBTAIN_BLUE) {
+				result = global::proto.MISSION_GOAL.GOAL_OBTAIN_BLUE;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_DURABILITY_LIMIT_NUM) {
-				result = global::proto.MISSION_GOAL.MG_DURABILITY_LIMIT_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_OBTAIN_COLOR) {
+				result = global::proto.MISSION_GOAL.GOAL_OBTAIN_COLOR;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_DEAD_LIMIT_NUM) {
-				result = global::proto.MISSION_GOAL.MG_DEAD_LIMIT_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_OBTAIN_PURPLE) {
+				result = global::proto.MISSION_GOAL.GOAL_OBTAIN_PURPLE;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ATK_PACK_FIRSTLY_LIMIT_NUM) {
-				result = global::proto.MISSION_GOAL.MG_ATK_PACK_FIRSTLY_LIMIT_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_IMPROVE_LEVEL) {
+				result = global::proto.MISSION_GOAL.GOAL_IMPROVE_LEVEL;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_USE_LIMIT_MONEY_ON_MARKET) {
-				result = global::proto.MISSION_GOAL.MG_USE_LIMIT_MONEY_ON_MARKET;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_USE_SKILL) {
+				result = global::proto.MISSION_GOAL.GOAL_USE_SKILL;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ENCHANT_ON_EQUIPMENT_NUM) {
-				result = global::proto.MISSION_GOAL.MG_ENCHANT_ON_EQUIPMENT_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_COLLECT_SUNSHINE) {
+				result = global::proto.MISSION_GOAL.GOAL_COLLECT_SUNSHINE;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_USE_RECOVERY_ON_TARGET) {
-				result = global::proto.MISSION_GOAL.MG_USE_RECOVERY_ON_TARGET;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_PLASTOR) {
+				result = global::proto.MISSION_GOAL.GOAL_PLASTOR;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_DUPLICATE_EXP) {
-				result = global::proto.MISSION_GOAL.MG_DUPLICATE_EXP;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ESCORT) {
+				result = global::proto.MISSION_GOAL.GOAL_ESCORT;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_GOLD_COIN) {
-				result = global::proto.MISSION_GOAL.MG_GOLD_COIN;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_HDCOLOR) {
+				result = global::proto.MISSION_GOAL.GOAL_ACQUIRE_HDCOLOR;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ITEM_EXP) {
-				result = global::proto.MISSION_GOAL.MG_ITEM_EXP;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_PLANTCOLOR) {
+				result = global::proto.MISSION_GOAL.GOAL_ACQUIRE_PLANTCOLOR;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_GOLD_ON_ARENA) {
-				result = global::proto.MISSION_GOAL.MG_GOLD_ON_ARENA;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_LEVEL) {
+				result = global::proto.MISSION_GOAL.GOAL_ACQUIRE_LEVEL;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_REPUTATION_ON_ARENA) {
-				result = global::proto.MISSION_GOAL.MG_REPUTATION_ON_ARENA;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_COUNTER_SEEDS) {
+				result = global::proto.MISSION_GOAL.GOAL_ACQUIRE_COUNTER_SEEDS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_REPUTATION_ON_GUILD) {
-				result = global::proto.MISSION_GOAL.MG_REPUTATION_ON_GUILD;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_LOGIN_DAYS) {
+				result = global::proto.MISSION_GOAL.GOAL_ACQUIRE_LOGIN_DAYS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_STICKER_POINT) {
-				result = global::proto.MISSION_GOAL.MG_STICKER_POINT;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_FOODS) {
+				result = global::proto.MISSION_GOAL.GOAL_ACQUIRE_FOODS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_DRAWING_NUM) {
-				result = global::proto.MISSION_GOAL.MG_DRAWING_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_TREE_LENGTH_CHECK) {
+				result = global::proto.MISSION_GOAL.GOAL_TREE_LENGTH_CHECK;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_SOCIAL) {
-				result = global::proto.MISSION_GOAL.MG_SOCIAL;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_BUY_GOODS) {
+				result = global::proto.MISSION_GOAL.GOAL_BUY_GOODS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_UPGRADE_NUM) {
-				result = global::proto.MISSION_GOAL.MG_UPGRADE_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_GRIDS_ACCUMULATION) {
+				result = global::proto.MISSION_GOAL.GOAL_GRIDS_ACCUMULATION;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_BOSS_TEAM_NUM) {
-				result = global::proto.MISSION_GOAL.MG_BOSS_TEAM_NUM;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_GRID_ACCUMULAR) {
+				result = global::proto.MISSION_GOAL.GOAL_GRID_ACCUMULAR;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_GROUP) {
-				result = global::proto.MISSION_GOAL.MG_GROUP;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_CONSUME_GRIDS) {
+				result = global::proto.MISSION_GOAL.GOAL_CONSUME_GRIDS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_INSTANCE) {
-				result = global::proto.MISSION_GOAL.MG_INSTANCE;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_DAILYTASK_SCORE) {
+				result = global::proto.MISSION_GOAL.GOAL_DAILYTASK_SCORE;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_PLAY_TIME) {
-				result = global::proto.MISSION_GOAL.MG_PLAY_TIME;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_LEVEL) {
+				result = global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_LEVEL;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ARENA_RANKING) {
-				result = global::proto.MISSION_GOAL.MG_ARENA_RANKING;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_HARDLEVEL) {
+				result = global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_HARDLEVEL;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_LEARN_FUNCTION) {
-				result = global::proto.MISSION_GOAL.MG_LEARN_FUNCTION;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_HORN_POWER_LEVELUP) {
+				result = global::proto.MISSION_GOAL.GOAL_HORN_POWER_LEVELUP;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_TRAIN_FUNCTION) {
-				result = global::proto.MISSION_GOAL.MG_TRAIN_FUNCTION;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_UPGRADE_SPEED) {
+				result = global::proto.MISSION_GOAL.GOAL_UPGRADE_SPEED;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_CATCH_NPC) {
-				result = global::proto.MISSION_GOAL.MG_CATCH_NPC;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_DEFEAT_ZOMBIE_NUM) {
+				result = global::proto.MISSION_GOAL.GOAL_DEFEAT_ZOMBIE_NUM;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_TEMPLE) {
-				result = global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_TEMPLE;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_PASS_ZOMBIE_NUM) {
+				result = global::proto.MISSION_GOAL.GOAL_PASS_ZOMBIE_NUM;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CORE) {
-				result = global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CORE;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_PKXYQ_CHALLENGE) {
+				result = global::proto.MISSION_GOAL.GOAL_PKXYQ_CHALLENGE;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_HALL) {
-				result = global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_HALL;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_PKXYQ_GONGFENG) {
+				result = global::proto.MISSION_GOAL.GOAL_PKXYQ_GONGFENG;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_AVENUE) {
-				result = global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_AVENUE;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_TANK_ZHENYA_REWARDS) {
+				result = global::proto.MISSION_GOAL.GOAL_TANK_ZHENYA_REWARDS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CITY) {
-				result = global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CITY;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_ENTER_HUYAO) {
+				result = global::proto.MISSION_GOAL.GOAL_ENTER_HUYAO;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_JAIL) {
-				result = global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_JAIL;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_PASS) {
+				result = global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_PASS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_SUB_MISSION) {
-				result = global::proto.MISSION_GOAL.MG_SUB_MISSION;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_SELECT_CERTAIN_TZPLANTS) {
+				result = global::proto.MISSION_GOAL.GOAL_SELECT_CERTAIN_TZPLANTS;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_FLASH_MISSION) {
-				result = global::proto.MISSION_GOAL.MG_FLASH_MISSION;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_CLICK_MISSION_BOARD) {
+				result = global::proto.MISSION_GOAL.GOAL_CLICK_MISSION_BOARD;
 			}
-			else if (raw == (int)global::proto.MISSION_GOAL.MG_PATCHED_EXP) {
-				result = global::proto.MISSION_GOAL.MG_PATCHED_EXP;
+			else if (raw == (int)global::proto.MISSION_GOAL.GOAL_LOGIN_GAME) {
+				result = global::proto.MISSION_GOAL.GOAL_LOGIN_GAME;
 			}
 			else {
 				reader.ThrowEnumException(typeof(global::proto.MISSION_GOAL), raw);
@@ -549,14 +549,14 @@ namespace proto
 		/// </summary>
 		private static void Write(MISSION_STATE value, global::ProtoBuf.ProtoWriter writer) { // MISSION_STATE
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			if (value == global::proto.MISSION_STATE.MS_FINISHED) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_STATE.MS_FINISHED, writer);
+			if (value == global::proto.MISSION_STATE.Finished) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_STATE.Finished, writer);
 			}
-			else if (value == global::proto.MISSION_STATE.MS_IN_PROGRESS) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_STATE.MS_IN_PROGRESS, writer);
+			else if (value == global::proto.MISSION_STATE.Expired) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_STATE.Expired, writer);
 			}
-			else if (value == global::proto.MISSION_STATE.MS_SUBMITTED) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_STATE.MS_SUBMITTED, writer);
+			else if (value == global::proto.MISSION_STATE.Reward_collected) {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_STATE.Reward_collected, writer);
 			}
 			else {
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -568,14 +568,14 @@ namespace proto
 		private static global::proto.MISSION_STATE Read(global::proto.MISSION_STATE value, global::ProtoBuf.ProtoReader reader) { // MISSION_STATE
 			global::proto.MISSION_STATE result = default(global::proto.MISSION_STATE);
 			int raw = reader.ReadInt32();
-			if (raw == (int)global::proto.MISSION_STATE.MS_FINISHED) {
-				result = global::proto.MISSION_STATE.MS_FINISHED;
+			if (raw == (int)global::proto.MISSION_STATE.Finished) {
+				result = global::proto.MISSION_STATE.Finished;
 			}
-			else if (raw == (int)global::proto.MISSION_STATE.MS_IN_PROGRESS) {
-				result = global::proto.MISSION_STATE.MS_IN_PROGRESS;
+			else if (raw == (int)global::proto.MISSION_STATE.Expired) {
+				result = global::proto.MISSION_STATE.Expired;
 			}
-			else if (raw == (int)global::proto.MISSION_STATE.MS_SUBMITTED) {
-				result = global::proto.MISSION_STATE.MS_SUBMITTED;
+			else if (raw == (int)global::proto.MISSION_STATE.Reward_collected) {
+				result = global::proto.MISSION_STATE.Reward_collected;
 			}
 			else {
 				reader.ThrowEnumException(typeof(global::proto.MISSION_STATE), raw);
@@ -636,134 +636,134 @@ namespace proto
 			if (message.goalSpecified) {
 				global::proto.MISSION_GOAL goal = message.goal;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-				if (goal == global::proto.MISSION_GOAL.MG_NONE) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_NONE, writer);
+				if (goal == global::proto.MISSION_GOAL.GOAL_FINISH_HARDPWD_FLOOR) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_FINISH_HARDPWD_FLOOR, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_IN_LIMIT_SEC) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_IN_LIMIT_SEC, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_RESCUE_PEOPLE) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_RESCUE_PEOPLE, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_WITH_LIMIT_HP) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_KILL_MONSTER_HORDE_WITH_LIMIT_HP, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_USE_SLOT) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_USE_SLOT, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_PHYSICAL_ATTACK_LIMIT_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_PHYSICAL_ATTACK_LIMIT_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_DEFEAT_ENEMY) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_DEFEAT_ENEMY, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_MAGIC_ATTACK_LIMIT_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_MAGIC_ATTACK_LIMIT_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ACHIEVE_BONUS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACHIEVE_BONUS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_RECOVERY_LIMIT_HP) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_RECOVERY_LIMIT_HP, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_OBTAIN_SUN) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_SUN, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_CONSUMPTION_LIMIT_HP) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_CONSUMPTION_LIMIT_HP, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_CONSUME_AP) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_CONSUME_AP, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_EVENT_LIMIT_TIMES) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_EVENT_LIMIT_TIMES, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ONLINE_DURATION) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ONLINE_DURATION, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_USE_LIMIT_MAGIC) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_USE_LIMIT_MAGIC, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_OBTAIN_COIN) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_COIN, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_COMBO_ATTACK_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_COMBO_ATTACK_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_OBTAIN_BLUE) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_BLUE, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_DURABILITY_LIMIT_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_DURABILITY_LIMIT_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_OBTAIN_COLOR) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_COLOR, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_DEAD_LIMIT_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_DEAD_LIMIT_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_OBTAIN_PURPLE) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_OBTAIN_PURPLE, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ATK_PACK_FIRSTLY_LIMIT_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ATK_PACK_FIRSTLY_LIMIT_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_IMPROVE_LEVEL) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_IMPROVE_LEVEL, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_USE_LIMIT_MONEY_ON_MARKET) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_USE_LIMIT_MONEY_ON_MARKET, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_USE_SKILL) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_USE_SKILL, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ENCHANT_ON_EQUIPMENT_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ENCHANT_ON_EQUIPMENT_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_COLLECT_SUNSHINE) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_COLLECT_SUNSHINE, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_USE_RECOVERY_ON_TARGET) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_USE_RECOVERY_ON_TARGET, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_PLASTOR) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_PLASTOR, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_DUPLICATE_EXP) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_DUPLICATE_EXP, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ESCORT) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ESCORT, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_GOLD_COIN) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_GOLD_COIN, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ACQUIRE_HDCOLOR) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_HDCOLOR, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ITEM_EXP) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ITEM_EXP, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ACQUIRE_PLANTCOLOR) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_PLANTCOLOR, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_GOLD_ON_ARENA) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_GOLD_ON_ARENA, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ACQUIRE_LEVEL) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_LEVEL, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_REPUTATION_ON_ARENA) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_REPUTATION_ON_ARENA, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ACQUIRE_COUNTER_SEEDS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_COUNTER_SEEDS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_REPUTATION_ON_GUILD) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_REPUTATION_ON_GUILD, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ACQUIRE_LOGIN_DAYS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_LOGIN_DAYS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_STICKER_POINT) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_STICKER_POINT, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ACQUIRE_FOODS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ACQUIRE_FOODS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_DRAWING_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_DRAWING_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_TREE_LENGTH_CHECK) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_TREE_LENGTH_CHECK, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_SOCIAL) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_SOCIAL, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_BUY_GOODS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_BUY_GOODS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_UPGRADE_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_UPGRADE_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_GRIDS_ACCUMULATION) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_GRIDS_ACCUMULATION, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_BOSS_TEAM_NUM) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_BOSS_TEAM_NUM, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_GRID_ACCUMULAR) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_GRID_ACCUMULAR, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_GROUP) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_GROUP, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_CONSUME_GRIDS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_CONSUME_GRIDS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_INSTANCE) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_INSTANCE, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_DAILYTASK_SCORE) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_DAILYTASK_SCORE, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_PLAY_TIME) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_PLAY_TIME, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_LEVEL) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_LEVEL, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ARENA_RANKING) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ARENA_RANKING, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_HARDLEVEL) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_HARDLEVEL, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_LEARN_FUNCTION) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_LEARN_FUNCTION, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_HORN_POWER_LEVELUP) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_HORN_POWER_LEVELUP, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_TRAIN_FUNCTION) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_TRAIN_FUNCTION, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_UPGRADE_SPEED) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_UPGRADE_SPEED, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_CATCH_NPC) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_CATCH_NPC, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_DEFEAT_ZOMBIE_NUM) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_DEFEAT_ZOMBIE_NUM, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_TEMPLE) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_TEMPLE, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_PASS_ZOMBIE_NUM) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_PASS_ZOMBIE_NUM, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CORE) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CORE, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_PKXYQ_CHALLENGE) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_PKXYQ_CHALLENGE, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_HALL) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_HALL, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_PKXYQ_GONGFENG) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_PKXYQ_GONGFENG, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_AVENUE) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_AVENUE, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_TANK_ZHENYA_REWARDS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_TANK_ZHENYA_REWARDS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CITY) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_CITY, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_ENTER_HUYAO) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_ENTER_HUYAO, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_JAIL) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_ERAGON_MUSEUM_JAIL, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_PASS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_LEVELUP_TO_PASS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_SUB_MISSION) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_SUB_MISSION, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_SELECT_CERTAIN_TZPLANTS) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_SELECT_CERTAIN_TZPLANTS, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_FLASH_MISSION) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_FLASH_MISSION, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_CLICK_MISSION_BOARD) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_CLICK_MISSION_BOARD, writer);
 				}
-				else if (goal == global::proto.MISSION_GOAL.MG_PATCHED_EXP) {
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.MG_PATCHED_EXP, writer);
+				else if (goal == global::proto.MISSION_GOAL.GOAL_LOGIN_GAME) {
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.MISSION_GOAL.GOAL_LOGIN_GAME, writer);
 				}
 				else {
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, goal);

@@ -6,9 +6,9 @@ namespace proto
     /// Fills obj, or a new MissionAmass when obj is null, from one message. Field 1 is the goal
     /// code and field 2 the signed value; every other field is kept as extension data.
     /// </summary>
-    private static global::MissionAmass Read(global::MissionAmass obj, ProtoBuf.ProtoReader reader)
+    private static global::proto.MissionAmass Read(global::proto.MissionAmass obj, ProtoBuf.ProtoReader reader)
     {
-      global::MISSION_GOAL goal = default(global::MISSION_GOAL);
+      global::proto.MISSION_GOAL goal = default(global::proto.MISSION_GOAL);
       int field;
       // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
       while((field = reader.ReadFieldHeader()) > 0)
@@ -21,7 +21,7 @@ namespace proto
             // obj is filled in place and never replaced.
             if(((object)obj) == null)
             {
-              global::MissionAmass created = new global::MissionAmass();
+              global::proto.MissionAmass created = new global::proto.MissionAmass();
               // Registers the new object with the reader before its fields are read, as
               // protobuf-net expects for reference tracking.
               ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -39,11 +39,11 @@ namespace proto
               case 30: case 31: case 37: case 38: case 39: case 40: case 41:
               case 42: case 43: case 45: case 46: case 47: case 48: case 49:
               case 50: case 51: case 52: case 53: case 54: case 55:
-                goal = (global::MISSION_GOAL)value;
+                goal = (global::proto.MISSION_GOAL)value;
                 break;
               default:
                 // This throws, so an unlisted code never reaches obj.goal.
-                reader.ThrowEnumException(typeof(global::MISSION_GOAL), value);
+                reader.ThrowEnumException(typeof(global::proto.MISSION_GOAL), value);
                 break;
             }
             obj.goal = goal;
@@ -52,7 +52,7 @@ namespace proto
           case 2:
             if(((object)obj) == null)
             {
-              global::MissionAmass created = new global::MissionAmass();
+              global::proto.MissionAmass created = new global::proto.MissionAmass();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -68,7 +68,7 @@ namespace proto
         // them back unchanged.
         if(((object)obj) == null)
         {
-          global::MissionAmass created = new global::MissionAmass();
+          global::proto.MissionAmass created = new global::proto.MissionAmass();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
@@ -77,7 +77,7 @@ namespace proto
       // An empty message still yields a non-null object with every Specified flag false.
       if(((object)obj) == null)
       {
-        global::MissionAmass created = new global::MissionAmass();
+        global::proto.MissionAmass created = new global::proto.MissionAmass();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
@@ -87,17 +87,17 @@ namespace proto
     /// Writes the optional goal type as field 1 and each argument as field 2, then any stored
     /// unknown fields.
     /// </summary>
-    private static void Write(global::MissionGoal obj, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::proto.MissionGoal obj, ProtoBuf.ProtoWriter writer)
     {
       // Only the exact type is accepted, because a subtype's extra members would be silently
       // dropped.
-      if((object)((object)obj).GetType() != (object)typeof(global::MissionGoal))
+      if((object)((object)obj).GetType() != (object)typeof(global::proto.MissionGoal))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MissionGoal), ((object)obj).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MissionGoal), ((object)obj).GetType());
       }
       if(obj.typeSpecified)
       {
-        global::MISSION_GOAL goal = obj.type;
+        global::proto.MISSION_GOAL goal = obj.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The code is checked against the same list the readers accept, so no unreadable value is
         // sent.
@@ -136,9 +136,9 @@ namespace proto
     /// Fills obj, or a new MissionGoal, reading the goal type from field 1 and arguments from field
     /// 2 in either packed or unpacked form.
     /// </summary>
-    private static global::MissionGoal Read(global::MissionGoal obj, ProtoBuf.ProtoReader reader)
+    private static global::proto.MissionGoal Read(global::proto.MissionGoal obj, ProtoBuf.ProtoReader reader)
     {
-      global::MISSION_GOAL goal = default(global::MISSION_GOAL);
+      global::proto.MISSION_GOAL goal = default(global::proto.MISSION_GOAL);
       int field;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -148,7 +148,7 @@ namespace proto
           case 1:
             if(((object)obj) == null)
             {
-              global::MissionGoal created = new global::MissionGoal();
+              global::proto.MissionGoal created = new global::proto.MissionGoal();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -161,10 +161,10 @@ namespace proto
               case 30: case 31: case 37: case 38: case 39: case 40: case 41:
               case 42: case 43: case 45: case 46: case 47: case 48: case 49:
               case 50: case 51: case 52: case 53: case 54: case 55:
-                goal = (global::MISSION_GOAL)value;
+                goal = (global::proto.MISSION_GOAL)value;
                 break;
               default:
-                reader.ThrowEnumException(typeof(global::MISSION_GOAL), value);
+                reader.ThrowEnumException(typeof(global::proto.MISSION_GOAL), value);
                 break;
             }
             obj.type = goal;
@@ -173,7 +173,7 @@ namespace proto
           case 2:
             if(((object)obj) == null)
             {
-              global::MissionGoal created = new global::MissionGoal();
+              global::proto.MissionGoal created = new global::proto.MissionGoal();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -210,7 +210,7 @@ namespace proto
         }
         if(((object)obj) == null)
         {
-          global::MissionGoal created = new global::MissionGoal();
+          global::proto.MissionGoal created = new global::proto.MissionGoal();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
@@ -218,25 +218,25 @@ namespace proto
       }
       if(((object)obj) == null)
       {
-        global::MissionGoal created = new global::MissionGoal();
+        global::proto.MissionGoal created = new global::proto.MissionGoal();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;
     }
-    private static void Write(global::MissionListWrapper obj, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::proto.MissionListWrapper obj, ProtoBuf.ProtoWriter writer)
     {
-      if((object)((object)obj).GetType() != (object)typeof(global::MissionListWrapper))
+      if((object)((object)obj).GetType() != (object)typeof(global::proto.MissionListWrapper))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MissionListWrapper), ((object)obj).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MissionListWrapper), ((object)obj).GetType());
       }
-      global::System.Collections.Generic.List<global::Mission> missions = obj.list;
+      global::System.Collections.Generic.List<global::proto.Mission> missions = obj.list;
       if(missions != null)
       {
-        global::System.Collections.Generic.List<global::Mission>.Enumerator enumerator = missions.GetEnumerator();
+        global::System.Collections.Generic.List<global::proto.Mission>.Enumerator enumerator = missions.GetEnumerator();
         while (enumerator.MoveNext())
         {
-          global::Mission mission = enumerator.Current;
+          global::proto.Mission mission = enumerator.Current;
           // Each mission is written as its own length-prefixed sub-message under field 1. An empty
           // or null list writes nothing.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -247,7 +247,7 @@ namespace proto
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::MissionListWrapper Read(global::MissionListWrapper obj, ProtoBuf.ProtoReader reader)
+    private static global::proto.MissionListWrapper Read(global::proto.MissionListWrapper obj, ProtoBuf.ProtoReader reader)
     {
       int field;
       while((field = reader.ReadFieldHeader()) > 0)
@@ -257,14 +257,14 @@ namespace proto
           case 1:
             if(((object)obj) == null)
             {
-              global::MissionListWrapper created = new global::MissionListWrapper();
+              global::proto.MissionListWrapper created = new global::proto.MissionListWrapper();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            global::System.Collections.Generic.List<global::Mission> missions = obj.list;
+            global::System.Collections.Generic.List<global::proto.Mission> missions = obj.list;
             if(missions == null)
             {
-              missions = new global::System.Collections.Generic.List<global::Mission>();
+              missions = new global::System.Collections.Generic.List<global::proto.Mission>();
             }
             // Consecutive field-1 entries are read in this loop. Entries separated by other fields
             // re-enter through the outer switch.
@@ -273,7 +273,7 @@ namespace proto
             {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Passing null makes the Mission reader build a new instance for every element.
-              global::Mission mission = global::proto.ProtoSerializer.Read((global::Mission)null, reader);
+              global::proto.Mission mission = global::proto.ProtoSerializer.Read((global::proto.Mission)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               missions.Add(mission);
             }
@@ -282,7 +282,7 @@ namespace proto
         }
         if(((object)obj) == null)
         {
-          global::MissionListWrapper created = new global::MissionListWrapper();
+          global::proto.MissionListWrapper created = new global::proto.MissionListWrapper();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
@@ -290,17 +290,17 @@ namespace proto
       }
       if(((object)obj) == null)
       {
-        global::MissionListWrapper created = new global::MissionListWrapper();
+        global::proto.MissionListWrapper created = new global::proto.MissionListWrapper();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;
     }
-    private static void Write(global::Motion obj, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::proto.Motion obj, ProtoBuf.ProtoWriter writer)
     {
-      if((object)((object)obj).GetType() != (object)typeof(global::Motion))
+      if((object)((object)obj).GetType() != (object)typeof(global::proto.Motion))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Motion), ((object)obj).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.Motion), ((object)obj).GetType());
       }
       // Only fields whose Specified flag is set are written. A reader leaves the flag false for
       // any field that was absent.
@@ -333,7 +333,7 @@ namespace proto
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::Motion Read(global::Motion obj, ProtoBuf.ProtoReader reader)
+    private static global::proto.Motion Read(global::proto.Motion obj, ProtoBuf.ProtoReader reader)
     {
       int field;
       while((field = reader.ReadFieldHeader()) > 0)
@@ -343,7 +343,7 @@ namespace proto
           case 1:
             if(((object)obj) == null)
             {
-              global::Motion created = new global::Motion();
+              global::proto.Motion created = new global::proto.Motion();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -354,7 +354,7 @@ namespace proto
           case 2:
             if(((object)obj) == null)
             {
-              global::Motion created = new global::Motion();
+              global::proto.Motion created = new global::proto.Motion();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -366,7 +366,7 @@ namespace proto
           case 3:
             if(((object)obj) == null)
             {
-              global::Motion created = new global::Motion();
+              global::proto.Motion created = new global::proto.Motion();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -378,7 +378,7 @@ namespace proto
           case 4:
             if(((object)obj) == null)
             {
-              global::Motion created = new global::Motion();
+              global::proto.Motion created = new global::proto.Motion();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -389,7 +389,7 @@ namespace proto
         }
         if(((object)obj) == null)
         {
-          global::Motion created = new global::Motion();
+          global::proto.Motion created = new global::proto.Motion();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
@@ -397,17 +397,17 @@ namespace proto
       }
       if(((object)obj) == null)
       {
-        global::Motion created = new global::Motion();
+        global::proto.Motion created = new global::proto.Motion();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;
     }
-    private static void Write(global::MOTION_MARK_VIEWED_REQ obj, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::proto.MOTION_MARK_VIEWED_REQ obj, ProtoBuf.ProtoWriter writer)
     {
-      if((object)((object)obj).GetType() != (object)typeof(global::MOTION_MARK_VIEWED_REQ))
+      if((object)((object)obj).GetType() != (object)typeof(global::proto.MOTION_MARK_VIEWED_REQ))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MOTION_MARK_VIEWED_REQ), ((object)obj).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MOTION_MARK_VIEWED_REQ), ((object)obj).GetType());
       }
       if(obj.idSpecified)
       {
@@ -417,7 +417,7 @@ namespace proto
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::MOTION_MARK_VIEWED_REQ Read(global::MOTION_MARK_VIEWED_REQ obj, ProtoBuf.ProtoReader reader)
+    private static global::proto.MOTION_MARK_VIEWED_REQ Read(global::proto.MOTION_MARK_VIEWED_REQ obj, ProtoBuf.ProtoReader reader)
     {
       int field;
       while((field = reader.ReadFieldHeader()) > 0)
@@ -427,7 +427,7 @@ namespace proto
           case 1:
             if(((object)obj) == null)
             {
-              global::MOTION_MARK_VIEWED_REQ created = new global::MOTION_MARK_VIEWED_REQ();
+              global::proto.MOTION_MARK_VIEWED_REQ created = new global::proto.MOTION_MARK_VIEWED_REQ();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -438,7 +438,7 @@ namespace proto
         }
         if(((object)obj) == null)
         {
-          global::MOTION_MARK_VIEWED_REQ created = new global::MOTION_MARK_VIEWED_REQ();
+          global::proto.MOTION_MARK_VIEWED_REQ created = new global::proto.MOTION_MARK_VIEWED_REQ();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
@@ -446,31 +446,31 @@ namespace proto
       }
       if(((object)obj) == null)
       {
-        global::MOTION_MARK_VIEWED_REQ created = new global::MOTION_MARK_VIEWED_REQ();
+        global::proto.MOTION_MARK_VIEWED_REQ created = new global::proto.MOTION_MARK_VIEWED_REQ();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;
     }
-    private static void Write(global::MOTION_MARK_VIEWED_RSP obj, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::proto.MOTION_MARK_VIEWED_RSP obj, ProtoBuf.ProtoWriter writer)
     {
-      if((object)((object)obj).GetType() != (object)typeof(global::MOTION_MARK_VIEWED_RSP))
+      if((object)((object)obj).GetType() != (object)typeof(global::proto.MOTION_MARK_VIEWED_RSP))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MOTION_MARK_VIEWED_RSP), ((object)obj).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.MOTION_MARK_VIEWED_RSP), ((object)obj).GetType());
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// This reply has no known fields, so every field read is stored as extension data.
     /// </summary>
-    private static global::MOTION_MARK_VIEWED_RSP Read(global::MOTION_MARK_VIEWED_RSP obj, ProtoBuf.ProtoReader reader)
+    private static global::proto.MOTION_MARK_VIEWED_RSP Read(global::proto.MOTION_MARK_VIEWED_RSP obj, ProtoBuf.ProtoReader reader)
     {
       int field;
       while((field = reader.ReadFieldHeader()) > 0)
       {
         if(((object)obj) == null)
         {
-          global::MOTION_MARK_VIEWED_RSP created = new global::MOTION_MARK_VIEWED_RSP();
+          global::proto.MOTION_MARK_VIEWED_RSP created = new global::proto.MOTION_MARK_VIEWED_RSP();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
           obj = created;
         }
@@ -478,7 +478,7 @@ namespace proto
       }
       if(((object)obj) == null)
       {
-        global::MOTION_MARK_VIEWED_RSP created = new global::MOTION_MARK_VIEWED_RSP();
+        global::proto.MOTION_MARK_VIEWED_RSP created = new global::proto.MOTION_MARK_VIEWED_RSP();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
@@ -488,7 +488,7 @@ namespace proto
     /// Only quality codes 261, 262 and 263 are written; any other value throws after the field
     /// header has gone out.
     /// </summary>
-    private static void Write(global::MOTION_QUALITY quality, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::proto.MOTION_QUALITY quality, ProtoBuf.ProtoWriter writer)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch((int)quality)
@@ -501,19 +501,19 @@ namespace proto
           break;
       }
     }
-    private static global::MOTION_QUALITY Read(global::MOTION_QUALITY quality, ProtoBuf.ProtoReader reader)
+    private static global::proto.MOTION_QUALITY Read(global::proto.MOTION_QUALITY quality, ProtoBuf.ProtoReader reader)
     {
-      global::MOTION_QUALITY result = default(global::MOTION_QUALITY);
+      global::proto.MOTION_QUALITY result = default(global::proto.MOTION_QUALITY);
       // Reads only the value, since the reader has already consumed the field header; the same
       // three codes are accepted.
       int number = reader.ReadInt32();
       switch(number)
       {
         case 261: case 262: case 263:
-          result = (global::MOTION_QUALITY)number;
+          result = (global::proto.MOTION_QUALITY)number;
           break;
         default:
-          reader.ThrowEnumException(typeof(global::MOTION_QUALITY), number);
+          reader.ThrowEnumException(typeof(global::proto.MOTION_QUALITY), number);
           break;
       }
       return result;

@@ -10,7 +10,7 @@ namespace proto
         /// zero that was sent is told apart from one that was absent. A repeated field number
         /// overwrites the earlier value.
         /// </summary>
-        private static global::OrderMission.Item Read(global::OrderMission.Item instance, ProtoBuf.ProtoReader reader)
+        private static global::proto.OrderMission.Item Read(global::proto.OrderMission.Item instance, ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0) switch(num)
@@ -19,30 +19,30 @@ namespace proto
                     // The object is created lazily on the first field, and NoteObject registers it
                     // with the reader so references to it inside the same stream resolve to this
                     // instance.
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::OrderMission.Item(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.OrderMission.Item(), reader);
                     // Unrecognised field numbers are stored as extension data rather than dropped,
                     // so they survive a read and later write.
                     reader.AppendExtensionData(instance);
                     break;
                 case 1:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::OrderMission.Item(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.OrderMission.Item(), reader);
                     instance.id = reader.ReadUInt32();
                     instance.idSpecified = true;
                     break;
                 case 2:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::OrderMission.Item(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.OrderMission.Item(), reader);
                     instance.amount = reader.ReadInt32();
                     instance.amountSpecified = true;
                     break;
                 case 3:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::OrderMission.Item(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.OrderMission.Item(), reader);
                     instance.needed_amount = reader.ReadInt32();
                     instance.needed_amountSpecified = true;
                     break;
             }
             // An empty message still yields a new Item, so callers never get null for a present
             // but field-less message.
-            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::OrderMission.Item(), reader);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.OrderMission.Item(), reader);
             return instance;
         }
 
@@ -50,13 +50,13 @@ namespace proto
         /// Writes a stage-completion request. Fields go out in number order and only when their
         /// Specified flag is set, so an unset id, rank or score takes no bytes at all.
         /// </summary>
-        private static void Write(global::PASS_STAGE_REQ instance, ProtoBuf.ProtoWriter writer)
+        private static void Write(global::proto.PASS_STAGE_REQ instance, ProtoBuf.ProtoWriter writer)
         {
             // Exact type check: a derived instance would have fields this writer does not know
             // about, so it is rejected instead of being silently truncated to the base fields.
-            if(instance.GetType() != typeof(global::PASS_STAGE_REQ))
+            if(instance.GetType() != typeof(global::proto.PASS_STAGE_REQ))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PASS_STAGE_REQ), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.PASS_STAGE_REQ), instance.GetType());
             }
             if (instance.idSpecified)
             {
@@ -66,17 +66,17 @@ namespace proto
             }
             if (instance.rankSpecified) 
             {
-                global::STAGE_RANK rank = instance.rank;
+                global::proto.STAGE_RANK rank = instance.rank;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (rank)
                 {
-                    case (global::STAGE_RANK)1:
+                    case (global::proto.STAGE_RANK)1:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case (global::STAGE_RANK)2:
+                    case (global::proto.STAGE_RANK)2:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case (global::STAGE_RANK)3:
+                    case (global::proto.STAGE_RANK)3:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -105,23 +105,23 @@ namespace proto
         /// Reads a stage-completion request; the last occurrence of a field wins, since each case
         /// simply assigns.
         /// </summary>
-        private static global::PASS_STAGE_REQ Read(global::PASS_STAGE_REQ instance, ProtoBuf.ProtoReader reader)
+        private static global::proto.PASS_STAGE_REQ Read(global::proto.PASS_STAGE_REQ instance, ProtoBuf.ProtoReader reader)
         {
-            global::STAGE_RANK rank;
+            global::proto.STAGE_RANK rank;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0) switch (num)
                 {
                     default:
-                        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_REQ(), reader);
+                        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_REQ(), reader);
                         reader.AppendExtensionData(instance);
                         break;
                     case 1:
-                        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_REQ(), reader);
+                        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_REQ(), reader);
                         instance.id = reader.ReadUInt32();
                         instance.idSpecified = true;
                         break;
                     case 2:
-                        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_REQ(), reader);
+                        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_REQ(), reader);
                         // The wire value is reused through num; after this point num no longer
                         // holds the field number, which is safe because the loop reassigns it from
                         // the next header.
@@ -129,20 +129,20 @@ namespace proto
                         switch (num)
                         {
                             case 1:
-                                rank = (global::STAGE_RANK)1;
+                                rank = (global::proto.STAGE_RANK)1;
                                 break;
                             case 2:
-                                rank = (global::STAGE_RANK)2;
+                                rank = (global::proto.STAGE_RANK)2;
                                 break;
                             case 3:
-                                rank = (global::STAGE_RANK)3;
+                                rank = (global::proto.STAGE_RANK)3;
                                 break;
                             default:
                                 // Any number outside 1 to 3 is rejected rather than cast through,
                                 // so an unknown rank never reaches the object; the default
                                 // assignment only satisfies definite assignment and is not reached
                                 // when the throw happens.
-                                reader.ThrowEnumException(typeof(global::STAGE_RANK), num);
+                                reader.ThrowEnumException(typeof(global::proto.STAGE_RANK), num);
                                 rank = default;
                                 break;
                         }
@@ -150,7 +150,7 @@ namespace proto
                         instance.rankSpecified = true;
                         break;
                     case 3:
-                        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_REQ(), reader);
+                        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_REQ(), reader);
                         // The hint tells the reader to decode the varint as zigzag, matching the
                         // SignedVariant header the writer emits for this field; without it, a
                         // negative score would read back as a large wrong number.
@@ -160,7 +160,7 @@ namespace proto
                         break;
                 }
             // An empty request still produces an instance with every Specified flag false.
-            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_REQ(), reader);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_REQ(), reader);
             return instance;
         }
 
@@ -169,12 +169,12 @@ namespace proto
         /// (15). A null list or diff writes nothing; an empty list also writes nothing, so on read
         /// the two cannot be told apart.
         /// </summary>
-        private static void Write(global::PASS_STAGE_RSP instance, ProtoBuf.ProtoWriter writer)
+        private static void Write(global::proto.PASS_STAGE_RSP instance, ProtoBuf.ProtoWriter writer)
         {
             // Only the exact response type is written; subclasses are rejected.
-            if(instance.GetType() != typeof(global::PASS_STAGE_RSP))
+            if(instance.GetType() != typeof(global::proto.PASS_STAGE_RSP))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PASS_STAGE_RSP), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.PASS_STAGE_RSP), instance.GetType());
             }
             var rb = instance.reward_list;
             if (rb != null) for (int i = 0; i < rb.Count; ++i)
@@ -222,19 +222,19 @@ namespace proto
         /// Reads the reply. The three list fields and the nested diff are each read as
         /// length-delimited sub-messages.
         /// </summary>
-        private static global::PASS_STAGE_RSP Read(global::PASS_STAGE_RSP instance, ProtoBuf.ProtoReader reader)
+        private static global::proto.PASS_STAGE_RSP Read(global::proto.PASS_STAGE_RSP instance, ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0) switch(num)
             {
                 default:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_RSP(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_RSP(), reader);
                     reader.AppendExtensionData(instance);
                     break;
                 case 1:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_RSP(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_RSP(), reader);
                     var rewards = instance.reward_list;
-                    if (rewards == null) rewards = new global::System.Collections.Generic.List<global::Res>();
+                    if (rewards == null) rewards = new global::System.Collections.Generic.List<global::proto.Res>();
                     {
                         var atok = reader.FieldNumber;
                         do
@@ -242,48 +242,48 @@ namespace proto
                             // Each element sits in its own length-delimited block; EndSubItem
                             // checks that the nested read stopped exactly at the block's end.
                             var xtok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var oini = Read(default(global::Res), reader);
+                            var oini = Read(default(global::proto.Res), reader);
                             ProtoBuf.ProtoReader.EndSubItem(xtok, reader);
                             rewards.Add(oini);
                         } while (reader.TryReadFieldHeader(atok));
                     }
                     break;
                 case 2:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_RSP(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_RSP(), reader);
                     var lines = instance.line_list;
                     // Each element of a repeated message field arrives with its own header; the
                     // loop keeps reading elements while the next header carries the same field
                     // number, so a run of consecutive entries is consumed in one pass and any
                     // other field ends the run.
-                    if (lines == null) lines = new global::System.Collections.Generic.List<global::StageLine>();
+                    if (lines == null) lines = new global::System.Collections.Generic.List<global::proto.StageLine>();
                     {
                         var atok = reader.FieldNumber;
                         do
                         {
                             var xtok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var oini = Read(default(global::StageLine), reader);
+                            var oini = Read(default(global::proto.StageLine), reader);
                             ProtoBuf.ProtoReader.EndSubItem(xtok, reader);
                             lines.Add(oini);
                         } while (reader.TryReadFieldHeader(atok));
                     }
                     break;
                 case 3:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_RSP(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_RSP(), reader);
                     var firstRewards = instance.first_reward_list;
-                    if (firstRewards == null) firstRewards = new global::System.Collections.Generic.List<global::Res>();
+                    if (firstRewards == null) firstRewards = new global::System.Collections.Generic.List<global::proto.Res>();
                     {
                         var atok = reader.FieldNumber;
                         do
                         {
                             var xtok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var oini = Read(default(global::Res), reader);
+                            var oini = Read(default(global::proto.Res), reader);
                             ProtoBuf.ProtoReader.EndSubItem(xtok, reader);
                             firstRewards.Add(oini);
                         } while (reader.TryReadFieldHeader(atok));
                     }
                     break;
                 case 15:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_RSP(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_RSP(), reader);
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The current diff_player is passed in so the nested read can fill an
@@ -296,7 +296,7 @@ namespace proto
                     break;
             }
             // An empty response still produces an instance; its lists stay as they were.
-            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::PASS_STAGE_RSP(), reader);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_RSP(), reader);
             return instance;
         }
 
@@ -305,12 +305,12 @@ namespace proto
         /// nested attribute objects are written when non-null. Field 3 and field 10 are not used by
         /// this writer.
         /// </summary>
-        private static void Write(global::Pet instance, ProtoBuf.ProtoWriter writer)
+        private static void Write(global::proto.Pet instance, ProtoBuf.ProtoWriter writer)
         {
             // Only the exact pet type is written; subclasses are rejected.
-            if(instance.GetType() != typeof(global::Pet))
+            if(instance.GetType() != typeof(global::proto.Pet))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pet), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.Pet), instance.GetType());
             }
             if (instance.idSpecified)
             {
@@ -331,17 +331,17 @@ namespace proto
             }
             if (instance.sexSpecified) 
             {
-                global::SEX sex = instance.sex;
+                global::proto.SEX sex = instance.sex;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 switch (sex)
                 {
-                    case (global::SEX)0:
+                    case (global::proto.SEX)0:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case (global::SEX)1:
+                    case (global::proto.SEX)1:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case (global::SEX)2:
+                    case (global::proto.SEX)2:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -378,23 +378,23 @@ namespace proto
             }
             if (instance.rankSpecified) 
             {
-                global::PET_RANK rank = instance.rank;
+                global::proto.PET_RANK rank = instance.rank;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 switch (rank)
                 {
-                    case (global::PET_RANK)9:
+                    case (global::proto.PET_RANK)9:
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case (global::PET_RANK)10:
+                    case (global::proto.PET_RANK)10:
                         ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case (global::PET_RANK)11:
+                    case (global::proto.PET_RANK)11:
                         ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case (global::PET_RANK)12:
+                    case (global::proto.PET_RANK)12:
                         ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case (global::PET_RANK)13:
+                    case (global::proto.PET_RANK)13:
                         ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
                     default:
@@ -475,24 +475,24 @@ namespace proto
         /// Reads a pet. Fields may arrive in any order, and unknown numbers, including 3 and 10,
         /// are kept as extension data.
         /// </summary>
-        private static global::Pet Read(global::Pet instance, ProtoBuf.ProtoReader reader)
+        private static global::proto.Pet Read(global::proto.Pet instance, ProtoBuf.ProtoReader reader)
         {
-            global::SEX sex;
-            global::PET_RANK rank;
+            global::proto.SEX sex;
+            global::proto.PET_RANK rank;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0) switch(num)
             {
                 default:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     reader.AppendExtensionData(instance);
                     break;
                 case 1:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     instance.id = reader.ReadUInt32();
                     instance.idSpecified = true;
                     break;
                 case 2:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     var name = reader.ReadString();
                     // A null string from the reader leaves the existing name in place, though the
                     // name is still flagged as specified.
@@ -500,23 +500,23 @@ namespace proto
                     instance.nameSpecified = true;
                     break;
                 case 4:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     num = reader.ReadInt32();
                     switch (num)
                     {
                         case 0:
-                            sex = (global::SEX)0;
+                            sex = (global::proto.SEX)0;
                             break;
                         case 1:
-                            sex = (global::SEX)1;
+                            sex = (global::proto.SEX)1;
                             break;
                         case 2:
-                            sex = (global::SEX)2;
+                            sex = (global::proto.SEX)2;
                             break;
                         default:
                             // Only 0, 1 and 2 are accepted for sex; other values raise an enum
                             // error.
-                            reader.ThrowEnumException(typeof(global::SEX), num);
+                            reader.ThrowEnumException(typeof(global::proto.SEX), num);
                             sex = default;
                             break;
                     }
@@ -524,53 +524,53 @@ namespace proto
                     instance.sexSpecified = true;
                     break;
                 case 5:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     instance.lev = reader.ReadInt32();
                     instance.levSpecified = true;
                     break;
                 case 6:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     instance.exp = reader.ReadInt32();
                     instance.expSpecified = true;
                     break;
                 case 7:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     instance.sp = reader.ReadInt32();
                     instance.spSpecified = true;
                     break;
                 case 8:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     instance.birthday = reader.ReadInt64();
                     instance.birthdaySpecified = true;
                     break;
                 case 9:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     num = reader.ReadInt32();
                     switch (num)
                     {
                         case 9:
-                            rank = (global::PET_RANK)9;
+                            rank = (global::proto.PET_RANK)9;
                             break;
                         case 10:
-                            rank = (global::PET_RANK)10;
+                            rank = (global::proto.PET_RANK)10;
                             break;
                         case 11:
-                            rank = (global::PET_RANK)11;
+                            rank = (global::proto.PET_RANK)11;
                             break;
                         case 12:
-                            rank = (global::PET_RANK)12;
+                            rank = (global::proto.PET_RANK)12;
                             break;
                         case 13:
-                            rank = (global::PET_RANK)13;
+                            rank = (global::proto.PET_RANK)13;
                             break;
                         default:
                             // Only 9 to 13 are accepted as pet ranks; a rank of 0 or any other
                             // value raises an enum error instead of being stored.
-                            reader.ThrowEnumException(typeof(global::PET_RANK), num);
+                            reader.ThrowEnumException(typeof(global::proto.PET_RANK), num);
                             rank = default;
                             break;
                     }
@@ -578,7 +578,7 @@ namespace proto
                     instance.rankSpecified = true;
                     break;
                 case 11:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     // Field 11 may arrive in two encodings: a length-delimited block holding many
                     // varints back to back, or one varint per header. Both are accepted here so
                     // either sender form reads into the same list.
@@ -605,22 +605,22 @@ namespace proto
                     }
                     break;
                 case 12:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     var equipSlots = instance.equip_slot_list;
-                    if (equipSlots == null) equipSlots = new global::System.Collections.Generic.List<global::Pet.EquipSlot>();
+                    if (equipSlots == null) equipSlots = new global::System.Collections.Generic.List<global::proto.Pet.EquipSlot>();
                     {
                         var atok = reader.FieldNumber;
                         do
                         {
                             var xtok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var oini = Read(default(global::Pet.EquipSlot), reader);
+                            var oini = Read(default(global::proto.Pet.EquipSlot), reader);
                             ProtoBuf.ProtoReader.EndSubItem(xtok, reader);
                             equipSlots.Add(oini);
                         } while (reader.TryReadFieldHeader(atok));
                     }
                     break;
                 case 13:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Same merge rule as the other nested attributes: the existing object is
@@ -632,7 +632,7 @@ namespace proto
                     }
                     break;
                 case 14:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var tmp = Read(instance.train_attr, reader);
@@ -641,7 +641,7 @@ namespace proto
                     }
                     break;
                 case 15:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     {
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var tmp = Read(instance.fight_attr, reader);
@@ -650,32 +650,32 @@ namespace proto
                     }
                     break;
                 case 16:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     instance.sp_recover_time = reader.ReadInt64();
                     instance.sp_recover_timeSpecified = true;
                     break;
                 case 17:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     reader.Hint(ProtoBuf.WireType.SignedVariant);
                     instance.power = reader.ReadInt32();
                     instance.powerSpecified = true;
                     break;
                 case 18:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     instance.title = reader.ReadUInt32();
                     instance.titleSpecified = true;
                     break;
                 case 19:
-                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+                    if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     var talentSlots = instance.talent_slot_list;
-                    if (talentSlots == null) talentSlots = new global::System.Collections.Generic.List<global::Pet.TalentSlot>();
+                    if (talentSlots == null) talentSlots = new global::System.Collections.Generic.List<global::proto.Pet.TalentSlot>();
                     {
                         var atok = reader.FieldNumber;
                         do
                         {
                             var xtok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var oini = Read(default(global::Pet.TalentSlot), reader);
+                            var oini = Read(default(global::proto.Pet.TalentSlot), reader);
                             ProtoBuf.ProtoReader.EndSubItem(xtok, reader);
                             talentSlots.Add(oini);
                         } while (reader.TryReadFieldHeader(atok));
@@ -683,31 +683,31 @@ namespace proto
                     break;
             }
             // An empty pet message still produces an instance with every Specified flag false.
-            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::Pet(), reader);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
             return instance;
         }
 
         /// <summary>
         /// Writes a standalone pet rank as field 1; only 9 to 13 are valid.
         /// </summary>
-        private static void Write(global::PET_RANK val, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.PET_RANK val, ProtoBuf.ProtoWriter dest)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
-                case (global::PET_RANK)9:
+                case (global::proto.PET_RANK)9:
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case (global::PET_RANK)10:
+                case (global::proto.PET_RANK)10:
                     ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case (global::PET_RANK)11:
+                case (global::proto.PET_RANK)11:
                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case (global::PET_RANK)12:
+                case (global::proto.PET_RANK)12:
                     ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case (global::PET_RANK)13:
+                case (global::proto.PET_RANK)13:
                     ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
                 default:
@@ -720,20 +720,20 @@ namespace proto
         /// Reads a standalone pet rank. The first parameter is unused and exists only to select
         /// this overload; values other than 9 to 13 throw.
         /// </summary>
-        private static global::PET_RANK Read(global::PET_RANK nil, ProtoBuf.ProtoReader source)
+        private static global::proto.PET_RANK Read(global::proto.PET_RANK nil, ProtoBuf.ProtoReader source)
         {
             var tmp = source.ReadInt32();
             switch (tmp)
             {
-                case 9: return (global::PET_RANK)9;
-                case 10: return (global::PET_RANK)10;
-                case 11: return (global::PET_RANK)11;
-                case 12: return (global::PET_RANK)12;
-                case 13: return (global::PET_RANK)13;
+                case 9: return (global::proto.PET_RANK)9;
+                case 10: return (global::proto.PET_RANK)10;
+                case 11: return (global::proto.PET_RANK)11;
+                case 12: return (global::proto.PET_RANK)12;
+                case 13: return (global::proto.PET_RANK)13;
             }
-            source.ThrowEnumException(typeof(global::PET_RANK), tmp);
+            source.ThrowEnumException(typeof(global::proto.PET_RANK), tmp);
             // Reached only if the enum error does not throw; it satisfies the return path.
-            return default(global::PET_RANK);
+            return default(global::proto.PET_RANK);
         }
 
     }

@@ -10,12 +10,12 @@ namespace proto
     /// Writes a Pet.EquipSlot; only members whose Specified flag is set or that are non-null reach
     /// the wire, so unset values are omitted rather than written as defaults.
     /// </summary>
-    private static void Write(global::Pet.EquipSlot obj, ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::proto.Pet.EquipSlot obj, ProtoBuf.ProtoWriter writer) {
       // The field layout here belongs to this exact type; a derived instance would silently lose
       // its extra members, so any subtype is rejected before anything is written.
-      if((object) obj.GetType() != typeof(global::Pet.EquipSlot)) ThrowUnexpectedSubtype(typeof(global::Pet.EquipSlot), obj.GetType());
+      if((object) obj.GetType() != typeof(global::proto.Pet.EquipSlot)) ThrowUnexpectedSubtype(typeof(global::proto.Pet.EquipSlot), obj.GetType());
       if(obj.posSpecified) {
-        global::EQUIP_POS val = obj.pos;
+        global::proto.EQUIP_POS val = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Only the four known positions are encoded; any other value, including zero, throws
         // instead of putting a number on the wire that a reader would reject.
@@ -35,7 +35,7 @@ namespace proto
         ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
       if(obj.equip != null) {
-        global::Equip val = obj.equip;
+        global::proto.Equip val = obj.equip;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
         // The nested Equip is length-prefixed; the token from StartSubItem must be passed to
         // EndSubItem so the length is filled in after the body is written.
@@ -52,27 +52,27 @@ namespace proto
     /// Reads a Pet.EquipSlot, merging into obj when one is passed. The object is created lazily on
     /// the first field and registered with NoteObject before its members are filled.
     /// </summary>
-    private static global::Pet.EquipSlot Read(global::Pet.EquipSlot obj, ProtoBuf.ProtoReader reader) {
-      global::EQUIP_POS pos = default(global::EQUIP_POS);
+    private static global::proto.Pet.EquipSlot Read(global::proto.Pet.EquipSlot obj, ProtoBuf.ProtoReader reader) {
+      global::proto.EQUIP_POS pos = default(global::proto.EQUIP_POS);
       int field;
       // A header of zero or below means the end of this message or sub-item, which ends the loop.
       while((field = reader.ReadFieldHeader()) > 0) {
         switch(field) {
-          case 1: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Pet.EquipSlot()), reader);
+          case 1: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Pet.EquipSlot()), reader);
             int posValue = reader.ReadInt32();
             switch(posValue) {
-              case 1: pos = global::EQUIP_POS.ES_POS_1; break;
-              case 2: pos = global::EQUIP_POS.ES_POS_2; break;
-              case 3: pos = global::EQUIP_POS.ES_POS_3; break;
-              case 4: pos = global::EQUIP_POS.ES_POS_4; break;
+              case 1: pos = global::proto.EQUIP_POS.POS_ONE; break;
+              case 2: pos = global::proto.EQUIP_POS.POS_TWO; break;
+              case 3: pos = global::proto.EQUIP_POS.POS_THREE; break;
+              case 4: pos = global::proto.EQUIP_POS.POS_FOUR; break;
               // An unknown position throws rather than storing a value outside the enum, so a
               // reader never holds a slot that its Write could not encode again.
-              default: reader.ThrowEnumException(typeof(global::EQUIP_POS), posValue); break;
+              default: reader.ThrowEnumException(typeof(global::proto.EQUIP_POS), posValue); break;
             }
             obj.pos = pos;
             obj.posSpecified = true;
             break;
-          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Pet.EquipSlot()), reader);
+          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Pet.EquipSlot()), reader);
             // The hint must match the SignedVariant used by Write for field 2; without it a zigzag
             // value would be read as plain, turning -1 into a large negative.
             reader.Hint(ProtoBuf.WireType.SignedVariant);
@@ -80,25 +80,25 @@ namespace proto
             obj.lev = lev;
             obj.levSpecified = true;
             break;
-          case 10: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Pet.EquipSlot()), reader);
-            global::Equip oldEquip = obj.equip;
+          case 10: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Pet.EquipSlot()), reader);
+            global::proto.Equip oldEquip = obj.equip;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // The existing Equip is passed in so that repeated occurrences of field 10 merge into
             // one object instead of replacing it.
-            global::Equip equip = ProtoSerializer.Read(oldEquip, reader);
+            global::proto.Equip equip = ProtoSerializer.Read(oldEquip, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             // The current Equip is replaced only by a non-null result, so an earlier value is not
             // cleared.
             if((object)equip != null) obj.equip = equip;
             break;
           // Any unknown field is stored as extension data, which Write appends back later.
-          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Pet.EquipSlot()), reader);
+          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Pet.EquipSlot()), reader);
             reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
       }
       // An empty message still produces an instance rather than null.
-      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Pet.EquipSlot()), reader);
+      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Pet.EquipSlot()), reader);
       return obj;
     }
 
@@ -106,10 +106,10 @@ namespace proto
     /// Writes a Pet.TalentSlot. Its only known member is the talent in field 2; a null talent
     /// writes nothing but extension data.
     /// </summary>
-    private static void Write(global::Pet.TalentSlot obj, ProtoBuf.ProtoWriter writer) {
-      if((object)obj.GetType() != typeof(global::Pet.TalentSlot)) ThrowUnexpectedSubtype(typeof(global::Pet.TalentSlot), obj.GetType());
+    private static void Write(global::proto.Pet.TalentSlot obj, ProtoBuf.ProtoWriter writer) {
+      if((object)obj.GetType() != typeof(global::proto.Pet.TalentSlot)) ThrowUnexpectedSubtype(typeof(global::proto.Pet.TalentSlot), obj.GetType());
       if(obj.talent != null) {
-        global::Talent val = obj.talent;
+        global::proto.Talent val = obj.talent;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
         ProtoSerializer.Write(val, writer);
@@ -122,23 +122,23 @@ namespace proto
     /// Reads a Pet.TalentSlot, merging a repeated field 2 into the same Talent. With no fields
     /// present, an empty slot is returned.
     /// </summary>
-    private static global::Pet.TalentSlot Read(global::Pet.TalentSlot obj, ProtoBuf.ProtoReader reader) {
+    private static global::proto.Pet.TalentSlot Read(global::proto.Pet.TalentSlot obj, ProtoBuf.ProtoReader reader) {
       int field;
       while((field = reader.ReadFieldHeader()) > 0) {
         switch(field) {
-          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Pet.TalentSlot()), reader);
-            global::Talent oldTalent = obj.talent;
+          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Pet.TalentSlot()), reader);
+            global::proto.Talent oldTalent = obj.talent;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Talent talent = ProtoSerializer.Read(oldTalent, reader);
+            global::proto.Talent talent = ProtoSerializer.Read(oldTalent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if((object)talent != null) obj.talent = talent;
             break;
-          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Pet.TalentSlot()), reader);
+          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Pet.TalentSlot()), reader);
             reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
       }
-      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Pet.TalentSlot()), reader);
+      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Pet.TalentSlot()), reader);
       return obj;
     }
 
@@ -146,15 +146,15 @@ namespace proto
     /// Writes a Place. Type and floor use plain Variant rather than zigzag, so a negative value
     /// takes ten bytes on the wire; the reader decodes them the same way, without a hint.
     /// </summary>
-    private static void Write(global::Place obj, ProtoBuf.ProtoWriter writer) {
-      if((object)obj.GetType() != typeof(global::Place)) ThrowUnexpectedSubtype(typeof(global::Place), obj.GetType());
+    private static void Write(global::proto.Place obj, ProtoBuf.ProtoWriter writer) {
+      if((object)obj.GetType() != typeof(global::proto.Place)) ThrowUnexpectedSubtype(typeof(global::proto.Place), obj.GetType());
       if(obj.typeSpecified) {
         global::System.Int32 val = obj.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
       if(obj.pos != null) {
-        global::Vec3 val = obj.pos;
+        global::proto.Vec3 val = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
         ProtoSerializer.Write(val, writer);
@@ -171,35 +171,35 @@ namespace proto
     /// <summary>
     /// Reads a Place. Fields 1 and 3 need no hint because they were written as plain varints.
     /// </summary>
-    private static global::Place Read(global::Place obj, ProtoBuf.ProtoReader reader) {
+    private static global::proto.Place Read(global::proto.Place obj, ProtoBuf.ProtoReader reader) {
       int field;
       while((field = reader.ReadFieldHeader()) > 0) {
         switch(field) {
-          case 1: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Place()), reader);
+          case 1: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Place()), reader);
             global::System.Int32 type = reader.ReadInt32();
             obj.type = type;
             obj.typeSpecified = true;
             break;
-          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Place()), reader);
-            global::Vec3 oldPos = obj.pos;
+          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Place()), reader);
+            global::proto.Vec3 oldPos = obj.pos;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // The existing position is passed in, so a repeated field 2 merges its coordinates
             // into the same Vec3.
-            global::Vec3 pos = ProtoSerializer.Read(oldPos, reader);
+            global::proto.Vec3 pos = ProtoSerializer.Read(oldPos, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if((object)pos != null) obj.pos = pos;
             break;
-          case 3: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Place()), reader);
+          case 3: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Place()), reader);
             global::System.Int32 floor = reader.ReadInt32();
             obj.floor = floor;
             obj.floorSpecified = true;
             break;
-          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Place()), reader);
+          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Place()), reader);
             reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
       }
-      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::Place()), reader);
+      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.Place()), reader);
       return obj;
     }
 
@@ -207,8 +207,8 @@ namespace proto
     /// Writes the talent placement request. The ids are unsigned varints, while slot_idx is zigzag
     /// encoded so that a negative index stays compact.
     /// </summary>
-    private static void Write(global::PLACE_TALENT_REQ obj, ProtoBuf.ProtoWriter writer) {
-      if((object)obj.GetType() != typeof(global::PLACE_TALENT_REQ)) ThrowUnexpectedSubtype(typeof(global::PLACE_TALENT_REQ), obj.GetType());
+    private static void Write(global::proto.PLACE_TALENT_REQ obj, ProtoBuf.ProtoWriter writer) {
+      if((object)obj.GetType() != typeof(global::proto.PLACE_TALENT_REQ)) ThrowUnexpectedSubtype(typeof(global::proto.PLACE_TALENT_REQ), obj.GetType());
       if(obj.pet_idSpecified) {
         global::System.UInt32 val = obj.pet_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -231,32 +231,32 @@ namespace proto
     /// Reads the talent placement request. Only field 2 needs the SignedVariant hint, matching
     /// Write.
     /// </summary>
-    private static global::PLACE_TALENT_REQ Read(global::PLACE_TALENT_REQ obj, ProtoBuf.ProtoReader reader) {
+    private static global::proto.PLACE_TALENT_REQ Read(global::proto.PLACE_TALENT_REQ obj, ProtoBuf.ProtoReader reader) {
       int field;
       while((field = reader.ReadFieldHeader()) > 0) {
         switch(field) {
-          case 1: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_REQ()), reader);
+          case 1: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_REQ()), reader);
             global::System.UInt32 petId = reader.ReadUInt32();
             obj.pet_id = petId;
             obj.pet_idSpecified = true;
             break;
-          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_REQ()), reader);
+          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_REQ()), reader);
             reader.Hint(ProtoBuf.WireType.SignedVariant);
             global::System.Int32 slotIdx = reader.ReadInt32();
             obj.slot_idx = slotIdx;
             obj.slot_idxSpecified = true;
             break;
-          case 3: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_REQ()), reader);
+          case 3: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_REQ()), reader);
             global::System.UInt32 talentId = reader.ReadUInt32();
             obj.talent_id = talentId;
             obj.talent_idSpecified = true;
             break;
-          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_REQ()), reader);
+          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_REQ()), reader);
             reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
       }
-      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_REQ()), reader);
+      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_REQ()), reader);
       return obj;
     }
 
@@ -264,20 +264,20 @@ namespace proto
     /// Writes the placement reply. Each talent in the list gets its own field-2 entry with no
     /// packing, so an empty list writes nothing and a reader sees it the same as a missing list.
     /// </summary>
-    private static void Write(global::PLACE_TALENT_RSP obj, ProtoBuf.ProtoWriter writer) {
-      if((object)obj.GetType() != typeof(global::PLACE_TALENT_RSP)) ThrowUnexpectedSubtype(typeof(global::PLACE_TALENT_RSP), obj.GetType());
+    private static void Write(global::proto.PLACE_TALENT_RSP obj, ProtoBuf.ProtoWriter writer) {
+      if((object)obj.GetType() != typeof(global::proto.PLACE_TALENT_RSP)) ThrowUnexpectedSubtype(typeof(global::proto.PLACE_TALENT_RSP), obj.GetType());
       if(obj.pet != null) {
-        global::Pet val = obj.pet;
+        global::proto.Pet val = obj.pet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
         ProtoSerializer.Write(val, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       if(obj.list != null) {
-        global::System.Collections.Generic.List<global::Talent> val = obj.list;
+        global::System.Collections.Generic.List<global::proto.Talent> val = obj.list;
         // A null element would fail inside StartSubItem or Write, so the list must not contain
         // nulls.
-        foreach(global::Talent item in val) {
+        foreach(global::proto.Talent item in val) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
           ProtoSerializer.Write(item, writer);
@@ -285,7 +285,7 @@ namespace proto
         }
       }
       if(obj.diff_player != null) {
-        global::Player val = obj.diff_player;
+        global::proto.Player val = obj.diff_player;
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
         ProtoSerializer.Write(val, writer);
@@ -297,22 +297,22 @@ namespace proto
     /// <summary>
     /// Reads the placement reply; pet and diff_player merge into any existing objects.
     /// </summary>
-    private static global::PLACE_TALENT_RSP Read(global::PLACE_TALENT_RSP obj, ProtoBuf.ProtoReader reader) {
+    private static global::proto.PLACE_TALENT_RSP Read(global::proto.PLACE_TALENT_RSP obj, ProtoBuf.ProtoReader reader) {
       int field;
       while((field = reader.ReadFieldHeader()) > 0) {
         switch(field) {
-          case 1: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_RSP()), reader);
-            global::Pet oldPet = obj.pet;
+          case 1: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_RSP()), reader);
+            global::proto.Pet oldPet = obj.pet;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Pet pet = ProtoSerializer.Read(oldPet, reader);
+            global::proto.Pet pet = ProtoSerializer.Read(oldPet, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if((object)pet != null) obj.pet = pet;
             break;
-          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_RSP()), reader);
-            global::System.Collections.Generic.List<global::Talent> list;
+          case 2: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_RSP()), reader);
+            global::System.Collections.Generic.List<global::proto.Talent> list;
             // An existing list is appended to, not cleared, so merging two messages joins their
             // talents.
-            if((object)(list = obj.list) == null) list = new global::System.Collections.Generic.List<global::Talent>();
+            if((object)(list = obj.list) == null) list = new global::System.Collections.Generic.List<global::proto.Talent>();
             int fieldNumber = reader.FieldNumber;
             // Consecutive field-2 entries are read in one pass. TryReadFieldHeader consumes the
             // next header only when it has the same field number; anything else is left for the
@@ -322,7 +322,7 @@ namespace proto
               ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each element starts from null, so every entry becomes a separate Talent rather
               // than being merged into the previous one.
-              global::Talent item = ProtoSerializer.Read((global::Talent)null, reader);
+              global::proto.Talent item = ProtoSerializer.Read((global::proto.Talent)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
               // The new list is attached to obj only if obj.list already referred to it, so it
               // must not be assumed that the collected items were stored when obj.list started as
@@ -330,19 +330,19 @@ namespace proto
               list.Add(item);
             } while(reader.TryReadFieldHeader(fieldNumber));
             break;
-          case 15: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_RSP()), reader);
-            global::Player oldPlayer = obj.diff_player;
+          case 15: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_RSP()), reader);
+            global::proto.Player oldPlayer = obj.diff_player;
             ProtoBuf.SubItemToken playerToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Player player = ProtoSerializer.Read(oldPlayer, reader);
+            global::proto.Player player = ProtoSerializer.Read(oldPlayer, reader);
             ProtoBuf.ProtoReader.EndSubItem(playerToken, reader);
             if((object)player != null) obj.diff_player = player;
             break;
-          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_RSP()), reader);
+          default: if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_RSP()), reader);
             reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
       }
-      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::PLACE_TALENT_RSP()), reader);
+      if((object)obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new global::proto.PLACE_TALENT_RSP()), reader);
       return obj;
     }
 
@@ -350,8 +350,8 @@ namespace proto
     /// Writes the player profile. Field numbers fall into groups (1–7, 21–25, 41–44, 61–65, 74–88),
     /// and a number must never be changed once peers depend on it.
     /// </summary>
-    private static void Write(global::Player obj, ProtoBuf.ProtoWriter writer) {
-      if((object)obj.GetType() != typeof(global::Player)) ThrowUnexpectedSubtype(typeof(global::Player), obj.GetType());
+    private static void Write(global::proto.Player obj, ProtoBuf.ProtoWriter writer) {
+      if((object)obj.GetType() != typeof(global::proto.Player)) ThrowUnexpectedSubtype(typeof(global::proto.Player), obj.GetType());
       if(obj.idSpecified) {
         global::System.UInt32 val = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -370,7 +370,7 @@ namespace proto
         ProtoBuf.ProtoWriter.WriteString(val, writer);
       }
       if(obj.sexSpecified) {
-        global::SEX sex = obj.sex;
+        global::proto.SEX sex = obj.sex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         // Zero is a valid SEX value here, unlike EQUIP_POS; any value outside 0–2 throws.
         switch((int)sex) {
@@ -382,7 +382,7 @@ namespace proto
       }
       // The birthday has no Specified flag; its presence is decided by whether it is null.
       if(obj.birthday != null) {
-        global::Date val = obj.birthday;
+        global::proto.Date val = obj.birthday;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
         ProtoSerializer.Write(val, writer);
@@ -441,16 +441,16 @@ namespace proto
         ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
       if(obj.pet != null) {
-        global::Pet val = obj.pet;
+        global::proto.Pet val = obj.pet;
         ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
         ProtoSerializer.Write(val, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       if(obj.vip_card_list != null) {
-        global::System.Collections.Generic.List<global::VipCard> val = obj.vip_card_list;
+        global::System.Collections.Generic.List<global::proto.VipCard> val = obj.vip_card_list;
         // Each VipCard is written as its own field-65 entry, in list order, with no packing.
-        foreach(global::VipCard card in val) {
+        foreach(global::proto.VipCard card in val) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(65, ProtoBuf.WireType.String, writer);
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card, writer);
           ProtoSerializer.Write(card, writer);

@@ -57,9 +57,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           }
           int valsex = source.ReadInt32();
           switch(valsex) {
-            case 0: _sex = global::proto.SEX.SEX_NONE; break;
-            case 1: _sex = global::proto.SEX.SEX_MALE; break;
-            case 2: _sex = global::proto.SEX.SEX_FEMALE; break;
+            case 0: _sex = global::proto.SEX.MALE; break;
+            case 1: _sex = global::proto.SEX.FEMALE; break;
+            case 2: _sex = global::proto.SEX.PLAYER; break;
             default: source.ThrowEnumException(typeof(global::proto.SEX), valsex); break;
           }
           instance.sex = _sex;

@@ -194,7 +194,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 case SEX.FEMALE: 
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case SEX.SECRET: 
+                case SEX.PLAYER: 
                     ProtoWriter.WriteInt32(2, dest);
                     break;
     // This branch is reached by a SEX value that has no named member, such as one produced by a
@@ -257,7 +257,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     case 0: num5 = SEX.MALE; break;
                     case 1: num5 = SEX.FEMALE; break;
-                    case 2: num5 = SEX.SECRET; break;
+                    case 2: num5 = SEX.PLAYER; break;
     default:
                         source.ThrowEnumException(typeof(SEX), num4);
                         break;
@@ -613,17 +613,17 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num, dest);
         }
-        global::RankingEntry.Basic basic = instance.basic;
+        global::proto.RankingEntry.Basic basic = instance.basic;
         SubItemToken token;
         if (basic != null)
         { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); token = ProtoWriter.StartSubItem(basic, dest); Write(basic, dest); ProtoWriter.EndSubItem(token, dest); }
-        global::RankingEntry.Arena arena = instance.arena;
+        global::proto.RankingEntry.Arena arena = instance.arena;
         if (arena != null)
         { ProtoWriter.WriteFieldHeader(101, WireType.String, dest); token = ProtoWriter.StartSubItem(arena, dest); Write(arena, dest); ProtoWriter.EndSubItem(token, dest); }
-        global::RankingEntry.Challenge challenge = instance.challenge;
+        global::proto.RankingEntry.Challenge challenge = instance.challenge;
         if (challenge != null)
         { ProtoWriter.WriteFieldHeader(102, WireType.String, dest); token = ProtoWriter.StartSubItem(challenge, dest); Write(challenge, dest); ProtoWriter.EndSubItem(token, dest); }
-        global::RankingEntry.Trainer trainer = instance.trainer;
+        global::proto.RankingEntry.Trainer trainer = instance.trainer;
         if (trainer != null)
         { ProtoWriter.WriteFieldHeader(103, WireType.String, dest); token = ProtoWriter.StartSubItem(trainer, dest); Write(trainer, dest); ProtoWriter.EndSubItem(token, dest); }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -649,7 +649,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 // The existing nested object is passed in, so a repeated field 2 merges into the
                 // same Basic object instead of replacing it.
-                global::RankingEntry.Basic basic = Read(instance.basic, source);
+                global::proto.RankingEntry.Basic basic = Read(instance.basic, source);
                 ProtoReader.EndSubItem(token, source);
                 // The result is assigned back only when non-null, so a read that yields no object
                 // keeps whatever was there before.
@@ -664,7 +664,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                 // Arena, Challenge and Trainer follow the same merge rule as Basic, each under its
                 // own field number.
-                global::RankingEntry.Arena arena = Read(instance.arena, source);
+                global::proto.RankingEntry.Arena arena = Read(instance.arena, source);
                 ProtoReader.EndSubItem(token2, source);
                 if (arena != null)
                 {
@@ -675,7 +675,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             { 
                 if (instance == null){  instance = new RankingEntry(); ProtoReader.NoteObject(instance, source); }
                 SubItemToken token3 = ProtoReader.StartSubItem(source);
-                global::RankingEntry.Challenge challenge = Read(instance.challenge, source);
+                global::proto.RankingEntry.Challenge challenge = Read(instance.challenge, source);
                 ProtoReader.EndSubItem(token3, source);
                 if (challenge != null)
                 {
@@ -686,7 +686,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             { 
                 if (instance == null){  instance = new RankingEntry(); ProtoReader.NoteObject(instance, source); }
                 SubItemToken token4 = ProtoReader.StartSubItem(source);
-                global::RankingEntry.Trainer trainer = Read(instance.trainer, source);
+                global::proto.RankingEntry.Trainer trainer = Read(instance.trainer, source);
                 ProtoReader.EndSubItem(token4, source);
                 if (trainer != null)
                 {

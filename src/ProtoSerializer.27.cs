@@ -130,13 +130,13 @@ namespace proto
                 // rather than writing an arbitrary number.
                 switch (sex)
                 {
-                    case SEX.S_NULL:
+                    case SEX.MALE:
                         ProtoWriter.WriteInt32(0, b);
                         break;
-                    case SEX.S_BOY:
+                    case SEX.FEMALE:
                         ProtoWriter.WriteInt32(1, b);
                         break;
-                    case SEX.S_GIRL:
+                    case SEX.PLAYER:
                         ProtoWriter.WriteInt32(2, b);
                         break;
                     default:
@@ -194,13 +194,13 @@ namespace proto
                             switch (num2)
                             {
                                 case 0:
-                                    sEX = SEX.S_NULL;
+                                    sEX = SEX.MALE;
                                     break;
                                 case 1:
-                                    sEX = SEX.S_BOY;
+                                    sEX = SEX.FEMALE;
                                     break;
                                 case 2:
-                                    sEX = SEX.S_GIRL;
+                                    sEX = SEX.PLAYER;
                                     break;
                                 default:
                                     // An unknown sex number aborts the read. It is not stored as
@@ -466,20 +466,20 @@ namespace proto
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
                 switch (num10)
                 {
-                    case ATLAS_STATE.NORMAL:
+                    case ATLAS_STATE.INITIAL_:
                         ProtoWriter.WriteInt32(0, b);
                         break;
-                    case ATLAS_STATE.FULL:
+                    case ATLAS_STATE.UPGRADE_TIME:
                         // The atlas state goes on the wire as 0, 10, 15 and 20, not as 0 to 3. The
                         // read switch maps only these four numbers back. If a value changes here,
                         // change it in the read switch too, or the reader will throw on any
                         // message this side writes.
                         ProtoWriter.WriteInt32(10, b);
                         break;
-                    case ATLAS_STATE.HALF:
+                    case ATLAS_STATE.ADV_UPGRADE_TIME:
                         ProtoWriter.WriteInt32(15, b);
                         break;
-                    case ATLAS_STATE.NONE:
+                    case ATLAS_STATE.ADV_FINISHED:
                         ProtoWriter.WriteInt32(20, b);
                         break;
                     default:
@@ -650,16 +650,16 @@ namespace proto
                             switch (num2)
                             {
                                 case 0:
-                                    aTLAS_STATE = ATLAS_STATE.NORMAL;
+                                    aTLAS_STATE = ATLAS_STATE.INITIAL_;
                                     break;
                                 case 10:
-                                    aTLAS_STATE = ATLAS_STATE.FULL;
+                                    aTLAS_STATE = ATLAS_STATE.UPGRADE_TIME;
                                     break;
                                 case 15:
-                                    aTLAS_STATE = ATLAS_STATE.HALF;
+                                    aTLAS_STATE = ATLAS_STATE.ADV_UPGRADE_TIME;
                                     break;
                                 case 20:
-                                    aTLAS_STATE = ATLAS_STATE.NONE;
+                                    aTLAS_STATE = ATLAS_STATE.ADV_FINISHED;
                                     break;
                                 default:
                                     b.ThrowEnumException(typeof(ATLAS_STATE), num2);

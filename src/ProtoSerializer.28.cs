@@ -438,37 +438,37 @@ namespace proto
             {
                 // Every listed result code, including the success code, is written as its
                 // underlying int32. Any other value throws.
-                case RET_PLAYER.ERROR_SUCCESS:
-                case RET_PLAYER.ERROR_NETWORK:
-                case RET_PLAYER.ERROR_DATA_NULL:
-                case RET_PLAYER.ERROR_DATA_OBSOLETE:
-                case RET_PLAYER.ERROR_ADJUST_POSITION:
-                case RET_PLAYER.ERROR_GOLD_NOT_ENOUGH:
-                case RET_PLAYER.ERROR_DIAMOND_NOT_ENOUGH:
-                case RET_PLAYER.ERROR_LOCK_POSITION:
-                case RET_PLAYER.ERROR_ELEMENTS_ALL_UPGRADE:
-                case RET_PLAYER.ERROR_PLAYER_BOX_LODKED:
-                case RET_PLAYER.ERROR_PLAYER_BOX_UNLODKED:
-                case RET_PLAYER.ERROR_PLAYER_ENERGY_NOT_ENOUGH:
-                case RET_PLAYER.ERROR_DIAMOND_IS_ENOUGH:
-                case RET_PLAYER.ERROR_ELEMENT_COIN_NOT_ENOUGH:
-                case RET_PLAYER.ERROR_MY_MONSTER_CANNT_PK:
-                case RET_PLAYER.ERROR_RESOURCE_NOT_ENOUGH:
-                case RET_PLAYER.ERROR_FATIGUE:
-                case RET_PLAYER.ERROR_NICKNAME_INCORRECT:
-                case RET_PLAYER.ERROR_STAROBJECT_CLEARED:
-                case RET_PLAYER.ERROR_COUNTDOWN_EXPIRED:
-                case RET_PLAYER.ERROR_TICKET_NOT_ENOUGH:
-                case RET_PLAYER.ERROR_TOKEN_NOT_ENOUGH:
-                case RET_PLAYER.ERROR_REWARD_RECEIVED:
-                case RET_PLAYER.ERROR_FRIEND_NOT_FOUND:
-                case RET_PLAYER.ERROR_FRIEND_LIMIT:
-                case RET_PLAYER.ERROR_ACTIVITY_NOT_OPEN:
-                case RET_PLAYER.ERROR_ACTIVITY_CLOSED:
-                case RET_PLAYER.ERROR_ACTIVITY_REWARD_RECEIVED:
-                case RET_PLAYER.ERROR_PVP_NOT_OPEN:
-                case RET_PLAYER.ERROR_BOSS_NOT_OPEN:
-                case RET_PLAYER.ERROR_HURDLE_NOT_OPEN:
+                case RET_PLAYER.OK:
+                case RET_PLAYER.FAIL:
+                case RET_PLAYER.NICKNAME_ILLEGAL:
+                case RET_PLAYER.CIPHER_ERROR:
+                case RET_PLAYER.HORUSID_ERROR:
+                case RET_PLAYER.REPEAT_LOGIN:
+                case RET_PLAYER.ENERGY_LIMIT:
+                case RET_PLAYER.COIN_LIMIT:
+                case RET_PLAYER.PET_FRIENDSHIP_MAXLV:
+                case RET_PLAYER.PET_FULL:
+                case RET_PLAYER.PET_FAINTED:
+                case RET_PLAYER.PET_USELESS:
+                case RET_PLAYER.PET_EVOLUTION_FAIL:
+                case RET_PLAYER.FEED_ATTR_ERROR:
+                case RET_PLAYER.BAG_SUIT_NO_SUIT:
+                case RET_PLAYER.BAG_SUIT_SUIT_PET:
+                case RET_PLAYER.BAG_SUIT_EQUIP_PET:
+                case RET_PLAYER.BAG_SUIT_EQUIP_WEARED:
+                case RET_PLAYER.BAG_SUIT_SUIT_WEARED:
+                case RET_PLAYER.BAG_SUIT_HAVE_WEARED:
+                case RET_PLAYER.BAG_FULL:
+                case RET_PLAYER.BAG_SUIT_WEARING_LIMIT:
+                case RET_PLAYER.FIGHT_FAINTED:
+                case RET_PLAYER.MARK_MAIL:
+                case RET_PLAYER.UNMARK_MAIL:
+                case RET_PLAYER.SCHEME_TIMES:
+                case RET_PLAYER.SCHEME_ARG:
+                case RET_PLAYER.SCHEME_LOW:
+                case RET_PLAYER.SKILL_NOT_LEARNED:
+                case RET_PLAYER.SKILL_LEVEL_LIMIT:
+                case RET_PLAYER.SKILL_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
                     break;
                 default:

@@ -10,125 +10,125 @@ namespace proto
         /// never reach the wire. Renumbering an enum member is harmless here, but adding a member
         /// also needs a case. The x argument is ignored and every call builds a fresh value.
         /// </summary>
-        private static global::RET_PLAYER Read(global::RET_PLAYER x, ProtoBuf.ProtoReader source)
+        private static global::proto.RET_PLAYER Read(global::proto.RET_PLAYER x, ProtoBuf.ProtoReader source)
         {
             // Returned only when a case matched, because the default branch throws before reaching
             // the return.
-            global::RET_PLAYER value = default(global::RET_PLAYER);
+            global::proto.RET_PLAYER value = default(global::proto.RET_PLAYER);
             int num = source.ReadInt32();
             switch (num)
             {
                 case 0:
-                    value = global::RET_PLAYER.OK;
+                    value = global::proto.RET_PLAYER.OK;
                     break;
                 case 65535:
-                    value = global::RET_PLAYER.FAIL;
+                    value = global::proto.RET_PLAYER.FAIL;
                     break;
                 case 60929:
-                    value = global::RET_PLAYER.NICKNAME_ILLEGAL;
+                    value = global::proto.RET_PLAYER.NICKNAME_ILLEGAL;
                     break;
                 case 60930:
-                    value = global::RET_PLAYER.CIPHER_ERROR;
+                    value = global::proto.RET_PLAYER.CIPHER_ERROR;
                     break;
                 case 57345:
-                    value = global::RET_PLAYER.HORUSID_ERROR;
+                    value = global::proto.RET_PLAYER.HORUSID_ERROR;
                     break;
                 case 57346:
-                    value = global::RET_PLAYER.REPEAT_LOGIN;
+                    value = global::proto.RET_PLAYER.REPEAT_LOGIN;
                     break;
                 case 57347:
-                    value = global::RET_PLAYER.ENERGY_LIMIT;
+                    value = global::proto.RET_PLAYER.ENERGY_LIMIT;
                     break;
                 case 57348:
-                    value = global::RET_PLAYER.COIN_LIMIT;
+                    value = global::proto.RET_PLAYER.COIN_LIMIT;
                     break;
                 case 57349:
-                    value = global::RET_PLAYER.PET_FRIENDSHIP_MAXLV;
+                    value = global::proto.RET_PLAYER.PET_FRIENDSHIP_MAXLV;
                     break;
                 case 57350:
-                    value = global::RET_PLAYER.PET_FULL;
+                    value = global::proto.RET_PLAYER.PET_FULL;
                     break;
                 case 57351:
-                    value = global::RET_PLAYER.PET_FAINTED;
+                    value = global::proto.RET_PLAYER.PET_FAINTED;
                     break;
                 case 57353:
-                    value = global::RET_PLAYER.PET_USELESS;
+                    value = global::proto.RET_PLAYER.PET_USELESS;
                     break;
                 case 57354:
-                    value = global::RET_PLAYER.PET_EVOLUTION_FAIL;
+                    value = global::proto.RET_PLAYER.PET_EVOLUTION_FAIL;
                     break;
                 case 57355:
-                    value = global::RET_PLAYER.FEED_ATTR_ERROR;
+                    value = global::proto.RET_PLAYER.FEED_ATTR_ERROR;
                     break;
                 case 57356:
-                    value = global::RET_PLAYER.BAG_SUIT_NO_SUIT;
+                    value = global::proto.RET_PLAYER.BAG_SUIT_NO_SUIT;
                     break;
                 case 57357:
-                    value = global::RET_PLAYER.BAG_SUIT_SUIT_PET;
+                    value = global::proto.RET_PLAYER.BAG_SUIT_SUIT_PET;
                     break;
                 case 57358:
-                    value = global::RET_PLAYER.BAG_SUIT_EQUIP_PET;
+                    value = global::proto.RET_PLAYER.BAG_SUIT_EQUIP_PET;
                     break;
                 case 57359:
-                    value = global::RET_PLAYER.BAG_SUIT_EQUIP_WEARED;
+                    value = global::proto.RET_PLAYER.BAG_SUIT_EQUIP_WEARED;
                     break;
                 case 57360:
-                    value = global::RET_PLAYER.BAG_SUIT_SUIT_WEARED;
+                    value = global::proto.RET_PLAYER.BAG_SUIT_SUIT_WEARED;
                     break;
                 case 57361:
-                    value = global::RET_PLAYER.BAG_SUIT_HAVE_WEARED;
+                    value = global::proto.RET_PLAYER.BAG_SUIT_HAVE_WEARED;
                     break;
                 case 57362:
-                    value = global::RET_PLAYER.BAG_FULL;
+                    value = global::proto.RET_PLAYER.BAG_FULL;
                     break;
                 case 57363:
-                    value = global::RET_PLAYER.BAG_SUIT_WEARING_LIMIT;
+                    value = global::proto.RET_PLAYER.BAG_SUIT_WEARING_LIMIT;
                     break;
                 case 57364:
-                    value = global::RET_PLAYER.FIGHT_FAINTED;
+                    value = global::proto.RET_PLAYER.FIGHT_FAINTED;
                     break;
                 case 57601:
-                    value = global::RET_PLAYER.MARK_MAIL;
+                    value = global::proto.RET_PLAYER.MARK_MAIL;
                     break;
                 case 57602:
-                    value = global::RET_PLAYER.UNMARK_MAIL;
+                    value = global::proto.RET_PLAYER.UNMARK_MAIL;
                     break;
                 case 57857:
-                    value = global::RET_PLAYER.SCHEME_TIMES;
+                    value = global::proto.RET_PLAYER.SCHEME_TIMES;
                     break;
                 case 57858:
-                    value = global::RET_PLAYER.SCHEME_ARG;
+                    value = global::proto.RET_PLAYER.SCHEME_ARG;
                     break;
                 case 57859:
-                    value = global::RET_PLAYER.SCHEME_LOW;
+                    value = global::proto.RET_PLAYER.SCHEME_LOW;
                     break;
                 case 57873:
-                    value = global::RET_PLAYER.SKILL_NOT_LEARNED;
+                    value = global::proto.RET_PLAYER.SKILL_NOT_LEARNED;
                     break;
                 case 57889:
-                    value = global::RET_PLAYER.SKILL_LEVEL_LIMIT;
+                    value = global::proto.RET_PLAYER.SKILL_LEVEL_LIMIT;
                     break;
                 case 57905:
-                    value = global::RET_PLAYER.SKILL_LIMIT;
+                    value = global::proto.RET_PLAYER.SKILL_LIMIT;
                     break;
                 // Any number without a case, including one the server adds later, throws instead
                 // of becoming a default value. Only zero maps to OK, so an unknown code is never
                 // mistaken for success.
                 default:
-                    source.ThrowEnumException(typeof(global::RET_PLAYER), num);
+                    source.ThrowEnumException(typeof(global::proto.RET_PLAYER), num);
                     break;
             }
             return value;
         }
 
-        private static void Write(global::RoomData obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.RoomData obj, ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted. A subclass would lose its extra members here, since
             // only this type's fields are written, so it is rejected instead of being truncated
             // silently.
-            if (obj.GetType() != typeof(global::RoomData))
+            if (obj.GetType() != typeof(global::proto.RoomData))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RoomData), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.RoomData), obj.GetType());
             }
             // A field is emitted only when its Specified flag is set. A value of zero with the
             // flag set is still written, while a non-zero value with the flag cleared is dropped.
@@ -154,7 +154,7 @@ namespace proto
         /// into. When x is given, only the fields present on the wire are overwritten and the rest
         /// keep their values.
         /// </summary>
-        private static global::RoomData Read(global::RoomData x, ProtoBuf.ProtoReader source)
+        private static global::proto.RoomData Read(global::proto.RoomData x, ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -165,7 +165,7 @@ namespace proto
                     {
                         if (x == null)
                         {
-                            global::RoomData created = new global::RoomData();
+                            global::proto.RoomData created = new global::proto.RoomData();
                             // Registers the new object with the reader before it is filled.
                             // Reference tracking needs this step to resolve back-references that
                             // point to it.
@@ -180,7 +180,7 @@ namespace proto
                     {
                         if (x == null)
                         {
-                            global::RoomData created = new global::RoomData();
+                            global::proto.RoomData created = new global::proto.RoomData();
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             x = created;
                         }
@@ -193,7 +193,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::RoomData created = new global::RoomData();
+                        global::proto.RoomData created = new global::proto.RoomData();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -206,18 +206,18 @@ namespace proto
             // instead of an instance with every Specified flag false.
             if (x == null)
             {
-                global::RoomData created = new global::RoomData();
+                global::proto.RoomData created = new global::proto.RoomData();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SCENE_THEME_SET_REQ obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SCENE_THEME_SET_REQ obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SCENE_THEME_SET_REQ))
+            if (obj.GetType() != typeof(global::proto.SCENE_THEME_SET_REQ))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SCENE_THEME_SET_REQ), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SCENE_THEME_SET_REQ), obj.GetType());
             }
             if (obj.idSpecified)
             {
@@ -227,7 +227,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SCENE_THEME_SET_REQ Read(global::SCENE_THEME_SET_REQ x, ProtoBuf.ProtoReader source)
+        private static global::proto.SCENE_THEME_SET_REQ Read(global::proto.SCENE_THEME_SET_REQ x, ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -236,7 +236,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SCENE_THEME_SET_REQ created = new global::SCENE_THEME_SET_REQ();
+                        global::proto.SCENE_THEME_SET_REQ created = new global::proto.SCENE_THEME_SET_REQ();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -246,7 +246,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SCENE_THEME_SET_REQ created = new global::SCENE_THEME_SET_REQ();
+                        global::proto.SCENE_THEME_SET_REQ created = new global::proto.SCENE_THEME_SET_REQ();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -257,18 +257,18 @@ namespace proto
             }
             if (x == null)
             {
-                global::SCENE_THEME_SET_REQ created = new global::SCENE_THEME_SET_REQ();
+                global::proto.SCENE_THEME_SET_REQ created = new global::proto.SCENE_THEME_SET_REQ();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SCENE_THEME_SET_RSP obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SCENE_THEME_SET_RSP obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SCENE_THEME_SET_RSP))
+            if (obj.GetType() != typeof(global::proto.SCENE_THEME_SET_RSP))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SCENE_THEME_SET_RSP), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SCENE_THEME_SET_RSP), obj.GetType());
             }
             // Field 15 is length-prefixed. StartSubItem and EndSubItem must be paired so that the
             // nested Player gets its own length prefix.
@@ -281,7 +281,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SCENE_THEME_SET_RSP Read(global::SCENE_THEME_SET_RSP x, ProtoBuf.ProtoReader source)
+        private static global::proto.SCENE_THEME_SET_RSP Read(global::proto.SCENE_THEME_SET_RSP x, ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -290,7 +290,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SCENE_THEME_SET_RSP created = new global::SCENE_THEME_SET_RSP();
+                        global::proto.SCENE_THEME_SET_RSP created = new global::proto.SCENE_THEME_SET_RSP();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -300,15 +300,15 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SCENE_THEME_SET_RSP created = new global::SCENE_THEME_SET_RSP();
+                        global::proto.SCENE_THEME_SET_RSP created = new global::proto.SCENE_THEME_SET_RSP();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
                     // The existing diff_player is passed in, so a repeated field 15 merges into
                     // the object already read instead of replacing it.
-                    global::Player value = x.diff_player;
+                    global::proto.Player value = x.diff_player;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Player readValue = global::proto.ProtoSerializer.Read(value, source);
+                    global::proto.Player readValue = global::proto.ProtoSerializer.Read(value, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // A null result leaves the existing diff_player in place and never clears it.
                     if (readValue != null)
@@ -319,38 +319,38 @@ namespace proto
             }
             if (x == null)
             {
-                global::SCENE_THEME_SET_RSP created = new global::SCENE_THEME_SET_RSP();
+                global::proto.SCENE_THEME_SET_RSP created = new global::proto.SCENE_THEME_SET_RSP();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SceneItem obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SceneItem obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SceneItem))
+            if (obj.GetType() != typeof(global::proto.SceneItem))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SceneItem), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SceneItem), obj.GetType());
             }
             if (obj.typeSpecified)
             {
                 // FEED_ATTR is written as the fixed wire numbers 301 to 304, not as the enum's
                 // underlying values. Read must use the same table, and the two switches must
                 // change together.
-                global::FEED_ATTR enum_value = obj.type;
+                global::proto.FEED_ATTR enum_value = obj.type;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (enum_value)
                 {
-                    case global::FEED_ATTR.FEED_HP:
+                    case global::proto.FEED_ATTR.FEED_HP:
                         ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                         break;
-                    case global::FEED_ATTR.FEED_ATTACK:
+                    case global::proto.FEED_ATTR.FEED_ATTACK:
                         ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                         break;
-                    case global::FEED_ATTR.FEED_DEFENSE:
+                    case global::proto.FEED_ATTR.FEED_DEFENSE:
                         ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                         break;
-                    case global::FEED_ATTR.FEED_SPEED:
+                    case global::proto.FEED_ATTR.FEED_SPEED:
                         ProtoBuf.ProtoWriter.WriteInt32(304, dest);
                         break;
                     // A FEED_ATTR value outside the four mapped members throws, so an out-of-range
@@ -371,11 +371,11 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SceneItem Read(global::SceneItem x, ProtoBuf.ProtoReader source)
+        private static global::proto.SceneItem Read(global::proto.SceneItem x, ProtoBuf.ProtoReader source)
         {
             // Declared outside the loop and overwritten on each field 1. If the field repeats, the
             // last value wins.
-            global::FEED_ATTR feedAttr = default(global::FEED_ATTR);
+            global::proto.FEED_ATTR feedAttr = default(global::proto.FEED_ATTR);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -385,7 +385,7 @@ namespace proto
                     {
                         if (x == null)
                         {
-                            global::SceneItem created = new global::SceneItem();
+                            global::proto.SceneItem created = new global::proto.SceneItem();
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             x = created;
                         }
@@ -395,7 +395,7 @@ namespace proto
                     {
                         if (x == null)
                         {
-                            global::SceneItem created = new global::SceneItem();
+                            global::proto.SceneItem created = new global::proto.SceneItem();
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             x = created;
                         }
@@ -412,7 +412,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SceneItem created = new global::SceneItem();
+                        global::proto.SceneItem created = new global::proto.SceneItem();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -421,40 +421,40 @@ namespace proto
                     switch (enumValue)
                     {
                         case 301:
-                            feedAttr = global::FEED_ATTR.FEED_HP;
+                            feedAttr = global::proto.FEED_ATTR.FEED_HP;
                             break;
                         case 302:
-                            feedAttr = global::FEED_ATTR.FEED_ATTACK;
+                            feedAttr = global::proto.FEED_ATTR.FEED_ATTACK;
                             break;
                         case 303:
-                            feedAttr = global::FEED_ATTR.FEED_DEFENSE;
+                            feedAttr = global::proto.FEED_ATTR.FEED_DEFENSE;
                             break;
                         case 304:
-                            feedAttr = global::FEED_ATTR.FEED_SPEED;
+                            feedAttr = global::proto.FEED_ATTR.FEED_SPEED;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(global::FEED_ATTR), enumValue);
+                            source.ThrowEnumException(typeof(global::proto.FEED_ATTR), enumValue);
                             break;
                     }
-                    global::FEED_ATTR type = feedAttr;
+                    global::proto.FEED_ATTR type = feedAttr;
                     x.type = type;
                     x.typeSpecified = true;
                 }
             }
             if (x == null)
             {
-                global::SceneItem created = new global::SceneItem();
+                global::proto.SceneItem created = new global::proto.SceneItem();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SceneOutput obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SceneOutput obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SceneOutput))
+            if (obj.GetType() != typeof(global::proto.SceneOutput))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SceneOutput), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SceneOutput), obj.GetType());
             }
             if (obj.idSpecified)
             {
@@ -493,7 +493,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SceneOutput Read(global::SceneOutput x, ProtoBuf.ProtoReader source)
+        private static global::proto.SceneOutput Read(global::proto.SceneOutput x, ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -510,7 +510,7 @@ namespace proto
                                 {
                                     if (x == null)
                                     {
-                                        global::SceneOutput created = new global::SceneOutput();
+                                        global::proto.SceneOutput created = new global::proto.SceneOutput();
                                         ProtoBuf.ProtoReader.NoteObject(created, source);
                                         x = created;
                                     }
@@ -520,7 +520,7 @@ namespace proto
                                 {
                                     if (x == null)
                                     {
-                                        global::SceneOutput created = new global::SceneOutput();
+                                        global::proto.SceneOutput created = new global::proto.SceneOutput();
                                         ProtoBuf.ProtoReader.NoteObject(created, source);
                                         x = created;
                                     }
@@ -533,7 +533,7 @@ namespace proto
                             {
                                 if (x == null)
                                 {
-                                    global::SceneOutput created = new global::SceneOutput();
+                                    global::proto.SceneOutput created = new global::proto.SceneOutput();
                                     ProtoBuf.ProtoReader.NoteObject(created, source);
                                     x = created;
                                 }
@@ -549,7 +549,7 @@ namespace proto
                         {
                             if (x == null)
                             {
-                                global::SceneOutput created = new global::SceneOutput();
+                                global::proto.SceneOutput created = new global::proto.SceneOutput();
                                 ProtoBuf.ProtoReader.NoteObject(created, source);
                                 x = created;
                             }
@@ -563,7 +563,7 @@ namespace proto
                     {
                         if (x == null)
                         {
-                            global::SceneOutput created = new global::SceneOutput();
+                            global::proto.SceneOutput created = new global::proto.SceneOutput();
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             x = created;
                         }
@@ -577,7 +577,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SceneOutput created = new global::SceneOutput();
+                        global::proto.SceneOutput created = new global::proto.SceneOutput();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -588,18 +588,18 @@ namespace proto
             }
             if (x == null)
             {
-                global::SceneOutput created = new global::SceneOutput();
+                global::proto.SceneOutput created = new global::proto.SceneOutput();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SET_AUTO_FEED_OPTS_REQ obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SET_AUTO_FEED_OPTS_REQ obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SET_AUTO_FEED_OPTS_REQ))
+            if (obj.GetType() != typeof(global::proto.SET_AUTO_FEED_OPTS_REQ))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SET_AUTO_FEED_OPTS_REQ), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SET_AUTO_FEED_OPTS_REQ), obj.GetType());
             }
             // When opts is null, field 1 is left out and the receiver keeps whatever opts it
             // already had. An empty nested message is not sent in its place.
@@ -612,7 +612,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SET_AUTO_FEED_OPTS_REQ Read(global::SET_AUTO_FEED_OPTS_REQ x, ProtoBuf.ProtoReader source)
+        private static global::proto.SET_AUTO_FEED_OPTS_REQ Read(global::proto.SET_AUTO_FEED_OPTS_REQ x, ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -621,7 +621,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_AUTO_FEED_OPTS_REQ created = new global::SET_AUTO_FEED_OPTS_REQ();
+                        global::proto.SET_AUTO_FEED_OPTS_REQ created = new global::proto.SET_AUTO_FEED_OPTS_REQ();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -631,15 +631,15 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_AUTO_FEED_OPTS_REQ created = new global::SET_AUTO_FEED_OPTS_REQ();
+                        global::proto.SET_AUTO_FEED_OPTS_REQ created = new global::proto.SET_AUTO_FEED_OPTS_REQ();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
                     // Passing the current opts makes repeated field 1 entries merge into one
                     // AutoFeedOpts.
-                    global::AutoFeedOpts value = x.opts;
+                    global::proto.AutoFeedOpts value = x.opts;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::AutoFeedOpts readValue = global::proto.ProtoSerializer.Read(value, source);
+                    global::proto.AutoFeedOpts readValue = global::proto.ProtoSerializer.Read(value, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (readValue != null)
                     {
@@ -649,18 +649,18 @@ namespace proto
             }
             if (x == null)
             {
-                global::SET_AUTO_FEED_OPTS_REQ created = new global::SET_AUTO_FEED_OPTS_REQ();
+                global::proto.SET_AUTO_FEED_OPTS_REQ created = new global::proto.SET_AUTO_FEED_OPTS_REQ();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SET_AUTO_FEED_OPTS_RSP obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SET_AUTO_FEED_OPTS_RSP obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SET_AUTO_FEED_OPTS_RSP))
+            if (obj.GetType() != typeof(global::proto.SET_AUTO_FEED_OPTS_RSP))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SET_AUTO_FEED_OPTS_RSP), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SET_AUTO_FEED_OPTS_RSP), obj.GetType());
             }
             if (obj.opts != null)
             {
@@ -671,7 +671,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SET_AUTO_FEED_OPTS_RSP Read(global::SET_AUTO_FEED_OPTS_RSP x, ProtoBuf.ProtoReader source)
+        private static global::proto.SET_AUTO_FEED_OPTS_RSP Read(global::proto.SET_AUTO_FEED_OPTS_RSP x, ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -680,7 +680,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_AUTO_FEED_OPTS_RSP created = new global::SET_AUTO_FEED_OPTS_RSP();
+                        global::proto.SET_AUTO_FEED_OPTS_RSP created = new global::proto.SET_AUTO_FEED_OPTS_RSP();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -690,13 +690,13 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_AUTO_FEED_OPTS_RSP created = new global::SET_AUTO_FEED_OPTS_RSP();
+                        global::proto.SET_AUTO_FEED_OPTS_RSP created = new global::proto.SET_AUTO_FEED_OPTS_RSP();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
-                    global::AutoFeedOpts value = x.opts;
+                    global::proto.AutoFeedOpts value = x.opts;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::AutoFeedOpts readValue = global::proto.ProtoSerializer.Read(value, source);
+                    global::proto.AutoFeedOpts readValue = global::proto.ProtoSerializer.Read(value, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (readValue != null)
                     {
@@ -706,18 +706,18 @@ namespace proto
             }
             if (x == null)
             {
-                global::SET_AUTO_FEED_OPTS_RSP created = new global::SET_AUTO_FEED_OPTS_RSP();
+                global::proto.SET_AUTO_FEED_OPTS_RSP created = new global::proto.SET_AUTO_FEED_OPTS_RSP();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SET_FIGHT_SCHEME_RSP obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SET_FIGHT_SCHEME_RSP obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SET_FIGHT_SCHEME_RSP))
+            if (obj.GetType() != typeof(global::proto.SET_FIGHT_SCHEME_RSP))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SET_FIGHT_SCHEME_RSP), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SET_FIGHT_SCHEME_RSP), obj.GetType());
             }
             // Field 1 carries the whole nested Pet, written through the Pet serializer inside a
             // length-prefixed sub-item.
@@ -730,7 +730,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SET_FIGHT_SCHEME_RSP Read(global::SET_FIGHT_SCHEME_RSP x, ProtoBuf.ProtoReader source)
+        private static global::proto.SET_FIGHT_SCHEME_RSP Read(global::proto.SET_FIGHT_SCHEME_RSP x, ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -739,7 +739,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_FIGHT_SCHEME_RSP created = new global::SET_FIGHT_SCHEME_RSP();
+                        global::proto.SET_FIGHT_SCHEME_RSP created = new global::proto.SET_FIGHT_SCHEME_RSP();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -749,15 +749,15 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_FIGHT_SCHEME_RSP created = new global::SET_FIGHT_SCHEME_RSP();
+                        global::proto.SET_FIGHT_SCHEME_RSP created = new global::proto.SET_FIGHT_SCHEME_RSP();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
                     // Merges into the existing pet, so fields absent from the nested message keep
                     // their previous values.
-                    global::Pet value = x.pet;
+                    global::proto.Pet value = x.pet;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Pet readValue = global::proto.ProtoSerializer.Read(value, source);
+                    global::proto.Pet readValue = global::proto.ProtoSerializer.Read(value, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (readValue != null)
                     {
@@ -767,18 +767,18 @@ namespace proto
             }
             if (x == null)
             {
-                global::SET_FIGHT_SCHEME_RSP created = new global::SET_FIGHT_SCHEME_RSP();
+                global::proto.SET_FIGHT_SCHEME_RSP created = new global::proto.SET_FIGHT_SCHEME_RSP();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SET_GUIDE_STATE_REQ obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SET_GUIDE_STATE_REQ obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SET_GUIDE_STATE_REQ))
+            if (obj.GetType() != typeof(global::proto.SET_GUIDE_STATE_REQ))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SET_GUIDE_STATE_REQ), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SET_GUIDE_STATE_REQ), obj.GetType());
             }
             // Requires the flag and a non-null string. A flagged null state sends nothing, and the
             // receiver then sees the field as unspecified.
@@ -793,7 +793,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SET_GUIDE_STATE_REQ Read(global::SET_GUIDE_STATE_REQ x, ProtoBuf.ProtoReader source)
+        private static global::proto.SET_GUIDE_STATE_REQ Read(global::proto.SET_GUIDE_STATE_REQ x, ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -802,7 +802,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_GUIDE_STATE_REQ created = new global::SET_GUIDE_STATE_REQ();
+                        global::proto.SET_GUIDE_STATE_REQ created = new global::proto.SET_GUIDE_STATE_REQ();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -812,7 +812,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_GUIDE_STATE_REQ created = new global::SET_GUIDE_STATE_REQ();
+                        global::proto.SET_GUIDE_STATE_REQ created = new global::proto.SET_GUIDE_STATE_REQ();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -828,18 +828,18 @@ namespace proto
             }
             if (x == null)
             {
-                global::SET_GUIDE_STATE_REQ created = new global::SET_GUIDE_STATE_REQ();
+                global::proto.SET_GUIDE_STATE_REQ created = new global::proto.SET_GUIDE_STATE_REQ();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SET_GUIDE_STATE_RSP obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SET_GUIDE_STATE_RSP obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SET_GUIDE_STATE_RSP))
+            if (obj.GetType() != typeof(global::proto.SET_GUIDE_STATE_RSP))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SET_GUIDE_STATE_RSP), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SET_GUIDE_STATE_RSP), obj.GetType());
             }
             // Has the same flag-and-null rule as SET_GUIDE_STATE_REQ. The two messages share field
             // 1 as a string.
@@ -854,7 +854,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SET_GUIDE_STATE_RSP Read(global::SET_GUIDE_STATE_RSP x, ProtoBuf.ProtoReader source)
+        private static global::proto.SET_GUIDE_STATE_RSP Read(global::proto.SET_GUIDE_STATE_RSP x, ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -863,7 +863,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_GUIDE_STATE_RSP created = new global::SET_GUIDE_STATE_RSP();
+                        global::proto.SET_GUIDE_STATE_RSP created = new global::proto.SET_GUIDE_STATE_RSP();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -873,7 +873,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_GUIDE_STATE_RSP created = new global::SET_GUIDE_STATE_RSP();
+                        global::proto.SET_GUIDE_STATE_RSP created = new global::proto.SET_GUIDE_STATE_RSP();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -887,18 +887,18 @@ namespace proto
             }
             if (x == null)
             {
-                global::SET_GUIDE_STATE_RSP created = new global::SET_GUIDE_STATE_RSP();
+                global::proto.SET_GUIDE_STATE_RSP created = new global::proto.SET_GUIDE_STATE_RSP();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SET_MAIL_READ_REQ obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SET_MAIL_READ_REQ obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SET_MAIL_READ_REQ))
+            if (obj.GetType() != typeof(global::proto.SET_MAIL_READ_REQ))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SET_MAIL_READ_REQ), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SET_MAIL_READ_REQ), obj.GetType());
             }
             if (obj.idSpecified)
             {
@@ -911,7 +911,7 @@ namespace proto
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SET_MAIL_READ_REQ Read(global::SET_MAIL_READ_REQ x, ProtoBuf.ProtoReader source)
+        private static global::proto.SET_MAIL_READ_REQ Read(global::proto.SET_MAIL_READ_REQ x, ProtoBuf.ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -920,7 +920,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_MAIL_READ_REQ created = new global::SET_MAIL_READ_REQ();
+                        global::proto.SET_MAIL_READ_REQ created = new global::proto.SET_MAIL_READ_REQ();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -930,7 +930,7 @@ namespace proto
                 {
                     if (x == null)
                     {
-                        global::SET_MAIL_READ_REQ created = new global::SET_MAIL_READ_REQ();
+                        global::proto.SET_MAIL_READ_REQ created = new global::proto.SET_MAIL_READ_REQ();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
                         x = created;
                     }
@@ -941,27 +941,27 @@ namespace proto
             }
             if (x == null)
             {
-                global::SET_MAIL_READ_REQ created = new global::SET_MAIL_READ_REQ();
+                global::proto.SET_MAIL_READ_REQ created = new global::proto.SET_MAIL_READ_REQ();
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 x = created;
             }
             return x;
         }
 
-        private static void Write(global::SET_MAIL_READ_RSP obj, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SET_MAIL_READ_RSP obj, ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SET_MAIL_READ_RSP))
+            if (obj.GetType() != typeof(global::proto.SET_MAIL_READ_RSP))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SET_MAIL_READ_RSP), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SET_MAIL_READ_RSP), obj.GetType());
             }
             // A null list writes nothing, and an empty list also writes nothing, so the receiver
             // cannot tell the two apart.
             if (obj.res_list != null)
             {
-                System.Collections.Generic.List<global::Res> resList = obj.res_list;
+                System.Collections.Generic.List<global::proto.Res> resList = obj.res_list;
                 // Each Res is written as its own field 1 entry rather than as one packed block,
                 // which keeps list order. A reader appends each entry as it arrives.
-                foreach (global::Res current in resList)
+                foreach (global::proto.Res current in resList)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);

@@ -1,5 +1,4 @@
 namespace proto {
-    using pro;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
@@ -21,7 +20,7 @@ namespace proto {
             // ReadFieldHeader returns 0 at the end of the enclosing sub-item or stream, and that
             // ends the loop.
             for (; (num = b.ReadFieldHeader()) > 0; ) {
-                pro.Player diff_player;
+                proto.Player diff_player;
                 ProtoBuf.SubItemToken token3;
                 switch (num) {
                     case 1:
@@ -88,9 +87,9 @@ namespace proto {
                         }
                         // A repeated occurrence of field 15 merges into the existing diff_player
                         // instead of replacing it.
-                        pro.Player local9 = a.diff_player;
+                        proto.Player local9 = a.diff_player;
                         token3 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        pro.Player local10 = Read(local9, b);
+                        proto.Player local10 = Read(local9, b);
                         ProtoBuf.ProtoReader.EndSubItem(token3, b);
                         diff_player = local10;
                         if ((diff_player != null)) {
@@ -120,11 +119,11 @@ namespace proto {
         /// This message declares no fields. Only retained extension data is written, so whatever
         /// was read is sent back as it came.
         /// </summary>
-        private static void Write(pro.ARENA_ROBOT_STAGE_START_REQ a, ProtoBuf.ProtoWriter b) {
+        private static void Write(proto.ARENA_ROBOT_STAGE_START_REQ a, ProtoBuf.ProtoWriter b) {
             // The exact-type check rejects subclasses, because any field a subclass adds would be
             // silently dropped if it were written as the base type.
-            if ((a.GetType() != typeof(pro.ARENA_ROBOT_STAGE_START_REQ))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ARENA_ROBOT_STAGE_START_REQ), a.GetType());
+            if ((a.GetType() != typeof(proto.ARENA_ROBOT_STAGE_START_REQ))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ARENA_ROBOT_STAGE_START_REQ), a.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
@@ -132,18 +131,18 @@ namespace proto {
         /// <summary>
         /// Every field is unknown to this message, so each one goes to extension data.
         /// </summary>
-        private static pro.ARENA_ROBOT_STAGE_START_REQ Read(pro.ARENA_ROBOT_STAGE_START_REQ a, ProtoBuf.ProtoReader b) {
+        private static proto.ARENA_ROBOT_STAGE_START_REQ Read(proto.ARENA_ROBOT_STAGE_START_REQ a, ProtoBuf.ProtoReader b) {
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 if ((a == null)) {
-                    pro.ARENA_ROBOT_STAGE_START_REQ local1 = new pro.ARENA_ROBOT_STAGE_START_REQ();
+                    proto.ARENA_ROBOT_STAGE_START_REQ local1 = new proto.ARENA_ROBOT_STAGE_START_REQ();
                     ProtoBuf.ProtoReader.NoteObject(local1, b);
                     a = local1;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ARENA_ROBOT_STAGE_START_REQ local2 = new pro.ARENA_ROBOT_STAGE_START_REQ();
+                proto.ARENA_ROBOT_STAGE_START_REQ local2 = new proto.ARENA_ROBOT_STAGE_START_REQ();
                 ProtoBuf.ProtoReader.NoteObject(local2, b);
                 a = local2;
             }
@@ -154,11 +153,11 @@ namespace proto {
         /// Each motion is written as its own length-delimited field 1 entry. Both a null list and
         /// an empty list write nothing, so a reader cannot tell them apart.
         /// </summary>
-        private static void Write(pro.ARENA_ROBOT_STAGE_START_RSP a, ProtoBuf.ProtoWriter b) {
+        private static void Write(proto.ARENA_ROBOT_STAGE_START_RSP a, ProtoBuf.ProtoWriter b) {
             Motion local1;
             ProtoBuf.SubItemToken token1;
-            if ((a.GetType() != typeof(pro.ARENA_ROBOT_STAGE_START_RSP))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ARENA_ROBOT_STAGE_START_RSP), a.GetType());
+            if ((a.GetType() != typeof(proto.ARENA_ROBOT_STAGE_START_RSP))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ARENA_ROBOT_STAGE_START_RSP), a.GetType());
             }
             System.Collections.Generic.List<Motion> motion_list = a.motion_list;
             if ((motion_list != null)) {
@@ -184,13 +183,13 @@ namespace proto {
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
         
-        private static pro.ARENA_ROBOT_STAGE_START_RSP Read(pro.ARENA_ROBOT_STAGE_START_RSP a, ProtoBuf.ProtoReader b) {
+        private static proto.ARENA_ROBOT_STAGE_START_RSP Read(proto.ARENA_ROBOT_STAGE_START_RSP a, ProtoBuf.ProtoReader b) {
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 switch (num) {
                     case 1:
                         if ((a == null)) {
-                            pro.ARENA_ROBOT_STAGE_START_RSP local5 = new pro.ARENA_ROBOT_STAGE_START_RSP();
+                            proto.ARENA_ROBOT_STAGE_START_RSP local5 = new proto.ARENA_ROBOT_STAGE_START_RSP();
                             ProtoBuf.ProtoReader.NoteObject(local5, b);
                             a = local5;
                         }
@@ -210,14 +209,14 @@ namespace proto {
                         continue;
                 }
                 if ((a == null)) {
-                    pro.ARENA_ROBOT_STAGE_START_RSP local7 = new pro.ARENA_ROBOT_STAGE_START_RSP();
+                    proto.ARENA_ROBOT_STAGE_START_RSP local7 = new proto.ARENA_ROBOT_STAGE_START_RSP();
                     ProtoBuf.ProtoReader.NoteObject(local7, b);
                     a = local7;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ARENA_ROBOT_STAGE_START_RSP local8 = new pro.ARENA_ROBOT_STAGE_START_RSP();
+                proto.ARENA_ROBOT_STAGE_START_RSP local8 = new proto.ARENA_ROBOT_STAGE_START_RSP();
                 ProtoBuf.ProtoReader.NoteObject(local8, b);
                 a = local8;
             }
@@ -228,9 +227,9 @@ namespace proto {
         /// id is a plain unsigned varint. basic_score is zigzag, so a small negative score stays
         /// short: -1 goes out as 1 and takes one byte instead of ten.
         /// </summary>
-        private static void Write(pro.ArenaMotion a, ProtoBuf.ProtoWriter b) {
-            if ((a.GetType() != typeof(pro.ArenaMotion))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ArenaMotion), a.GetType());
+        private static void Write(proto.ArenaMotion a, ProtoBuf.ProtoWriter b) {
+            if ((a.GetType() != typeof(proto.ArenaMotion))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ArenaMotion), a.GetType());
             }
             // A field is written only when its Specified flag is set. A value of 0 with the flag
             // set is still sent.
@@ -251,13 +250,13 @@ namespace proto {
         /// Field 1 is read as a plain varint and field 2 as zigzag, mirroring the writer. Both wire
         /// types must change together if either does.
         /// </summary>
-        private static pro.ArenaMotion Read(pro.ArenaMotion a, ProtoBuf.ProtoReader b) {
+        private static proto.ArenaMotion Read(proto.ArenaMotion a, ProtoBuf.ProtoReader b) {
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 switch (num) {
                     case 1:
                         if ((a == null)) {
-                            pro.ArenaMotion local3 = new pro.ArenaMotion();
+                            proto.ArenaMotion local3 = new proto.ArenaMotion();
                             ProtoBuf.ProtoReader.NoteObject(local3, b);
                             a = local3;
                         }
@@ -269,7 +268,7 @@ namespace proto {
                         continue;
                     case 2:
                         if ((a == null)) {
-                            pro.ArenaMotion local4 = new pro.ArenaMotion();
+                            proto.ArenaMotion local4 = new proto.ArenaMotion();
                             ProtoBuf.ProtoReader.NoteObject(local4, b);
                             a = local4;
                         }
@@ -280,14 +279,14 @@ namespace proto {
                         continue;
                 }
                 if ((a == null)) {
-                    pro.ArenaMotion local5 = new pro.ArenaMotion();
+                    proto.ArenaMotion local5 = new proto.ArenaMotion();
                     ProtoBuf.ProtoReader.NoteObject(local5, b);
                     a = local5;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ArenaMotion local6 = new pro.ArenaMotion();
+                proto.ArenaMotion local6 = new proto.ArenaMotion();
                 ProtoBuf.ProtoReader.NoteObject(local6, b);
                 a = local6;
             }
@@ -297,16 +296,16 @@ namespace proto {
         /// <summary>
         /// Fields are written in ascending order 1 to 4, with extension data after them.
         /// </summary>
-        private static void Write(pro.ArenaPlayer a, ProtoBuf.ProtoWriter b) {
+        private static void Write(proto.ArenaPlayer a, ProtoBuf.ProtoWriter b) {
             ProtoBuf.SubItemToken token2;
             Motion local1;
             ProtoBuf.SubItemToken local3;
-            if ((a.GetType() != typeof(pro.ArenaPlayer))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ArenaPlayer), a.GetType());
+            if ((a.GetType() != typeof(proto.ArenaPlayer))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ArenaPlayer), a.GetType());
             }
             // A null basic is left out. Sub-messages have no Specified flag, so null is their only
             // way of being absent.
-            pro.Player basic = a.basic;
+            proto.Player basic = a.basic;
             if ((basic != null)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                 local3 = ProtoBuf.ProtoWriter.StartSubItem(basic, b);
@@ -344,23 +343,23 @@ namespace proto {
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
         
-        private static pro.ArenaPlayer Read(pro.ArenaPlayer a, ProtoBuf.ProtoReader b) {
+        private static proto.ArenaPlayer Read(proto.ArenaPlayer a, ProtoBuf.ProtoReader b) {
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 switch (num) {
                     case 1:
                         if ((a == null)) {
-                            pro.ArenaPlayer local7 = new pro.ArenaPlayer();
+                            proto.ArenaPlayer local7 = new proto.ArenaPlayer();
                             ProtoBuf.ProtoReader.NoteObject(local7, b);
                             a = local7;
                         }
                         // An existing basic is passed in so that the incoming fields merge into
                         // it. A second field 1 on the wire therefore updates the same Player.
-                        pro.Player basic = a.basic;
+                        proto.Player basic = a.basic;
                         ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        pro.Player local3 = Read(basic, b);
+                        proto.Player local3 = Read(basic, b);
                         ProtoBuf.ProtoReader.EndSubItem(token1, b);
-                        pro.Player local2 = local3;
+                        proto.Player local2 = local3;
                         // Only a non-null result is stored, so an existing basic is never replaced
                         // with null.
                         if ((local2 != null)) {
@@ -369,7 +368,7 @@ namespace proto {
                         continue;
                     case 2:
                         if ((a == null)) {
-                            pro.ArenaPlayer local8 = new pro.ArenaPlayer();
+                            proto.ArenaPlayer local8 = new proto.ArenaPlayer();
                             ProtoBuf.ProtoReader.NoteObject(local8, b);
                             a = local8;
                         }
@@ -391,7 +390,7 @@ namespace proto {
                         continue;
                     case 3:
                         if ((a == null)) {
-                            pro.ArenaPlayer local9 = new pro.ArenaPlayer();
+                            proto.ArenaPlayer local9 = new proto.ArenaPlayer();
                             ProtoBuf.ProtoReader.NoteObject(local9, b);
                             a = local9;
                         }
@@ -404,7 +403,7 @@ namespace proto {
                         continue;
                     case 4:
                         if ((a == null)) {
-                            pro.ArenaPlayer local10 = new pro.ArenaPlayer();
+                            proto.ArenaPlayer local10 = new proto.ArenaPlayer();
                             ProtoBuf.ProtoReader.NoteObject(local10, b);
                             a = local10;
                         }
@@ -415,14 +414,14 @@ namespace proto {
                         continue;
                 }
                 if ((a == null)) {
-                    pro.ArenaPlayer local12 = new pro.ArenaPlayer();
+                    proto.ArenaPlayer local12 = new proto.ArenaPlayer();
                     ProtoBuf.ProtoReader.NoteObject(local12, b);
                     a = local12;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ArenaPlayer local13 = new pro.ArenaPlayer();
+                proto.ArenaPlayer local13 = new proto.ArenaPlayer();
                 ProtoBuf.ProtoReader.NoteObject(local13, b);
                 a = local13;
             }
@@ -433,9 +432,9 @@ namespace proto {
         /// Atlas mixes encodings. id is unsigned, lev and amt are plain int32 varints, and got and
         /// viewed are booleans. Read must use the same wire type for each field.
         /// </summary>
-        private static void Write(pro.Atlas a, ProtoBuf.ProtoWriter b) {
-            if ((a.GetType() != typeof(pro.Atlas))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.Atlas), a.GetType());
+        private static void Write(proto.Atlas a, ProtoBuf.ProtoWriter b) {
+            if ((a.GetType() != typeof(proto.Atlas))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.Atlas), a.GetType());
             }
             if (a.idSpecified) {
                 uint num4 = a.id;
@@ -469,13 +468,13 @@ namespace proto {
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
         
-        private static pro.Atlas Read(pro.Atlas a, ProtoBuf.ProtoReader b) {
+        private static proto.Atlas Read(proto.Atlas a, ProtoBuf.ProtoReader b) {
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 switch (num) {
                     case 1:
                         if ((a == null)) {
-                            pro.Atlas local6 = new pro.Atlas();
+                            proto.Atlas local6 = new proto.Atlas();
                             ProtoBuf.ProtoReader.NoteObject(local6, b);
                             a = local6;
                         }
@@ -485,7 +484,7 @@ namespace proto {
                         continue;
                     case 2:
                         if ((a == null)) {
-                            pro.Atlas local7 = new pro.Atlas();
+                            proto.Atlas local7 = new proto.Atlas();
                             ProtoBuf.ProtoReader.NoteObject(local7, b);
                             a = local7;
                         }
@@ -497,7 +496,7 @@ namespace proto {
                         continue;
                     case 3:
                         if ((a == null)) {
-                            pro.Atlas local8 = new pro.Atlas();
+                            proto.Atlas local8 = new proto.Atlas();
                             ProtoBuf.ProtoReader.NoteObject(local8, b);
                             a = local8;
                         }
@@ -508,7 +507,7 @@ namespace proto {
                         continue;
                     case 4:
                         if ((a == null)) {
-                            pro.Atlas local9 = new pro.Atlas();
+                            proto.Atlas local9 = new proto.Atlas();
                             ProtoBuf.ProtoReader.NoteObject(local9, b);
                             a = local9;
                         }
@@ -518,7 +517,7 @@ namespace proto {
                         continue;
                     case 5:
                         if ((a == null)) {
-                            pro.Atlas local10 = new pro.Atlas();
+                            proto.Atlas local10 = new proto.Atlas();
                             ProtoBuf.ProtoReader.NoteObject(local10, b);
                             a = local10;
                         }
@@ -528,14 +527,14 @@ namespace proto {
                         continue;
                 }
                 if ((a == null)) {
-                    pro.Atlas local11 = new pro.Atlas();
+                    proto.Atlas local11 = new proto.Atlas();
                     ProtoBuf.ProtoReader.NoteObject(local11, b);
                     a = local11;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.Atlas local12 = new pro.Atlas();
+                proto.Atlas local12 = new proto.Atlas();
                 ProtoBuf.ProtoReader.NoteObject(local12, b);
                 a = local12;
             }
@@ -545,9 +544,9 @@ namespace proto {
         /// <summary>
         /// id is the single field, written as a plain unsigned varint when flagged.
         /// </summary>
-        private static void Write(pro.ATLAS_MARK_VIEWED_REQ a, ProtoBuf.ProtoWriter b) {
-            if ((a.GetType() != typeof(pro.ATLAS_MARK_VIEWED_REQ))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ATLAS_MARK_VIEWED_REQ), a.GetType());
+        private static void Write(proto.ATLAS_MARK_VIEWED_REQ a, ProtoBuf.ProtoWriter b) {
+            if ((a.GetType() != typeof(proto.ATLAS_MARK_VIEWED_REQ))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ATLAS_MARK_VIEWED_REQ), a.GetType());
             }
             if (a.idSpecified) {
                 uint num1 = a.id;
@@ -560,13 +559,13 @@ namespace proto {
         /// <summary>
         /// Only field 1 is known; everything else goes to extension data.
         /// </summary>
-        private static pro.ATLAS_MARK_VIEWED_REQ Read(pro.ATLAS_MARK_VIEWED_REQ a, ProtoBuf.ProtoReader b) {
+        private static proto.ATLAS_MARK_VIEWED_REQ Read(proto.ATLAS_MARK_VIEWED_REQ a, ProtoBuf.ProtoReader b) {
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 switch (num) {
                     case 1:
                         if ((a == null)) {
-                            pro.ATLAS_MARK_VIEWED_REQ local3 = new pro.ATLAS_MARK_VIEWED_REQ();
+                            proto.ATLAS_MARK_VIEWED_REQ local3 = new proto.ATLAS_MARK_VIEWED_REQ();
                             ProtoBuf.ProtoReader.NoteObject(local3, b);
                             a = local3;
                         }
@@ -576,43 +575,43 @@ namespace proto {
                         continue;
                 }
                 if ((a == null)) {
-                    pro.ATLAS_MARK_VIEWED_REQ local4 = new pro.ATLAS_MARK_VIEWED_REQ();
+                    proto.ATLAS_MARK_VIEWED_REQ local4 = new proto.ATLAS_MARK_VIEWED_REQ();
                     ProtoBuf.ProtoReader.NoteObject(local4, b);
                     a = local4;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ATLAS_MARK_VIEWED_REQ local5 = new pro.ATLAS_MARK_VIEWED_REQ();
+                proto.ATLAS_MARK_VIEWED_REQ local5 = new proto.ATLAS_MARK_VIEWED_REQ();
                 ProtoBuf.ProtoReader.NoteObject(local5, b);
                 a = local5;
             }
             return a;
         }
         
-        private static void Write(pro.ATLAS_MARK_VIEWED_RSP a, ProtoBuf.ProtoWriter b) {
-            if ((a.GetType() != typeof(pro.ATLAS_MARK_VIEWED_RSP))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ATLAS_MARK_VIEWED_RSP), a.GetType());
+        private static void Write(proto.ATLAS_MARK_VIEWED_RSP a, ProtoBuf.ProtoWriter b) {
+            if ((a.GetType() != typeof(proto.ATLAS_MARK_VIEWED_RSP))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ATLAS_MARK_VIEWED_RSP), a.GetType());
             }
             // The state is written only when flagged, with field header 1 written before the value
             // is mapped.
             if (a.stateSpecified) {
-                pro.ATLAS_STATE state1 = a.state;
+                proto.ATLAS_STATE state1 = a.state;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 // Each member is mapped to its wire number explicitly instead of being cast, so
                 // the .NET member values need not match the wire: ATLAS_OVER is sent as 10. Any
                 // other value throws, so an undefined state is never sent.
                 switch (state1) {
-                    case ATLAS_STATE.ATLAS_NLIMIT:
+                    case ATLAS_STATE.INITIAL_:
                         ProtoBuf.ProtoWriter.WriteInt32(0, b);
                         break;
-                    case ATLAS_STATE.ATLAS_OVER:
+                    case ATLAS_STATE.UPGRADE_TIME:
                         ProtoBuf.ProtoWriter.WriteInt32(10, b);
                         break;
-                    case ATLAS_STATE.ATLAS_EXISTN:
+                    case ATLAS_STATE.ADV_UPGRADE_TIME:
                         ProtoBuf.ProtoWriter.WriteInt32(15, b);
                         break;
-                    case ATLAS_STATE.ATLAS_NENOUGH:
+                    case ATLAS_STATE.ADV_FINISHED:
                         ProtoBuf.ProtoWriter.WriteInt32(20, b);
                         break;
                     default:
@@ -627,14 +626,14 @@ namespace proto {
         /// Reads the state and keeps unknown fields. The state is mapped back through the same
         /// explicit number table the writer uses.
         /// </summary>
-        private static pro.ATLAS_MARK_VIEWED_RSP Read(pro.ATLAS_MARK_VIEWED_RSP a, ProtoBuf.ProtoReader b) {
-            pro.ATLAS_STATE state2;
+        private static proto.ATLAS_MARK_VIEWED_RSP Read(proto.ATLAS_MARK_VIEWED_RSP a, ProtoBuf.ProtoReader b) {
+            proto.ATLAS_STATE state2;
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 switch (num) {
                     case 1:
                         if ((a == null)) {
-                            pro.ATLAS_MARK_VIEWED_RSP local8 = new pro.ATLAS_MARK_VIEWED_RSP();
+                            proto.ATLAS_MARK_VIEWED_RSP local8 = new proto.ATLAS_MARK_VIEWED_RSP();
                             ProtoBuf.ProtoReader.NoteObject(local8, b);
                             a = local8;
                         }
@@ -644,35 +643,35 @@ namespace proto {
                         // going to extension data, so state is never set to an unlisted value.
                         switch (num3) {
                             case 0:
-                                state2 = ATLAS_STATE.ATLAS_NLIMIT;
+                                state2 = ATLAS_STATE.INITIAL_;
                                 break;
                             case 10:
-                                state2 = ATLAS_STATE.ATLAS_OVER;
+                                state2 = ATLAS_STATE.UPGRADE_TIME;
                                 break;
                             case 15:
-                                state2 = ATLAS_STATE.ATLAS_EXISTN;
+                                state2 = ATLAS_STATE.ADV_UPGRADE_TIME;
                                 break;
                             case 20:
-                                state2 = ATLAS_STATE.ATLAS_NENOUGH;
+                                state2 = ATLAS_STATE.ADV_FINISHED;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(ATLAS_STATE), num3);
                                 continue;
                         }
-                        pro.ATLAS_STATE local1 = state2;
+                        proto.ATLAS_STATE local1 = state2;
                         a.state = local1;
                         a.stateSpecified = true;
                         continue;
                 }
                 if ((a == null)) {
-                    pro.ATLAS_MARK_VIEWED_RSP local9 = new pro.ATLAS_MARK_VIEWED_RSP();
+                    proto.ATLAS_MARK_VIEWED_RSP local9 = new proto.ATLAS_MARK_VIEWED_RSP();
                     ProtoBuf.ProtoReader.NoteObject(local9, b);
                     a = local9;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ATLAS_MARK_VIEWED_RSP local10 = new pro.ATLAS_MARK_VIEWED_RSP();
+                proto.ATLAS_MARK_VIEWED_RSP local10 = new proto.ATLAS_MARK_VIEWED_RSP();
                 ProtoBuf.ProtoReader.NoteObject(local10, b);
                 a = local10;
             }
@@ -682,9 +681,9 @@ namespace proto {
         /// <summary>
         /// This message declares no fields; only extension data is written.
         /// </summary>
-        private static void Write(pro.ATLAS_QUERY_MENU_REQ a, ProtoBuf.ProtoWriter b) {
-            if ((a.GetType() != typeof(pro.ATLAS_QUERY_MENU_REQ))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ATLAS_QUERY_MENU_REQ), a.GetType());
+        private static void Write(proto.ATLAS_QUERY_MENU_REQ a, ProtoBuf.ProtoWriter b) {
+            if ((a.GetType() != typeof(proto.ATLAS_QUERY_MENU_REQ))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ATLAS_QUERY_MENU_REQ), a.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
@@ -692,35 +691,35 @@ namespace proto {
         /// <summary>
         /// Every field is unknown here and is kept as extension data.
         /// </summary>
-        private static pro.ATLAS_QUERY_MENU_REQ Read(pro.ATLAS_QUERY_MENU_REQ a, ProtoBuf.ProtoReader b) {
+        private static proto.ATLAS_QUERY_MENU_REQ Read(proto.ATLAS_QUERY_MENU_REQ a, ProtoBuf.ProtoReader b) {
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 if ((a == null)) {
-                    pro.ATLAS_QUERY_MENU_REQ local1 = new pro.ATLAS_QUERY_MENU_REQ();
+                    proto.ATLAS_QUERY_MENU_REQ local1 = new proto.ATLAS_QUERY_MENU_REQ();
                     ProtoBuf.ProtoReader.NoteObject(local1, b);
                     a = local1;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ATLAS_QUERY_MENU_REQ local2 = new pro.ATLAS_QUERY_MENU_REQ();
+                proto.ATLAS_QUERY_MENU_REQ local2 = new proto.ATLAS_QUERY_MENU_REQ();
                 ProtoBuf.ProtoReader.NoteObject(local2, b);
                 a = local2;
             }
             return a;
         }
         
-        private static void Write(pro.ATLAS_QUERY_MENU_RSP a, ProtoBuf.ProtoWriter b) {
+        private static void Write(proto.ATLAS_QUERY_MENU_RSP a, ProtoBuf.ProtoWriter b) {
             ProtoBuf.SubItemToken token2;
-            pro.AtlasMenuEntry local1;
-            if ((a.GetType() != typeof(pro.ATLAS_QUERY_MENU_RSP))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ATLAS_QUERY_MENU_RSP), a.GetType());
+            proto.AtlasMenuEntry local1;
+            if ((a.GetType() != typeof(proto.ATLAS_QUERY_MENU_RSP))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ATLAS_QUERY_MENU_RSP), a.GetType());
             }
             // Menu entries are written as repeated, unpacked, length-delimited field 1 entries. A
             // null or empty list writes nothing.
-            System.Collections.Generic.List<pro.AtlasMenuEntry> menu = a.menu;
+            System.Collections.Generic.List<proto.AtlasMenuEntry> menu = a.menu;
             if ((menu != null)) {
-                System.Collections.Generic.List<pro.AtlasMenuEntry>.Enumerator local = menu.GetEnumerator();
+                System.Collections.Generic.List<proto.AtlasMenuEntry>.Enumerator local = menu.GetEnumerator();
                 try {
                     for (; local.MoveNext(); ) {
                         local1 = local.Current;
@@ -737,27 +736,27 @@ namespace proto {
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
         
-        private static pro.ATLAS_QUERY_MENU_RSP Read(pro.ATLAS_QUERY_MENU_RSP a, ProtoBuf.ProtoReader b) {
+        private static proto.ATLAS_QUERY_MENU_RSP Read(proto.ATLAS_QUERY_MENU_RSP a, ProtoBuf.ProtoReader b) {
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 switch (num) {
                     case 1:
                         if ((a == null)) {
-                            pro.ATLAS_QUERY_MENU_RSP local5 = new pro.ATLAS_QUERY_MENU_RSP();
+                            proto.ATLAS_QUERY_MENU_RSP local5 = new proto.ATLAS_QUERY_MENU_RSP();
                             ProtoBuf.ProtoReader.NoteObject(local5, b);
                             a = local5;
                         }
-                        System.Collections.Generic.List<pro.AtlasMenuEntry> menu = a.menu;
+                        System.Collections.Generic.List<proto.AtlasMenuEntry> menu = a.menu;
                         if ((menu == null)) {
-                            menu = new System.Collections.Generic.List<pro.AtlasMenuEntry>();
+                            menu = new System.Collections.Generic.List<proto.AtlasMenuEntry>();
                         }
                         // The loop takes consecutive menu entries in one pass. Each entry is read
                         // into a null target, so it is a new object.
                         int fieldNumber = b.FieldNumber;
                         do {
-                            System.Collections.Generic.List<pro.AtlasMenuEntry> local1 = menu;
+                            System.Collections.Generic.List<proto.AtlasMenuEntry> local1 = menu;
                             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                            pro.AtlasMenuEntry local2 = Read((pro.AtlasMenuEntry)null, b);
+                            proto.AtlasMenuEntry local2 = Read((proto.AtlasMenuEntry)null, b);
                             ProtoBuf.ProtoReader.EndSubItem(token1, b);
                             local1.Add(local2);
                         }
@@ -765,14 +764,14 @@ namespace proto {
                         continue;
                 }
                 if ((a == null)) {
-                    pro.ATLAS_QUERY_MENU_RSP local7 = new pro.ATLAS_QUERY_MENU_RSP();
+                    proto.ATLAS_QUERY_MENU_RSP local7 = new proto.ATLAS_QUERY_MENU_RSP();
                     ProtoBuf.ProtoReader.NoteObject(local7, b);
                     a = local7;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ATLAS_QUERY_MENU_RSP local8 = new pro.ATLAS_QUERY_MENU_RSP();
+                proto.ATLAS_QUERY_MENU_RSP local8 = new proto.ATLAS_QUERY_MENU_RSP();
                 ProtoBuf.ProtoReader.NoteObject(local8, b);
                 a = local8;
             }
@@ -783,29 +782,29 @@ namespace proto {
         /// type is mapped explicitly to wire numbers 0 to 4, and tab is a plain unsigned varint.
         /// Each is written only when flagged.
         /// </summary>
-        private static void Write(pro.ATLAS_QUERY_REQ a, ProtoBuf.ProtoWriter b) {
-            if ((a.GetType() != typeof(pro.ATLAS_QUERY_REQ))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pro.ATLAS_QUERY_REQ), a.GetType());
+        private static void Write(proto.ATLAS_QUERY_REQ a, ProtoBuf.ProtoWriter b) {
+            if ((a.GetType() != typeof(proto.ATLAS_QUERY_REQ))) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ATLAS_QUERY_REQ), a.GetType());
             }
             if (a.typeSpecified) {
-                pro.ATLAS_TYPE type1 = a.type;
+                proto.ATLAS_TYPE type1 = a.type;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 // Each member has a fixed wire number, for example ATLAS_MONSTER is sent as 4. An
                 // undefined value throws, and nothing is written after the header already sent.
                 switch (type1) {
-                    case ATLAS_TYPE.ATLAS_NORMAL:
+                    case ATLAS_TYPE.FIRE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, b);
                         break;
-                    case ATLAS_TYPE.ATLAS_HEAVENLY:
+                    case ATLAS_TYPE.WATER:
                         ProtoBuf.ProtoWriter.WriteInt32(1, b);
                         break;
-                    case ATLAS_TYPE.ATLAS_GENIUS:
+                    case ATLAS_TYPE.EARTH:
                         ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         break;
-                    case ATLAS_TYPE.ATLAS_PRO:
+                    case ATLAS_TYPE.AIR:
                         ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         break;
-                    case ATLAS_TYPE.ATLAS_MONSTER:
+                    case ATLAS_TYPE.POWER:
                         ProtoBuf.ProtoWriter.WriteInt32(4, b);
                         break;
                     default:
@@ -825,14 +824,14 @@ namespace proto {
         /// <summary>
         /// Reads type through the reverse of the writer's table and tab as a plain unsigned varint.
         /// </summary>
-        private static pro.ATLAS_QUERY_REQ Read(pro.ATLAS_QUERY_REQ a, ProtoBuf.ProtoReader b) {
-            pro.ATLAS_TYPE type2;
+        private static proto.ATLAS_QUERY_REQ Read(proto.ATLAS_QUERY_REQ a, ProtoBuf.ProtoReader b) {
+            proto.ATLAS_TYPE type2;
             int num;
             for (; (num = b.ReadFieldHeader()) > 0; ) {
                 switch (num) {
                     case 1:
                         if ((a == null)) {
-                            pro.ATLAS_QUERY_REQ local7 = new pro.ATLAS_QUERY_REQ();
+                            proto.ATLAS_QUERY_REQ local7 = new proto.ATLAS_QUERY_REQ();
                             ProtoBuf.ProtoReader.NoteObject(local7, b);
                             a = local7;
                         }
@@ -842,31 +841,31 @@ namespace proto {
                         // such as tab.
                         switch (num3) {
                             case 0:
-                                type2 = ATLAS_TYPE.ATLAS_NORMAL;
+                                type2 = ATLAS_TYPE.FIRE;
                                 break;
                             case 1:
-                                type2 = ATLAS_TYPE.ATLAS_HEAVENLY;
+                                type2 = ATLAS_TYPE.WATER;
                                 break;
                             case 2:
-                                type2 = ATLAS_TYPE.ATLAS_GENIUS;
+                                type2 = ATLAS_TYPE.EARTH;
                                 break;
                             case 3:
-                                type2 = ATLAS_TYPE.ATLAS_PRO;
+                                type2 = ATLAS_TYPE.AIR;
                                 break;
                             case 4:
-                                type2 = ATLAS_TYPE.ATLAS_MONSTER;
+                                type2 = ATLAS_TYPE.POWER;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(ATLAS_TYPE), num3);
                                 continue;
                         }
-                        pro.ATLAS_TYPE local1 = type2;
+                        proto.ATLAS_TYPE local1 = type2;
                         a.type = local1;
                         a.typeSpecified = true;
                         continue;
                     case 2:
                         if ((a == null)) {
-                            pro.ATLAS_QUERY_REQ local8 = new pro.ATLAS_QUERY_REQ();
+                            proto.ATLAS_QUERY_REQ local8 = new proto.ATLAS_QUERY_REQ();
                             ProtoBuf.ProtoReader.NoteObject(local8, b);
                             a = local8;
                         }
@@ -877,14 +876,14 @@ namespace proto {
                         continue;
                 }
                 if ((a == null)) {
-                    pro.ATLAS_QUERY_REQ local9 = new pro.ATLAS_QUERY_REQ();
+                    proto.ATLAS_QUERY_REQ local9 = new proto.ATLAS_QUERY_REQ();
                     ProtoBuf.ProtoReader.NoteObject(local9, b);
                     a = local9;
                 }
                 b.AppendExtensionData(a);
             }
             if ((a == null)) {
-                pro.ATLAS_QUERY_REQ local10 = new pro.ATLAS_QUERY_REQ();
+                proto.ATLAS_QUERY_REQ local10 = new proto.ATLAS_QUERY_REQ();
                 ProtoBuf.ProtoReader.NoteObject(local10, b);
                 a = local10;
             }

@@ -9,7 +9,7 @@ namespace proto
   {
     
     
-    private static global::SHOP_QUERY_RSP Read(global::SHOP_QUERY_RSP instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.SHOP_QUERY_RSP Read(global::proto.SHOP_QUERY_RSP instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -25,7 +25,7 @@ namespace proto
             // NoteObject before its content is read, so the reader's object tracking knows it.
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_RSP();
+              instance = new global::proto.SHOP_QUERY_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -33,7 +33,7 @@ namespace proto
           case 4:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_RSP();
+              instance = new global::proto.SHOP_QUERY_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             // Field 4 is zigzag-encoded. The hint makes ReadInt32 undo that, so wire value 1
@@ -45,12 +45,12 @@ namespace proto
           case 5:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_RSP();
+              instance = new global::proto.SHOP_QUERY_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
-            System.Collections.Generic.List<global::Pet> pet_list = instance.pet_list;
+            System.Collections.Generic.List<global::proto.Pet> pet_list = instance.pet_list;
             if (pet_list == null)
-              pet_list = new List<global::Pet>();
+              pet_list = new List<global::proto.Pet>();
             // The header of the first element is already consumed. The loop keeps reading while
             // the next header repeats field 5, and a different field returns to the outer switch.
             int fieldNumber1 = source.FieldNumber;
@@ -61,7 +61,7 @@ namespace proto
               global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each list element is read with null, so every entry is a new Pet and is never
               // merged with an earlier one.
-              global::Pet item = global::proto.ProtoSerializer.Read((global::Pet) null, source);
+              global::proto.Pet item = global::proto.ProtoSerializer.Read((global::proto.Pet) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
               pet_list.Add(item);
             }
@@ -70,19 +70,19 @@ namespace proto
           case 6:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_RSP();
+              instance = new global::proto.SHOP_QUERY_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
-            System.Collections.Generic.List<global::Equip> equip_list = instance.equip_list;
+            System.Collections.Generic.List<global::proto.Equip> equip_list = instance.equip_list;
             if (equip_list == null)
-              equip_list = new List<global::Equip>();
+              equip_list = new List<global::proto.Equip>();
             // Same repeated-field pattern as field 5. Consecutive field 6 headers are drained in
             // one pass.
             int fieldNumber2 = source.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::Equip item = global::proto.ProtoSerializer.Read((global::Equip) null, source);
+              global::proto.Equip item = global::proto.ProtoSerializer.Read((global::proto.Equip) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
               equip_list.Add(item);
             }
@@ -91,7 +91,7 @@ namespace proto
           case 7:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_RSP();
+              instance = new global::proto.SHOP_QUERY_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             System.Collections.Generic.List<uint> theme_list = instance.theme_list;
@@ -122,7 +122,7 @@ namespace proto
           case 8:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_RSP();
+              instance = new global::proto.SHOP_QUERY_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             // Same zigzag decoding as field 4. A sender writing field 8 as a plain varint would be
@@ -137,24 +137,24 @@ namespace proto
       // returns null.
       if (instance == null)
       {
-        instance = new global::SHOP_QUERY_RSP();
+        instance = new global::proto.SHOP_QUERY_RSP();
         global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
       }
       return instance;
     }
     
-    private static void Write(global::SHOP_QUERY_SP_BUY_COUNT_REQ instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.SHOP_QUERY_SP_BUY_COUNT_REQ instance, global::ProtoBuf.ProtoWriter dest)
     {
       // Only the exact type is accepted. A subtype could carry members this writer knows nothing
       // of, so it is rejected rather than silently truncated.
-      if (instance.GetType() != typeof (global::SHOP_QUERY_SP_BUY_COUNT_REQ))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::SHOP_QUERY_SP_BUY_COUNT_REQ), instance.GetType());
+      if (instance.GetType() != typeof (global::proto.SHOP_QUERY_SP_BUY_COUNT_REQ))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::proto.SHOP_QUERY_SP_BUY_COUNT_REQ), instance.GetType());
       // This message has no known fields, so its body is only the preserved unknown fields. A new
       // instance writes zero bytes.
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
     
-    private static global::SHOP_QUERY_SP_BUY_COUNT_REQ Read(global::SHOP_QUERY_SP_BUY_COUNT_REQ instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.SHOP_QUERY_SP_BUY_COUNT_REQ Read(global::proto.SHOP_QUERY_SP_BUY_COUNT_REQ instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -164,7 +164,7 @@ namespace proto
           default:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_SP_BUY_COUNT_REQ();
+              instance = new global::proto.SHOP_QUERY_SP_BUY_COUNT_REQ();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             // Every field of this request lands here, so all of its content lives in extension
@@ -175,16 +175,16 @@ namespace proto
       }
       if (instance == null)
       {
-        instance = new global::SHOP_QUERY_SP_BUY_COUNT_REQ();
+        instance = new global::proto.SHOP_QUERY_SP_BUY_COUNT_REQ();
         global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
       }
       return instance;
     }
     
-    private static void Write(global::SHOP_QUERY_SP_BUY_COUNT_RSP instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::SHOP_QUERY_SP_BUY_COUNT_RSP))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::SHOP_QUERY_SP_BUY_COUNT_RSP), instance.GetType());
+      if (instance.GetType() != typeof (global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP), instance.GetType());
       // A field is written only when its Specified flag is set. A zero with the flag clear is left
       // out entirely.
       if (instance.nSpecified)
@@ -204,7 +204,7 @@ namespace proto
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
     
-    private static global::SHOP_QUERY_SP_BUY_COUNT_RSP Read(global::SHOP_QUERY_SP_BUY_COUNT_RSP instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP Read(global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -214,7 +214,7 @@ namespace proto
           case 1:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_SP_BUY_COUNT_RSP();
+              instance = new global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             // This is read without a hint, matching the plain varint that Write produces for field
@@ -227,7 +227,7 @@ namespace proto
           case 2:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_SP_BUY_COUNT_RSP();
+              instance = new global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             instance.max_n = source.ReadInt32();
@@ -236,7 +236,7 @@ namespace proto
           default:
             if (instance == null)
             {
-              instance = new global::SHOP_QUERY_SP_BUY_COUNT_RSP();
+              instance = new global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -245,13 +245,13 @@ namespace proto
       }
       if (instance == null)
       {
-        instance = new global::SHOP_QUERY_SP_BUY_COUNT_RSP();
+        instance = new global::proto.SHOP_QUERY_SP_BUY_COUNT_RSP();
         global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
       }
       return instance;
     }
     
-    private static void Write(global::SHOP_TYPE instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.SHOP_TYPE instance, global::ProtoBuf.ProtoWriter dest)
     {
       // The header for field 1 is written before the value is checked. An unmapped value throws
       // with the header already in dest.
@@ -260,34 +260,34 @@ namespace proto
       // alone breaks decoding of existing data.
       switch (instance)
       {
-        case global::SHOP_TYPE.MATE_PET:
+        case global::proto.SHOP_TYPE.MATE_PET:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::SHOP_TYPE.MATE_ITEM:
+        case global::proto.SHOP_TYPE.MATE_ITEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::SHOP_TYPE.COIN_MATERIAL:
+        case global::proto.SHOP_TYPE.COIN_MATERIAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::SHOP_TYPE.COIN_ITEM:
+        case global::proto.SHOP_TYPE.COIN_ITEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::SHOP_TYPE.MARBLE_PET:
+        case global::proto.SHOP_TYPE.MARBLE_PET:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::SHOP_TYPE.MARBLE_PET_DIAMOND:
+        case global::proto.SHOP_TYPE.MARBLE_PET_DIAMOND:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case global::SHOP_TYPE.MARBLE_ITEM:
+        case global::proto.SHOP_TYPE.MARBLE_ITEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
-        case global::SHOP_TYPE.ARENA_COIN_ITEM:
+        case global::proto.SHOP_TYPE.ARENA_COIN_ITEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
-        case global::SHOP_TYPE.ARENA_COIN_ITEM_DIAMOND:
+        case global::proto.SHOP_TYPE.ARENA_COIN_ITEM_DIAMOND:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case global::SHOP_TYPE.SP:
+        case global::proto.SHOP_TYPE.SP:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
         // A value outside the ten mapped members throws instead of writing an undefined number.
@@ -297,44 +297,44 @@ namespace proto
       }
     }
     
-    private static global::SHOP_TYPE Read(global::SHOP_TYPE instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.SHOP_TYPE Read(global::proto.SHOP_TYPE instance, global::ProtoBuf.ProtoReader source)
     {
       // No field header is read here. The reader is expected to sit on the value itself.
       int value = source.ReadInt32();
       switch (value)
       {
         case 1:
-          return global::SHOP_TYPE.MATE_PET;
+          return global::proto.SHOP_TYPE.MATE_PET;
         case 2:
-          return global::SHOP_TYPE.MATE_ITEM;
+          return global::proto.SHOP_TYPE.MATE_ITEM;
         case 3:
-          return global::SHOP_TYPE.COIN_MATERIAL;
+          return global::proto.SHOP_TYPE.COIN_MATERIAL;
         case 4:
-          return global::SHOP_TYPE.COIN_ITEM;
+          return global::proto.SHOP_TYPE.COIN_ITEM;
         case 5:
-          return global::SHOP_TYPE.MARBLE_PET;
+          return global::proto.SHOP_TYPE.MARBLE_PET;
         case 6:
-          return global::SHOP_TYPE.MARBLE_PET_DIAMOND;
+          return global::proto.SHOP_TYPE.MARBLE_PET_DIAMOND;
         case 7:
-          return global::SHOP_TYPE.MARBLE_ITEM;
+          return global::proto.SHOP_TYPE.MARBLE_ITEM;
         case 8:
-          return global::SHOP_TYPE.ARENA_COIN_ITEM;
+          return global::proto.SHOP_TYPE.ARENA_COIN_ITEM;
         case 9:
-          return global::SHOP_TYPE.ARENA_COIN_ITEM_DIAMOND;
+          return global::proto.SHOP_TYPE.ARENA_COIN_ITEM_DIAMOND;
         case 10:
-          return global::SHOP_TYPE.SP;
+          return global::proto.SHOP_TYPE.SP;
         default:
           // An unmapped wire number is handed to ThrowEnumException rather than cast into the
           // enum.
-          source.ThrowEnumException(typeof (global::SHOP_TYPE), value);
-          return default (global::SHOP_TYPE);
+          source.ThrowEnumException(typeof (global::proto.SHOP_TYPE), value);
+          return default (global::proto.SHOP_TYPE);
       }
     }
     
-    private static void Write(global::ShopMotionGoods instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.ShopMotionGoods instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::ShopMotionGoods))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ShopMotionGoods), instance.GetType());
+      if (instance.GetType() != typeof (global::proto.ShopMotionGoods))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::proto.ShopMotionGoods), instance.GetType());
       // Id and goods are unsigned plain varints. Count, amount and lev below are signed and
       // zigzag-encoded.
       if (instance.idSpecified)
@@ -358,7 +358,7 @@ namespace proto
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
       }
-      global::Res price = instance.price;
+      global::proto.Res price = instance.price;
       if (price != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
@@ -381,7 +381,7 @@ namespace proto
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
     
-    private static global::ShopMotionGoods Read(global::ShopMotionGoods instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.ShopMotionGoods Read(global::proto.ShopMotionGoods instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -391,7 +391,7 @@ namespace proto
           case 1:
             if (instance == null)
             {
-              instance = new global::ShopMotionGoods();
+              instance = new global::proto.ShopMotionGoods();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             instance.id = source.ReadUInt32();
@@ -400,7 +400,7 @@ namespace proto
           case 2:
             if (instance == null)
             {
-              instance = new global::ShopMotionGoods();
+              instance = new global::proto.ShopMotionGoods();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             instance.goods = source.ReadUInt32();
@@ -409,7 +409,7 @@ namespace proto
           case 3:
             if (instance == null)
             {
-              instance = new global::ShopMotionGoods();
+              instance = new global::proto.ShopMotionGoods();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -419,13 +419,13 @@ namespace proto
           case 4:
             if (instance == null)
             {
-              instance = new global::ShopMotionGoods();
+              instance = new global::proto.ShopMotionGoods();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // The current price is passed in, so a repeated field 4 merges into the object already
             // held instead of replacing it. When price is null, a new one is created.
-            global::Res price = global::proto.ProtoSerializer.Read(instance.price, source);
+            global::proto.Res price = global::proto.ProtoSerializer.Read(instance.price, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (price != null)
               instance.price = price;
@@ -433,7 +433,7 @@ namespace proto
           case 5:
             if (instance == null)
             {
-              instance = new global::ShopMotionGoods();
+              instance = new global::proto.ShopMotionGoods();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -443,7 +443,7 @@ namespace proto
           case 6:
             if (instance == null)
             {
-              instance = new global::ShopMotionGoods();
+              instance = new global::proto.ShopMotionGoods();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -453,7 +453,7 @@ namespace proto
           default:
             if (instance == null)
             {
-              instance = new global::ShopMotionGoods();
+              instance = new global::proto.ShopMotionGoods();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -462,16 +462,16 @@ namespace proto
       }
       if (instance == null)
       {
-        instance = new global::ShopMotionGoods();
+        instance = new global::proto.ShopMotionGoods();
         global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
       }
       return instance;
     }
     
-    private static void Write(global::ShowMate instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.ShowMate instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::ShowMate))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ShowMate), instance.GetType());
+      if (instance.GetType() != typeof (global::proto.ShowMate))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::proto.ShowMate), instance.GetType());
       if (instance.idSpecified)
       {
         uint id = instance.id;
@@ -504,7 +504,7 @@ namespace proto
           global::ProtoBuf.ProtoWriter.WriteString(headurl, dest);
         }
       }
-      global::Pet pet = instance.pet;
+      global::proto.Pet pet = instance.pet;
       if (pet != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
@@ -524,17 +524,17 @@ namespace proto
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(trainer_stage, dest);
       }
-      System.Collections.Generic.List<global::Motion> motion_list = instance.motion_list;
+      System.Collections.Generic.List<global::proto.Motion> motion_list = instance.motion_list;
       if (motion_list != null)
       {
         // This is the List enumerator. Changing motion_list while it is being written makes
         // MoveNext throw. Dispose in finally mirrors what foreach does.
-        global::System.Collections.Generic.List<global::Motion>.Enumerator enumerator = motion_list.GetEnumerator();
+        global::System.Collections.Generic.List<global::proto.Motion>.Enumerator enumerator = motion_list.GetEnumerator();
         try
         {
           while (enumerator.MoveNext())
           {
-            global::Motion current = enumerator.Current;
+            global::proto.Motion current = enumerator.Current;
             // Motions go out unpacked under field 10, with one header and length prefix per
             // element. A null or empty list writes no entries.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
@@ -553,7 +553,7 @@ namespace proto
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
     
-    private static global::ShowMate Read(global::ShowMate instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.ShowMate Read(global::proto.ShowMate instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -563,7 +563,7 @@ namespace proto
           case 1:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             instance.id = source.ReadUInt32();
@@ -572,7 +572,7 @@ namespace proto
           case 2:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             // A null string keeps any earlier name. The Specified flag is set either way.
@@ -584,7 +584,7 @@ namespace proto
           case 3:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             instance.lev = source.ReadInt32();
@@ -593,7 +593,7 @@ namespace proto
           case 4:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             string headurl = source.ReadString();
@@ -604,13 +604,13 @@ namespace proto
           case 5:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // This merges into any pet already held, like price in ShopMotionGoods. A second field
             // 5 updates the same object.
-            global::Pet pet = global::proto.ProtoSerializer.Read(instance.pet, source);
+            global::proto.Pet pet = global::proto.ProtoSerializer.Read(instance.pet, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (pet != null)
               instance.pet = pet;
@@ -618,7 +618,7 @@ namespace proto
           case 6:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             instance.sp = source.ReadInt32();
@@ -627,7 +627,7 @@ namespace proto
           case 7:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             instance.trainer_stage = source.ReadUInt32();
@@ -638,19 +638,19 @@ namespace proto
           case 10:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
-            System.Collections.Generic.List<global::Motion> motion_list = instance.motion_list;
+            System.Collections.Generic.List<global::proto.Motion> motion_list = instance.motion_list;
             if (motion_list == null)
-              motion_list = new List<global::Motion>();
+              motion_list = new List<global::proto.Motion>();
             int fieldNumber = source.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each motion is read into a new object, so entries never share state with earlier
               // ones.
-              global::Motion item = global::proto.ProtoSerializer.Read((global::Motion) null, source);
+              global::proto.Motion item = global::proto.ProtoSerializer.Read((global::proto.Motion) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
               motion_list.Add(item);
             }
@@ -659,7 +659,7 @@ namespace proto
           default:
             if (instance == null)
             {
-              instance = new global::ShowMate();
+              instance = new global::proto.ShowMate();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -668,20 +668,20 @@ namespace proto
       }
       if (instance == null)
       {
-        instance = new global::ShowMate();
+        instance = new global::proto.ShowMate();
         global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
       }
       return instance;
     }
     
-    private static void Write(global::SIGN_IN_REQ instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.SIGN_IN_REQ instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::SIGN_IN_REQ))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::SIGN_IN_REQ), instance.GetType());
+      if (instance.GetType() != typeof (global::proto.SIGN_IN_REQ))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::proto.SIGN_IN_REQ), instance.GetType());
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
     
-    private static global::SIGN_IN_REQ Read(global::SIGN_IN_REQ instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.SIGN_IN_REQ Read(global::proto.SIGN_IN_REQ instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -691,7 +691,7 @@ namespace proto
           default:
             if (instance == null)
             {
-              instance = new global::SIGN_IN_REQ();
+              instance = new global::proto.SIGN_IN_REQ();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -700,31 +700,31 @@ namespace proto
       }
       if (instance == null)
       {
-        instance = new global::SIGN_IN_REQ();
+        instance = new global::proto.SIGN_IN_REQ();
         global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
       }
       return instance;
     }
     
-    private static void Write(global::SIGN_IN_RSP instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.SIGN_IN_RSP instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::SIGN_IN_RSP))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::SIGN_IN_RSP), instance.GetType());
+      if (instance.GetType() != typeof (global::proto.SIGN_IN_RSP))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::proto.SIGN_IN_RSP), instance.GetType());
       if (instance.idSpecified)
       {
         uint id = instance.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
       }
-      System.Collections.Generic.List<global::Res> res_list = instance.res_list;
+      System.Collections.Generic.List<global::proto.Res> res_list = instance.res_list;
       if (res_list != null)
       {
-        global::System.Collections.Generic.List<global::Res>.Enumerator enumerator = res_list.GetEnumerator();
+        global::System.Collections.Generic.List<global::proto.Res>.Enumerator enumerator = res_list.GetEnumerator();
         try
         {
           while (enumerator.MoveNext())
           {
-            global::Res current = enumerator.Current;
+            global::proto.Res current = enumerator.Current;
             // Each Res is written with its own field 2 header, unpacked. An empty list writes
             // nothing, so Read cannot tell it apart from a null list.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -738,7 +738,7 @@ namespace proto
           enumerator.Dispose();
         }
       }
-      global::Player diff_player = instance.diff_player;
+      global::proto.Player diff_player = instance.diff_player;
       if (diff_player != null)
       {
         // 15 is the highest field number whose tag still fits in one byte: (15 << 3) | 2 = 122.
@@ -750,7 +750,7 @@ namespace proto
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
     
-    private static global::SIGN_IN_RSP Read(global::SIGN_IN_RSP instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.SIGN_IN_RSP Read(global::proto.SIGN_IN_RSP instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -760,7 +760,7 @@ namespace proto
           case 1:
             if (instance == null)
             {
-              instance = new global::SIGN_IN_RSP();
+              instance = new global::proto.SIGN_IN_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             instance.id = source.ReadUInt32();
@@ -769,18 +769,18 @@ namespace proto
           case 2:
             if (instance == null)
             {
-              instance = new global::SIGN_IN_RSP();
+              instance = new global::proto.SIGN_IN_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
-            System.Collections.Generic.List<global::Res> res_list = instance.res_list;
+            System.Collections.Generic.List<global::proto.Res> res_list = instance.res_list;
             if (res_list == null)
-              res_list = new List<global::Res>();
+              res_list = new List<global::proto.Res>();
             int fieldNumber = source.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Every sign-in reward entry is read into a new Res object in wire order.
-              global::Res item = global::proto.ProtoSerializer.Read((global::Res) null, source);
+              global::proto.Res item = global::proto.ProtoSerializer.Read((global::proto.Res) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
               res_list.Add(item);
             }
@@ -789,13 +789,13 @@ namespace proto
           case 15:
             if (instance == null)
             {
-              instance = new global::SIGN_IN_RSP();
+              instance = new global::proto.SIGN_IN_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // This merges into an existing diff_player rather than replacing it. A null result
             // leaves the field unchanged.
-            global::Player diff_player = global::proto.ProtoSerializer.Read(instance.diff_player, source);
+            global::proto.Player diff_player = global::proto.ProtoSerializer.Read(instance.diff_player, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (diff_player != null)
               instance.diff_player = diff_player;
@@ -803,7 +803,7 @@ namespace proto
           default:
             if (instance == null)
             {
-              instance = new global::SIGN_IN_RSP();
+              instance = new global::proto.SIGN_IN_RSP();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -812,25 +812,25 @@ namespace proto
       }
       if (instance == null)
       {
-        instance = new global::SIGN_IN_RSP();
+        instance = new global::proto.SIGN_IN_RSP();
         global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
       }
       return instance;
     }
     
-    private static void Write(global::SNS_CHAT_NOTICE instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::proto.SNS_CHAT_NOTICE instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::SNS_CHAT_NOTICE))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::SNS_CHAT_NOTICE), instance.GetType());
-      System.Collections.Generic.List<global::ChatData> list = instance.list;
+      if (instance.GetType() != typeof (global::proto.SNS_CHAT_NOTICE))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::proto.SNS_CHAT_NOTICE), instance.GetType());
+      System.Collections.Generic.List<global::proto.ChatData> list = instance.list;
       if (list != null)
       {
-        global::System.Collections.Generic.List<global::ChatData>.Enumerator enumerator = list.GetEnumerator();
+        global::System.Collections.Generic.List<global::proto.ChatData>.Enumerator enumerator = list.GetEnumerator();
         try
         {
           while (enumerator.MoveNext())
           {
-            global::ChatData current = enumerator.Current;
+            global::proto.ChatData current = enumerator.Current;
             // Chat entries go out in list order, each as a length-prefixed field 1. Read appends
             // them in the same order.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -847,7 +847,7 @@ namespace proto
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
     }
     
-    private static global::SNS_CHAT_NOTICE Read(global::SNS_CHAT_NOTICE instance, global::ProtoBuf.ProtoReader source)
+    private static global::proto.SNS_CHAT_NOTICE Read(global::proto.SNS_CHAT_NOTICE instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
@@ -857,19 +857,19 @@ namespace proto
           case 1:
             if (instance == null)
             {
-              instance = new global::SNS_CHAT_NOTICE();
+              instance = new global::proto.SNS_CHAT_NOTICE();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
-            System.Collections.Generic.List<global::ChatData> list = instance.list;
+            System.Collections.Generic.List<global::proto.ChatData> list = instance.list;
             if (list == null)
-              list = new List<global::ChatData>();
+              list = new List<global::proto.ChatData>();
             int fieldNumber = source.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each chat entry is a new object. Entries are never merged even if they are
               // identical.
-              global::ChatData item = global::proto.ProtoSerializer.Read((global::ChatData) null, source);
+              global::proto.ChatData item = global::proto.ProtoSerializer.Read((global::proto.ChatData) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
               list.Add(item);
             }
@@ -878,7 +878,7 @@ namespace proto
           default:
             if (instance == null)
             {
-              instance = new global::SNS_CHAT_NOTICE();
+              instance = new global::proto.SNS_CHAT_NOTICE();
               global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -887,7 +887,7 @@ namespace proto
       }
       if (instance == null)
       {
-        instance = new global::SNS_CHAT_NOTICE();
+        instance = new global::proto.SNS_CHAT_NOTICE();
         global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
       }
       return instance;

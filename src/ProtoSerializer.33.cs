@@ -411,21 +411,21 @@ namespace proto {
                 // Only the three known room types may be written. Any other enum value throws
                 // instead of sending a number the peer could not map.
                 switch (x) {
-                    case SNS_ROOM_TYPE.SNS_ROOM_AUTO:
+                    case SNS_ROOM_TYPE.SNS_TEMPLET:
                     {
                         // The wire value is the enum's own integer. Reordering or renumbering
                         // SNS_ROOM_TYPE changes what is sent.
-                        ProtoWriter.WriteInt32(((int)(SNS_ROOM_TYPE.SNS_ROOM_AUTO)), b);
+                        ProtoWriter.WriteInt32(((int)(SNS_ROOM_TYPE.SNS_TEMPLET)), b);
                         break;
                     }
-                    case SNS_ROOM_TYPE.SNS_ROOM_CREATE:
+                    case SNS_ROOM_TYPE.SNS_FAST:
                     {
-                        ProtoWriter.WriteInt32(((int)(SNS_ROOM_TYPE.SNS_ROOM_CREATE)), b);
+                        ProtoWriter.WriteInt32(((int)(SNS_ROOM_TYPE.SNS_FAST)), b);
                         break;
                     }
-                    case SNS_ROOM_TYPE.SNS_ROOM_INVITE:
+                    case SNS_ROOM_TYPE.SNS_CUSTOMIZED:
                     {
-                        ProtoWriter.WriteInt32(((int)(SNS_ROOM_TYPE.SNS_ROOM_INVITE)), b);
+                        ProtoWriter.WriteInt32(((int)(SNS_ROOM_TYPE.SNS_CUSTOMIZED)), b);
                         break;
                     }
                     default:
@@ -483,17 +483,17 @@ namespace proto {
                         switch (v) {
                             case 0:
                             {
-                                x = SNS_ROOM_TYPE.SNS_ROOM_AUTO;
+                                x = SNS_ROOM_TYPE.SNS_TEMPLET;
                                 break;
                             }
                             case 1:
                             {
-                                x = SNS_ROOM_TYPE.SNS_ROOM_CREATE;
+                                x = SNS_ROOM_TYPE.SNS_FAST;
                                 break;
                             }
                             case 2:
                             {
-                                x = SNS_ROOM_TYPE.SNS_ROOM_INVITE;
+                                x = SNS_ROOM_TYPE.SNS_CUSTOMIZED;
                                 break;
                             }
                             default:

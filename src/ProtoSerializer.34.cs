@@ -11,7 +11,7 @@ namespace proto
         /// field 2 a bool. When instance is null, a new object is created on the first field, or at
         /// the end if the stream holds no fields.
         /// </summary>
-        private static global::SNS_FRIENDS_FILTER_RSP Read(global::SNS_FRIENDS_FILTER_RSP instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_FILTER_RSP Read(global::proto.SNS_FRIENDS_FILTER_RSP instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
@@ -26,9 +26,9 @@ namespace proto
                             // NoteObject registers the new object with the reader before any field
                             // is filled in.
                             var newInstance = new
-                            global::SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
-                        var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::Friend>();
+                        var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::proto.Friend>();
                         // The field number is kept so the loop below takes every following header
                         // with the same number. TryReadFieldHeader leaves any other header in
                         // place for the outer loop.
@@ -37,10 +37,10 @@ namespace proto
                         {
                             // Each element is length-prefixed, and EndSubItem ends the element at
                             // its declared length.
-                            global::Friend list_item; var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::proto.Friend list_item; var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh Friend rather than merged into an
                             // earlier one.
-                            list_item = Read((global::Friend)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            list_item = Read((global::proto.Friend)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list_tail.Add(list_item);
                         } while (source.TryReadFieldHeader(__fieldPrevious_list_1));
                         continue;
@@ -48,7 +48,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
 #pragma warning disable 675
                         // On the wire a bool is a varint, where false is 0 and true is 1.
@@ -62,7 +62,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         // Unknown fields are stored on the instance and re-emitted by the matching
                         // Write, so messages round-trip. The break leaves only the switch, so the
@@ -75,7 +75,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -83,20 +83,20 @@ namespace proto
         /// <summary>
         /// Writes an SNS_FRIENDS_FOLLOW_REQ. Its only known field is id, a varint at field 1.
         /// </summary>
-        private static void Write(global::SNS_FRIENDS_FOLLOW_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_FRIENDS_FOLLOW_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
             // A subclass would be written as this type and lose its extra members, so any other
             // runtime type throws instead.
-            if (instance.GetType() != typeof(global::SNS_FRIENDS_FOLLOW_REQ))
+            if (instance.GetType() != typeof(global::proto.SNS_FRIENDS_FOLLOW_REQ))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_FRIENDS_FOLLOW_REQ), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_FRIENDS_FOLLOW_REQ), instance.GetType());
             }
             // The field is written only when idSpecified is set. An id of 0 with the flag set is
             // still written, as the bytes 08 00.
             if (instance.idSpecified)
             {
                 // The header for field 1 with wire type Varint is (1 << 3) | 0 = 8, a single byte.
-                var value = instance.id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                var value = instance.id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // A uint32 varint carries 7 bits per byte. For example, 300 is written as AC 02,
                 // and the largest value takes five bytes.
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
@@ -110,7 +110,7 @@ namespace proto
         /// Reads an SNS_FRIENDS_FOLLOW_REQ. If field 1 repeats, the last value read is the one left
         /// in id.
         /// </summary>
-        private static global::SNS_FRIENDS_FOLLOW_REQ Read(global::SNS_FRIENDS_FOLLOW_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_FOLLOW_REQ Read(global::proto.SNS_FRIENDS_FOLLOW_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -121,7 +121,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_FOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_FOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
 #pragma warning disable 675
                         instance.id = source.ReadUInt32();
@@ -132,7 +132,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_FOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_FOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -141,7 +141,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_FOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_FOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -149,11 +149,11 @@ namespace proto
         /// <summary>
         /// Writes an SNS_FRIENDS_FOLLOW_RSP as one field-1 entry per Friend in the list.
         /// </summary>
-        private static void Write(global::SNS_FRIENDS_FOLLOW_RSP instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_FRIENDS_FOLLOW_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_FRIENDS_FOLLOW_RSP))
+            if (instance.GetType() != typeof(global::proto.SNS_FRIENDS_FOLLOW_RSP))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_FRIENDS_FOLLOW_RSP), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_FRIENDS_FOLLOW_RSP), instance.GetType());
             }
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
@@ -175,7 +175,7 @@ namespace proto
         /// Reads an SNS_FRIENDS_FOLLOW_RSP, whose repeated Friend field at 1 is read the same way
         /// as in the filter response.
         /// </summary>
-        private static global::SNS_FRIENDS_FOLLOW_RSP Read(global::SNS_FRIENDS_FOLLOW_RSP instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_FOLLOW_RSP Read(global::proto.SNS_FRIENDS_FOLLOW_RSP instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -186,14 +186,14 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_FOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_FOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
-                        var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::Friend>();
+                        var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::proto.Friend>();
                         var __fieldPrevious_list_1 = source.FieldNumber;
                         do
                         {
-                            global::Friend list_item; var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            list_item = Read((global::Friend)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            global::proto.Friend list_item; var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            list_item = Read((global::proto.Friend)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list_tail.Add(list_item);
                         } while (source.TryReadFieldHeader(__fieldPrevious_list_1));
                         continue;
@@ -201,7 +201,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_FOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_FOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -210,7 +210,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_FOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_FOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -219,21 +219,21 @@ namespace proto
         /// Writes an SNS_FRIENDS_QUERY_LIST_REQ: two optional bools at fields 1 and 2, and a player
         /// sub-message at field 10.
         /// </summary>
-        private static void Write(global::SNS_FRIENDS_QUERY_LIST_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_FRIENDS_QUERY_LIST_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_FRIENDS_QUERY_LIST_REQ))
+            if (instance.GetType() != typeof(global::proto.SNS_FRIENDS_QUERY_LIST_REQ))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_FRIENDS_QUERY_LIST_REQ), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_FRIENDS_QUERY_LIST_REQ), instance.GetType());
             }
             if (instance.with_recommendedSpecified)
             {
-                var value = instance.with_recommended; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                var value = instance.with_recommended; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
             }
             if (instance.online_onlySpecified)
             {
                 // Field 2 as a varint gives the header byte (2 << 3) | 0 = 16.
-                var value = instance.online_only; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                var value = instance.online_only; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
             }
             // A null player writes nothing, since sub-messages have no Specified flag.
@@ -252,7 +252,7 @@ namespace proto
         /// <summary>
         /// Reads an SNS_FRIENDS_QUERY_LIST_REQ. The switch accepts its fields in any order.
         /// </summary>
-        private static global::SNS_FRIENDS_QUERY_LIST_REQ Read(global::SNS_FRIENDS_QUERY_LIST_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_QUERY_LIST_REQ Read(global::proto.SNS_FRIENDS_QUERY_LIST_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -263,7 +263,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
 #pragma warning disable 675
                         // Assigning and flagging together keeps presence intact, so an explicit
@@ -276,7 +276,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
 #pragma warning disable 675
                         instance.online_only = source.ReadBoolean();
@@ -287,7 +287,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         // The current player is passed to Read, so a repeated field 10 can update
                         // the existing object instead of replacing it.
@@ -304,7 +304,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -313,7 +313,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_QUERY_LIST_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -322,11 +322,11 @@ namespace proto
         /// Writes an SNS_FRIENDS_QUERY_LIST_RSP as one field-1 Friend entry per list item. A null
         /// list writes only stored unknown fields.
         /// </summary>
-        private static void Write(global::SNS_FRIENDS_QUERY_LIST_RSP instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_FRIENDS_QUERY_LIST_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_FRIENDS_QUERY_LIST_RSP))
+            if (instance.GetType() != typeof(global::proto.SNS_FRIENDS_QUERY_LIST_RSP))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_FRIENDS_QUERY_LIST_RSP), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_FRIENDS_QUERY_LIST_RSP), instance.GetType());
             }
             if (instance.list != null) foreach (var item in instance.list)
                 {
@@ -342,7 +342,7 @@ namespace proto
         /// Reads an SNS_FRIENDS_QUERY_LIST_RSP. Its repeated Friend field is read like the other
         /// list responses.
         /// </summary>
-        private static global::SNS_FRIENDS_QUERY_LIST_RSP Read(global::SNS_FRIENDS_QUERY_LIST_RSP instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_QUERY_LIST_RSP Read(global::proto.SNS_FRIENDS_QUERY_LIST_RSP instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -353,14 +353,14 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_LIST_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_LIST_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
-                        var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::Friend>();
+                        var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::proto.Friend>();
                         var __fieldPrevious_list_1 = source.FieldNumber;
                         do
                         {
-                            global::Friend list_item; var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            list_item = Read((global::Friend)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            global::proto.Friend list_item; var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            list_item = Read((global::proto.Friend)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list_tail.Add(list_item);
                         } while (source.TryReadFieldHeader(__fieldPrevious_list_1));
                         continue;
@@ -368,7 +368,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_LIST_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_LIST_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -377,7 +377,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_QUERY_LIST_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_QUERY_LIST_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -386,15 +386,15 @@ namespace proto
         /// Writes an SNS_FRIENDS_QUERY_REQ, where player_id goes out as a varint at field 1 only
         /// when player_idSpecified is set.
         /// </summary>
-        private static void Write(global::SNS_FRIENDS_QUERY_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_FRIENDS_QUERY_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_FRIENDS_QUERY_REQ))
+            if (instance.GetType() != typeof(global::proto.SNS_FRIENDS_QUERY_REQ))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_FRIENDS_QUERY_REQ), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_FRIENDS_QUERY_REQ), instance.GetType());
             }
             if (instance.player_idSpecified)
             {
-                var value = instance.player_id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                var value = instance.player_id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -404,7 +404,7 @@ namespace proto
         /// Reads an SNS_FRIENDS_QUERY_REQ. Only field 1 is known, and everything else goes to
         /// extension data.
         /// </summary>
-        private static global::SNS_FRIENDS_QUERY_REQ Read(global::SNS_FRIENDS_QUERY_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_QUERY_REQ Read(global::proto.SNS_FRIENDS_QUERY_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -415,7 +415,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
 #pragma warning disable 675
                         instance.player_id = source.ReadUInt32();
@@ -426,7 +426,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -435,7 +435,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_QUERY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_QUERY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -444,11 +444,11 @@ namespace proto
         /// Writes an SNS_FRIENDS_QUERY_RSP, where a non-null friend is framed as a sub-message at
         /// field 1.
         /// </summary>
-        private static void Write(global::SNS_FRIENDS_QUERY_RSP instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_FRIENDS_QUERY_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_FRIENDS_QUERY_RSP))
+            if (instance.GetType() != typeof(global::proto.SNS_FRIENDS_QUERY_RSP))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_FRIENDS_QUERY_RSP), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_FRIENDS_QUERY_RSP), instance.GetType());
             }
             if (instance.friend != null)
             {
@@ -463,7 +463,7 @@ namespace proto
         /// <summary>
         /// Reads an SNS_FRIENDS_QUERY_RSP. A repeated field 1 is handed the friend read so far.
         /// </summary>
-        private static global::SNS_FRIENDS_QUERY_RSP Read(global::SNS_FRIENDS_QUERY_RSP instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_QUERY_RSP Read(global::proto.SNS_FRIENDS_QUERY_RSP instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -474,7 +474,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         var friend_1 = instance.friend; var token_friend = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var friend_2 = Read(friend_1, source); global::ProtoBuf.ProtoReader.EndSubItem(token_friend, source);
@@ -489,7 +489,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_QUERY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_QUERY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -498,7 +498,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_QUERY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_QUERY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -507,15 +507,15 @@ namespace proto
         /// Writes an SNS_FRIENDS_UNFOLLOW_REQ with the same layout as the follow request: id as a
         /// varint at field 1.
         /// </summary>
-        private static void Write(global::SNS_FRIENDS_UNFOLLOW_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_FRIENDS_UNFOLLOW_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_FRIENDS_UNFOLLOW_REQ))
+            if (instance.GetType() != typeof(global::proto.SNS_FRIENDS_UNFOLLOW_REQ))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_FRIENDS_UNFOLLOW_REQ), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_FRIENDS_UNFOLLOW_REQ), instance.GetType());
             }
             if (instance.idSpecified)
             {
-                var value = instance.id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                var value = instance.id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -525,7 +525,7 @@ namespace proto
         /// Reads an SNS_FRIENDS_UNFOLLOW_REQ. The flag is set only when field 1 is present, so an
         /// absent id stays distinguishable from 0.
         /// </summary>
-        private static global::SNS_FRIENDS_UNFOLLOW_REQ Read(global::SNS_FRIENDS_UNFOLLOW_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_UNFOLLOW_REQ Read(global::proto.SNS_FRIENDS_UNFOLLOW_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -536,7 +536,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_UNFOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_UNFOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
 #pragma warning disable 675
                         instance.id = source.ReadUInt32();
@@ -547,7 +547,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_UNFOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_UNFOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -556,7 +556,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_UNFOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_UNFOLLOW_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -564,11 +564,11 @@ namespace proto
         /// <summary>
         /// Writes an SNS_FRIENDS_UNFOLLOW_RSP as one field-1 Friend entry per list item.
         /// </summary>
-        private static void Write(global::SNS_FRIENDS_UNFOLLOW_RSP instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_FRIENDS_UNFOLLOW_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_FRIENDS_UNFOLLOW_RSP))
+            if (instance.GetType() != typeof(global::proto.SNS_FRIENDS_UNFOLLOW_RSP))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_FRIENDS_UNFOLLOW_RSP), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_FRIENDS_UNFOLLOW_RSP), instance.GetType());
             }
             if (instance.list != null) foreach (var item in instance.list)
                 {
@@ -584,7 +584,7 @@ namespace proto
         /// Reads an SNS_FRIENDS_UNFOLLOW_RSP. Consecutive field-1 entries are taken in one pass of
         /// the inner loop.
         /// </summary>
-        private static global::SNS_FRIENDS_UNFOLLOW_RSP Read(global::SNS_FRIENDS_UNFOLLOW_RSP instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_FRIENDS_UNFOLLOW_RSP Read(global::proto.SNS_FRIENDS_UNFOLLOW_RSP instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -595,14 +595,14 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_UNFOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_UNFOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
-                        var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::Friend>();
+                        var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::proto.Friend>();
                         var __fieldPrevious_list_1 = source.FieldNumber;
                         do
                         {
-                            global::Friend list_item; var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            list_item = Read((global::Friend)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            global::proto.Friend list_item; var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            list_item = Read((global::proto.Friend)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list_tail.Add(list_item);
                         } while (source.TryReadFieldHeader(__fieldPrevious_list_1));
                         continue;
@@ -610,7 +610,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_FRIENDS_UNFOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_FRIENDS_UNFOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -619,7 +619,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_FRIENDS_UNFOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_FRIENDS_UNFOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -628,11 +628,11 @@ namespace proto
         /// Writes an SNS_HOME_HEI_CLEAR_SICK_REQ. It has no known fields, so only stored unknown
         /// fields are written, and an instance without them encodes to zero bytes.
         /// </summary>
-        private static void Write(global::SNS_HOME_HEI_CLEAR_SICK_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_HOME_HEI_CLEAR_SICK_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_HOME_HEI_CLEAR_SICK_REQ))
+            if (instance.GetType() != typeof(global::proto.SNS_HOME_HEI_CLEAR_SICK_REQ))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_HOME_HEI_CLEAR_SICK_REQ), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_HOME_HEI_CLEAR_SICK_REQ), instance.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -641,7 +641,7 @@ namespace proto
         /// Reads an SNS_HOME_HEI_CLEAR_SICK_REQ. Every field is unknown here and is kept as
         /// extension data.
         /// </summary>
-        private static global::SNS_HOME_HEI_CLEAR_SICK_REQ Read(global::SNS_HOME_HEI_CLEAR_SICK_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_HOME_HEI_CLEAR_SICK_REQ Read(global::proto.SNS_HOME_HEI_CLEAR_SICK_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -652,7 +652,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_HOME_HEI_CLEAR_SICK_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_HOME_HEI_CLEAR_SICK_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -661,7 +661,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_HOME_HEI_CLEAR_SICK_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_HOME_HEI_CLEAR_SICK_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -670,11 +670,11 @@ namespace proto
         /// Writes an SNS_HOME_HEI_CLEAR_SICK_RSP, whose only known field is diff_player at field
         /// 15.
         /// </summary>
-        private static void Write(global::SNS_HOME_HEI_CLEAR_SICK_RSP instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_HOME_HEI_CLEAR_SICK_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_HOME_HEI_CLEAR_SICK_RSP))
+            if (instance.GetType() != typeof(global::proto.SNS_HOME_HEI_CLEAR_SICK_RSP))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_HOME_HEI_CLEAR_SICK_RSP), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_HOME_HEI_CLEAR_SICK_RSP), instance.GetType());
             }
             if (instance.diff_player != null)
             {
@@ -691,7 +691,7 @@ namespace proto
         /// <summary>
         /// Reads an SNS_HOME_HEI_CLEAR_SICK_RSP. Only field 15 is read into a member.
         /// </summary>
-        private static global::SNS_HOME_HEI_CLEAR_SICK_RSP Read(global::SNS_HOME_HEI_CLEAR_SICK_RSP instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_HOME_HEI_CLEAR_SICK_RSP Read(global::proto.SNS_HOME_HEI_CLEAR_SICK_RSP instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -703,7 +703,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_HOME_HEI_CLEAR_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_HOME_HEI_CLEAR_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         // The existing diff_player is passed in, so a repeated field 15 can update
                         // it in place.
@@ -718,7 +718,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_HOME_HEI_CLEAR_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_HOME_HEI_CLEAR_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -727,7 +727,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_HOME_HEI_CLEAR_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_HOME_HEI_CLEAR_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -736,11 +736,11 @@ namespace proto
         /// Writes an SNS_HOME_HEI_QUERY_SICK_REQ. Like the clear request it has no known fields, so
         /// only stored unknown fields are written.
         /// </summary>
-        private static void Write(global::SNS_HOME_HEI_QUERY_SICK_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_HOME_HEI_QUERY_SICK_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_HOME_HEI_QUERY_SICK_REQ))
+            if (instance.GetType() != typeof(global::proto.SNS_HOME_HEI_QUERY_SICK_REQ))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_HOME_HEI_QUERY_SICK_REQ), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_HOME_HEI_QUERY_SICK_REQ), instance.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -749,7 +749,7 @@ namespace proto
         /// Reads an SNS_HOME_HEI_QUERY_SICK_REQ, keeping every field as extension data so it can be
         /// written back.
         /// </summary>
-        private static global::SNS_HOME_HEI_QUERY_SICK_REQ Read(global::SNS_HOME_HEI_QUERY_SICK_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_HOME_HEI_QUERY_SICK_REQ Read(global::proto.SNS_HOME_HEI_QUERY_SICK_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -760,7 +760,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_HOME_HEI_QUERY_SICK_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_HOME_HEI_QUERY_SICK_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -769,7 +769,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_HOME_HEI_QUERY_SICK_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_HOME_HEI_QUERY_SICK_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -778,15 +778,15 @@ namespace proto
         /// Writes an SNS_HOME_HEI_QUERY_SICK_RSP, where cd_time goes out as a varint int64 at field
         /// 1 when cd_timeSpecified is set.
         /// </summary>
-        private static void Write(global::SNS_HOME_HEI_QUERY_SICK_RSP instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_HOME_HEI_QUERY_SICK_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_HOME_HEI_QUERY_SICK_RSP))
+            if (instance.GetType() != typeof(global::proto.SNS_HOME_HEI_QUERY_SICK_RSP))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_HOME_HEI_QUERY_SICK_RSP), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_HOME_HEI_QUERY_SICK_RSP), instance.GetType());
             }
             if (instance.cd_timeSpecified)
             {
-                var value = instance.cd_time; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                var value = instance.cd_time; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The int64 is written without zigzag. Any negative cd_time takes ten bytes, while
                 // 0 takes one.
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
@@ -797,7 +797,7 @@ namespace proto
         /// <summary>
         /// Reads an SNS_HOME_HEI_QUERY_SICK_RSP. Only field 1 is known.
         /// </summary>
-        private static global::SNS_HOME_HEI_QUERY_SICK_RSP Read(global::SNS_HOME_HEI_QUERY_SICK_RSP instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_HOME_HEI_QUERY_SICK_RSP Read(global::proto.SNS_HOME_HEI_QUERY_SICK_RSP instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -808,7 +808,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_HOME_HEI_QUERY_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_HOME_HEI_QUERY_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
 #pragma warning disable 675
                         // ReadInt64 reads the same plain varint, so a negative value written by
@@ -821,7 +821,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_HOME_HEI_QUERY_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_HOME_HEI_QUERY_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -830,7 +830,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_HOME_HEI_QUERY_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_HOME_HEI_QUERY_SICK_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }
@@ -839,15 +839,15 @@ namespace proto
         /// Writes an SNS_HOME_HEI_REQ, where player_id goes out as a varint at field 1 only when
         /// player_idSpecified is set.
         /// </summary>
-        private static void Write(global::SNS_HOME_HEI_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.SNS_HOME_HEI_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::SNS_HOME_HEI_REQ))
+            if (instance.GetType() != typeof(global::proto.SNS_HOME_HEI_REQ))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SNS_HOME_HEI_REQ), instance.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SNS_HOME_HEI_REQ), instance.GetType());
             }
             if (instance.player_idSpecified)
             {
-                var value = instance.player_id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                var value = instance.player_id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -857,7 +857,7 @@ namespace proto
         /// Reads an SNS_HOME_HEI_REQ. Other field numbers are kept as extension data rather than
         /// dropped.
         /// </summary>
-        private static global::SNS_HOME_HEI_REQ Read(global::SNS_HOME_HEI_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.SNS_HOME_HEI_REQ Read(global::proto.SNS_HOME_HEI_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -868,7 +868,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_HOME_HEI_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_HOME_HEI_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
 #pragma warning disable 675
                         instance.player_id = source.ReadUInt32();
@@ -879,7 +879,7 @@ namespace proto
                         if (instance == null)
                         {
                             var newInstance = new
-                            global::SNS_HOME_HEI_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                            global::proto.SNS_HOME_HEI_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -888,7 +888,7 @@ namespace proto
             if (instance == null)
             {
                 var newInstance = new
-                global::SNS_HOME_HEI_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
+                global::proto.SNS_HOME_HEI_REQ(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
             }
             return instance;
         }

@@ -193,13 +193,13 @@ namespace proto
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 switch (@sex)
                 {
-                    case @SEX.SEX_UNKNOWN:
+                    case @SEX.MALE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case @SEX.SEX_MALE:
+                    case @SEX.FEMALE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case @SEX.SEX_FEMALE:
+                    case @SEX.PLAYER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -297,13 +297,13 @@ namespace proto
                         switch (@sex)
                         {
                             case 0:
-                                @sexʘ = @SEX.SEX_UNKNOWN;
+                                @sexʘ = @SEX.MALE;
                                 break;
                             case 1:
-                                @sexʘ = @SEX.SEX_MALE;
+                                @sexʘ = @SEX.FEMALE;
                                 break;
                             case 2:
-                                @sexʘ = @SEX.SEX_FEMALE;
+                                @sexʘ = @SEX.PLAYER;
                                 break;
                             default:
                                 // An unknown sex code from a newer sender fails the read rather

@@ -374,25 +374,25 @@ namespace proto {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 WALK_QUIT_REASON prim_asEnumLocAlias0 = loc1;
                 switch (prim_asEnumLocAlias0) {
-                    case WALK_QUIT_REASON.WAIF_TIMEOUT:
+                    case WALK_QUIT_REASON.WALK_QUIT_REASON_QUIT:
                         // Enums go out as their Int32 value in a varint. A negative value would
                         // take ten bytes.
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WAIF_TIMEOUT)), dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_QUIT)), dest);
                         break;
-                    case WALK_QUIT_REASON.WAIF_DENIED:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WAIF_DENIED)), dest);
+                    case WALK_QUIT_REASON.WALK_QUIT_REASON_REPEATED_CALL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_REPEATED_CALL)), dest);
                         break;
-                    case WALK_QUIT_REASON.WAIF_SUCCEED:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WAIF_SUCCEED)), dest);
+                    case WALK_QUIT_REASON.WALK_QUIT_REASON_SERVER_ERROR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_SERVER_ERROR)), dest);
                         break;
-                    case WALK_QUIT_REASON.CUSTODIAN_INIT:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.CUSTODIAN_INIT)), dest);
+                    case WALK_QUIT_REASON.WALK_QUIT_REASON_BACKGROUND:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_BACKGROUND)), dest);
                         break;
-                    case WALK_QUIT_REASON.CUSTODIAN_MODIFY:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.CUSTODIAN_MODIFY)), dest);
+                    case WALK_QUIT_REASON.WALK_QUIT_REASON_NETWORK:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_NETWORK)), dest);
                         break;
-                    case WALK_QUIT_REASON.CUSTODIAN_KILLED:
-                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.CUSTODIAN_KILLED)), dest);
+                    case WALK_QUIT_REASON.WALK_QUIT_REASON_TIMEOUT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_TIMEOUT)), dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, prim_asEnumLocAlias0);
@@ -426,23 +426,23 @@ namespace proto {
                     // The number is read as Int32 and checked against the six known reasons.
                     int read = source.ReadInt32();
                     switch (((int)(read))) {
-                        case ((int)(WALK_QUIT_REASON.WAIF_TIMEOUT)):
-                            loc4 = WALK_QUIT_REASON.WAIF_TIMEOUT;
+                        case ((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_QUIT)):
+                            loc4 = WALK_QUIT_REASON.WALK_QUIT_REASON_QUIT;
                             break;
-                        case ((int)(WALK_QUIT_REASON.WAIF_DENIED)):
-                            loc4 = WALK_QUIT_REASON.WAIF_DENIED;
+                        case ((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_REPEATED_CALL)):
+                            loc4 = WALK_QUIT_REASON.WALK_QUIT_REASON_REPEATED_CALL;
                             break;
-                        case ((int)(WALK_QUIT_REASON.WAIF_SUCCEED)):
-                            loc4 = WALK_QUIT_REASON.WAIF_SUCCEED;
+                        case ((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_SERVER_ERROR)):
+                            loc4 = WALK_QUIT_REASON.WALK_QUIT_REASON_SERVER_ERROR;
                             break;
-                        case ((int)(WALK_QUIT_REASON.CUSTODIAN_INIT)):
-                            loc4 = WALK_QUIT_REASON.CUSTODIAN_INIT;
+                        case ((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_BACKGROUND)):
+                            loc4 = WALK_QUIT_REASON.WALK_QUIT_REASON_BACKGROUND;
                             break;
-                        case ((int)(WALK_QUIT_REASON.CUSTODIAN_MODIFY)):
-                            loc4 = WALK_QUIT_REASON.CUSTODIAN_MODIFY;
+                        case ((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_NETWORK)):
+                            loc4 = WALK_QUIT_REASON.WALK_QUIT_REASON_NETWORK;
                             break;
-                        case ((int)(WALK_QUIT_REASON.CUSTODIAN_KILLED)):
-                            loc4 = WALK_QUIT_REASON.CUSTODIAN_KILLED;
+                        case ((int)(WALK_QUIT_REASON.WALK_QUIT_REASON_TIMEOUT)):
+                            loc4 = WALK_QUIT_REASON.WALK_QUIT_REASON_TIMEOUT;
                             break;
                         default:
                             // Unlike an unknown field, an unknown reason number is not kept. It

@@ -528,13 +528,13 @@ namespace proto
         // three throws instead of writing an unknown number.
         switch (__val)
         {
-          case proto.NEST_CHEST_STATE.NEST_CHEST_SS:
+          case proto.NEST_CHEST_STATE.NestChest_None:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-          case proto.NEST_CHEST_STATE.NEST_CHEST_UNLOCKED:
+          case proto.NEST_CHEST_STATE.NestChest_Available:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case proto.NEST_CHEST_STATE.NEST_CHEST_LOCKED:
+          case proto.NEST_CHEST_STATE.NestChest_Opened:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           default:
@@ -600,14 +600,14 @@ namespace proto
             int __x = source.ReadInt32();
             switch (__x)
             {
-              case (int)proto.NEST_CHEST_STATE.NEST_CHEST_SS:
-                __vchest_state = proto.NEST_CHEST_STATE.NEST_CHEST_SS;
+              case (int)proto.NEST_CHEST_STATE.NestChest_None:
+                __vchest_state = proto.NEST_CHEST_STATE.NestChest_None;
                 break;
-              case (int)proto.NEST_CHEST_STATE.NEST_CHEST_UNLOCKED:
-                __vchest_state = proto.NEST_CHEST_STATE.NEST_CHEST_UNLOCKED;
+              case (int)proto.NEST_CHEST_STATE.NestChest_Available:
+                __vchest_state = proto.NEST_CHEST_STATE.NestChest_Available;
                 break;
-              case (int)proto.NEST_CHEST_STATE.NEST_CHEST_LOCKED:
-                __vchest_state = proto.NEST_CHEST_STATE.NEST_CHEST_LOCKED;
+              case (int)proto.NEST_CHEST_STATE.NestChest_Opened:
+                __vchest_state = proto.NEST_CHEST_STATE.NestChest_Opened;
                 break;
               default:
                 // An out-of-range chest state fails the whole message rather than being skipped or

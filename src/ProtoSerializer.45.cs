@@ -1,7 +1,6 @@
 namespace proto
 {
     using proto;
-    using proto.master;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;

@@ -94,19 +94,19 @@ namespace proto
             if (instance.petSpecified)
             {
                 var __val = instance.pet;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
             }
             if (instance.equipSpecified)
             {
                 var __val = instance.equip;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
             }
             if (instance.furnitureSpecified)
             {
                 var __val = instance.furniture;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
             }
             // Extension data goes after the known fields. Protobuf readers accept fields in any
@@ -206,7 +206,7 @@ namespace proto
             if (instance.my_rankSpecified)
             {
                 var __val = instance.my_rank;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
             }
             // stage is unsigned and uses WriteUInt32, while the other ints use WriteInt32. The
@@ -214,26 +214,26 @@ namespace proto
             if (instance.stageSpecified)
             {
                 var __val = instance.stage;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(__val, dest);
             }
             if (instance.scoreSpecified)
             {
                 var __val = instance.score;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
             }
             if (instance.awardedSpecified)
             {
                 var __val = instance.awarded;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
             }
             // cd_time is a 64-bit varint. The read side uses ReadInt64 for the same field.
             if (instance.cd_timeSpecified)
             {
                 var __val = instance.cd_time;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(__val, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
@@ -491,31 +491,31 @@ namespace proto
             if (instance.typeSpecified)
             {
                 var __val = instance.type;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The wire numbers 0 to 6 are written as literals, but Read matches against the
                 // enum's own values. The TRAINER_CHECK members must keep the values 0 to 6 in this
                 // order, or a written message would decode to a different type.
                 switch (__val)
                 {
-                    case global::proto.TRAINER_CHECK.EQUIP:
+                    case global::proto.TRAINER_CHECK.UNPASS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::proto.TRAINER_CHECK.FURNITURE:
+                    case global::proto.TRAINER_CHECK.F0101:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::proto.TRAINER_CHECK.PLAYER_ATTR:
+                    case global::proto.TRAINER_CHECK.F0201:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::proto.TRAINER_CHECK.PET:
+                    case global::proto.TRAINER_CHECK.F0303:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::proto.TRAINER_CHECK.PET_ATTR:
+                    case global::proto.TRAINER_CHECK.F0305:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::proto.TRAINER_CHECK.PET_SKILL:
+                    case global::proto.TRAINER_CHECK.F0501:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case global::proto.TRAINER_CHECK.MONEY:
+                    case global::proto.TRAINER_CHECK.UNFINISHED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
                     default:
@@ -528,7 +528,7 @@ namespace proto
             if (instance.valSpecified)
             {
                 var __val = instance.val;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
@@ -552,26 +552,26 @@ namespace proto
                         int value = source.ReadInt32();
                         switch (value)
                         {
-                            case (int) global::proto.TRAINER_CHECK.EQUIP:
-                                obj = global::proto.TRAINER_CHECK.EQUIP;
+                            case (int) global::proto.TRAINER_CHECK.UNPASS:
+                                obj = global::proto.TRAINER_CHECK.UNPASS;
                                 break;
-                            case (int) global::proto.TRAINER_CHECK.FURNITURE:
-                                obj = global::proto.TRAINER_CHECK.FURNITURE;
+                            case (int) global::proto.TRAINER_CHECK.F0101:
+                                obj = global::proto.TRAINER_CHECK.F0101;
                                 break;
-                            case (int) global::proto.TRAINER_CHECK.PLAYER_ATTR:
-                                obj = global::proto.TRAINER_CHECK.PLAYER_ATTR;
+                            case (int) global::proto.TRAINER_CHECK.F0201:
+                                obj = global::proto.TRAINER_CHECK.F0201;
                                 break;
-                            case (int) global::proto.TRAINER_CHECK.PET:
-                                obj = global::proto.TRAINER_CHECK.PET;
+                            case (int) global::proto.TRAINER_CHECK.F0303:
+                                obj = global::proto.TRAINER_CHECK.F0303;
                                 break;
-                            case (int) global::proto.TRAINER_CHECK.PET_ATTR:
-                                obj = global::proto.TRAINER_CHECK.PET_ATTR;
+                            case (int) global::proto.TRAINER_CHECK.F0305:
+                                obj = global::proto.TRAINER_CHECK.F0305;
                                 break;
-                            case (int) global::proto.TRAINER_CHECK.PET_SKILL:
-                                obj = global::proto.TRAINER_CHECK.PET_SKILL;
+                            case (int) global::proto.TRAINER_CHECK.F0501:
+                                obj = global::proto.TRAINER_CHECK.F0501;
                                 break;
-                            case (int) global::proto.TRAINER_CHECK.MONEY:
-                                obj = global::proto.TRAINER_CHECK.MONEY;
+                            case (int) global::proto.TRAINER_CHECK.UNFINISHED:
+                                obj = global::proto.TRAINER_CHECK.UNFINISHED;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::proto.TRAINER_CHECK), value);
@@ -638,7 +638,7 @@ namespace proto
                 for (int i = 0, count = __list.Count; i < count; ++i)
                 {
                     var __item = __list[i];
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     // Only action values 201 to 208 are accepted. Any other value throws, so
                     // adding an action value requires a new case here. For example, 205 is written
                     // as the varint 205, while 209 throws.

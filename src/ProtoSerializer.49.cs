@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using ProtoBuf;
-using Another;
 using System.Runtime.CompilerServices;
 using ProtoBuf.Meta;
 
@@ -16,7 +15,7 @@ namespace proto
         /// Reads a TrainQueryRsp from the stream. Each field case creates the instance on first
         /// use, so a message with no fields still returns a new empty object rather than null.
         /// </summary>
-        private static global::Another.TrainQueryRsp Read(global::Another.TrainQueryRsp instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.TrainQueryRsp Read(global::proto.TrainQueryRsp instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -24,9 +23,9 @@ namespace proto
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::Another.TrainQueryRsp(); ProtoReader.NoteObject(instance, source); }
-                        List<global::Another.TRAIN_ATTR> action = instance.actions;
-                        if (action == null) action = new List<global::Another.TRAIN_ATTR>();
+                        if (instance == null) { instance = new global::proto.TrainQueryRsp(); ProtoReader.NoteObject(instance, source); }
+                        List<global::proto.TRAIN_ATTR> action = instance.actions;
+                        if (action == null) action = new List<global::proto.TRAIN_ATTR>();
                         // A length-delimited header means the TRAIN_ATTR values arrive packed in
                         // one block. Any other wire type means one value per header. Both layouts
                         // must be accepted, because a sender may use either for a repeated enum.
@@ -37,23 +36,23 @@ namespace proto
                             // used up. An empty block adds nothing.
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                List<global::Another.TRAIN_ATTR> one = action;
+                                List<global::proto.TRAIN_ATTR> one = action;
                                 int value = source.ReadInt32();
-                                global::Another.TRAIN_ATTR two = default(global::Another.TRAIN_ATTR);
+                                global::proto.TRAIN_ATTR two = default(global::proto.TRAIN_ATTR);
                                 // Only the wire values 201 to 208 map to TRAIN_ATTR. Any other
                                 // value throws instead of becoming an undefined enum member.
                                 switch (value)
                                 {
-                                    case 201: two = global::Another.TRAIN_ATTR._201; break;
-                                    case 202: two = global::Another.TRAIN_ATTR._202; break;
-                                    case 203: two = global::Another.TRAIN_ATTR._203; break;
-                                    case 204: two = global::Another.TRAIN_ATTR._204; break;
-                                    case 205: two = global::Another.TRAIN_ATTR._205; break;
-                                    case 206: two = global::Another.TRAIN_ATTR._206; break;
-                                    case 207: two = global::Another.TRAIN_ATTR._207; break;
-                                    case 208: two = global::Another.TRAIN_ATTR._208; break;
+                                    case 201: two = global::proto.TRAIN_ATTR.kAttrMitu; break;
+                                    case 202: two = global::proto.TRAIN_ATTR.kAttrBinli; break;
+                                    case 203: two = global::proto.TRAIN_ATTR.kAttrQijing; break;
+                                    case 204: two = global::proto.TRAIN_ATTR.kAttrQianbei; break;
+                                    case 205: two = global::proto.TRAIN_ATTR.kAttrTiqiao; break;
+                                    case 206: two = global::proto.TRAIN_ATTR.kAttrFangwei; break;
+                                    case 207: two = global::proto.TRAIN_ATTR.kAttrDengdi; break;
+                                    case 208: two = global::proto.TRAIN_ATTR.kAttrFanying; break;
                                     default:
-                                        source.ThrowEnumException(typeof(global::Another.TRAIN_ATTR), value);
+                                        source.ThrowEnumException(typeof(global::proto.TRAIN_ATTR), value);
                                         break;
                                 }
                                 one.Add(two);
@@ -68,21 +67,21 @@ namespace proto
                             int num3 = source.FieldNumber;
                             do
                             {
-                                List<global::Another.TRAIN_ATTR> one2 = action;
+                                List<global::proto.TRAIN_ATTR> one2 = action;
                                 int value2 = source.ReadInt32();
-                                global::Another.TRAIN_ATTR two2 = default(global::Another.TRAIN_ATTR);
+                                global::proto.TRAIN_ATTR two2 = default(global::proto.TRAIN_ATTR);
                                 switch (value2)
                                 {
-                                    case 201: two2 = global::Another.TRAIN_ATTR._201; break;
-                                    case 202: two2 = global::Another.TRAIN_ATTR._202; break;
-                                    case 203: two2 = global::Another.TRAIN_ATTR._203; break;
-                                    case 204: two2 = global::Another.TRAIN_ATTR._204; break;
-                                    case 205: two2 = global::Another.TRAIN_ATTR._205; break;
-                                    case 206: two2 = global::Another.TRAIN_ATTR._206; break;
-                                    case 207: two2 = global::Another.TRAIN_ATTR._207; break;
-                                    case 208: two2 = global::Another.TRAIN_ATTR._208; break;
+                                    case 201: two2 = global::proto.TRAIN_ATTR.kAttrMitu; break;
+                                    case 202: two2 = global::proto.TRAIN_ATTR.kAttrBinli; break;
+                                    case 203: two2 = global::proto.TRAIN_ATTR.kAttrQijing; break;
+                                    case 204: two2 = global::proto.TRAIN_ATTR.kAttrQianbei; break;
+                                    case 205: two2 = global::proto.TRAIN_ATTR.kAttrTiqiao; break;
+                                    case 206: two2 = global::proto.TRAIN_ATTR.kAttrFangwei; break;
+                                    case 207: two2 = global::proto.TRAIN_ATTR.kAttrDengdi; break;
+                                    case 208: two2 = global::proto.TRAIN_ATTR.kAttrFanying; break;
                                     default:
-                                        source.ThrowEnumException(typeof(global::Another.TRAIN_ATTR), value2);
+                                        source.ThrowEnumException(typeof(global::proto.TRAIN_ATTR), value2);
                                         break;
                                 }
                                 one2.Add(two2);
@@ -93,14 +92,14 @@ namespace proto
                     default:
                         // Unknown field numbers are stored as extension data on the instance, so
                         // they survive a read-then-write round trip.
-                        if (instance == null) { instance = new global::Another.TrainQueryRsp(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.TrainQueryRsp(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
             // This covers an empty or zero-length message, where no case ran and no instance was
             // created.
-            if (instance == null) { instance = new global::Another.TrainQueryRsp(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new global::proto.TrainQueryRsp(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
@@ -108,13 +107,13 @@ namespace proto
         /// Writes a Treasury in ascending field order. Scalars are emitted only when their
         /// Specified flag is set, so unset fields stay absent rather than being written as zero.
         /// </summary>
-        private static void Write(global::Another.Treasury instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.Treasury instance, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type may be written. A subclass throws, because its extra members
             // have no field numbers in this layout.
-            if (instance.GetType() != typeof(global::Another.Treasury))
+            if (instance.GetType() != typeof(global::proto.Treasury))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Another.Treasury), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.Treasury), instance.GetType());
             }
             if (instance.amountSpecified)
             {
@@ -134,10 +133,10 @@ namespace proto
             SubItemToken token;
             // A null list writes nothing. Each element gets its own field-3 header and
             // length-prefixed body, which is the unpacked repeated layout.
-            List<global::Another.Treasury.Pet> petList = instance.pet_list;
+            List<global::proto.Treasury.Pet> petList = instance.pet_list;
             if (petList != null)
             {
-                foreach (global::Another.Treasury.Pet pet in petList)
+                foreach (global::proto.Treasury.Pet pet in petList)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                     // StartSubItem and EndSubItem must bracket the nested write, so that the
@@ -147,10 +146,10 @@ namespace proto
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            List<global::Another.Treasury.Friend> helperList = instance.helper_list;
+            List<global::proto.Treasury.Friend> helperList = instance.helper_list;
             if (helperList != null)
             {
-                foreach (global::Another.Treasury.Friend helper in helperList)
+                foreach (global::proto.Treasury.Friend helper in helperList)
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                     token = ProtoWriter.StartSubItem(helper, dest);
@@ -179,7 +178,7 @@ namespace proto
         /// Reads a Treasury. Fields may arrive in any order, and a scalar that repeats simply
         /// overwrites the earlier value.
         /// </summary>
-        private static global::Another.Treasury Read(global::Another.Treasury instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.Treasury Read(global::proto.Treasury instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -187,7 +186,7 @@ namespace proto
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::Another.Treasury(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
                         // The hint tells the reader to undo zigzag encoding. Without it, -1 would
                         // be read as 1.
                         source.Hint(WireType.SignedVariant);
@@ -197,15 +196,15 @@ namespace proto
                         instance.amountSpecified = true;
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::Another.Treasury(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
                         source.Hint(WireType.SignedVariant);
                         instance.begin_time = source.ReadInt64();
                         instance.begin_timeSpecified = true;
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::Another.Treasury(); ProtoReader.NoteObject(instance, source); }
-                        List<global::Another.Treasury.Pet> petList = instance.pet_list;
-                        if (petList == null) petList = new List<global::Another.Treasury.Pet>();
+                        if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
+                        List<global::proto.Treasury.Pet> petList = instance.pet_list;
+                        if (petList == null) petList = new List<global::proto.Treasury.Pet>();
                         int petField = source.FieldNumber;
                         // Each pet is a length-delimited sub-message. The token confines Read to
                         // that one body, and EndSubItem checks that the body was fully consumed.
@@ -213,45 +212,45 @@ namespace proto
                         {
                             SubItemToken petToken = ProtoReader.StartSubItem(source);
                             // Passing null makes the nested Read build a fresh Pet for each entry.
-                            global::Another.Treasury.Pet pet = Read((global::Another.Treasury.Pet)null, source);
+                            global::proto.Treasury.Pet pet = Read((global::proto.Treasury.Pet)null, source);
                             ProtoReader.EndSubItem(petToken, source);
                             petList.Add(pet);
                         }
                         while (source.TryReadFieldHeader(petField));
                         break;
                     case 4:
-                        if (instance == null) { instance = new global::Another.Treasury(); ProtoReader.NoteObject(instance, source); }
-                        List<global::Another.Treasury.Friend> helperList = instance.helper_list;
-                        if (helperList == null) helperList = new List<global::Another.Treasury.Friend>();
+                        if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
+                        List<global::proto.Treasury.Friend> helperList = instance.helper_list;
+                        if (helperList == null) helperList = new List<global::proto.Treasury.Friend>();
                         int helperField = source.FieldNumber;
                         do
                         {
                             SubItemToken helperToken = ProtoReader.StartSubItem(source);
-                            global::Another.Treasury.Friend helper = Read((global::Another.Treasury.Friend)null, source);
+                            global::proto.Treasury.Friend helper = Read((global::proto.Treasury.Friend)null, source);
                             ProtoReader.EndSubItem(helperToken, source);
                             helperList.Add(helper);
                         }
                         while (source.TryReadFieldHeader(helperField));
                         break;
                     case 5:
-                        if (instance == null) { instance = new global::Another.Treasury(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
                         source.Hint(WireType.SignedVariant);
                         instance.rate_base = source.ReadInt32();
                         instance.rate_baseSpecified = true;
                         break;
                     case 6:
-                        if (instance == null) { instance = new global::Another.Treasury(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
                         source.Hint(WireType.SignedVariant);
                         instance.rate_extra = source.ReadInt32();
                         instance.rate_extraSpecified = true;
                         break;
                     default:
-                        if (instance == null) { instance = new global::Another.Treasury(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::Another.Treasury(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
@@ -259,11 +258,11 @@ namespace proto
         /// Writes a Treasury.Friend. The id is unsigned and uses a plain varint. The level, grade
         /// and intimacy values use zigzag encoding.
         /// </summary>
-        private static void Write(global::Another.Treasury.Friend instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.Treasury.Friend instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::Another.Treasury.Friend))
+            if (instance.GetType() != typeof(global::proto.Treasury.Friend))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Another.Treasury.Friend), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.Treasury.Friend), instance.GetType());
             }
             if (instance.idSpecified)
             {
@@ -299,15 +298,15 @@ namespace proto
             }
             if (instance.sexSpecified)
             {
-                global::Another.SEX sex = instance.sex;
+                global::proto.SEX sex = instance.sex;
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 // Enum members are written as explicit numbers: UNKNOWN is 0, MALE is 1 and FEMALE
                 // is 2. Any other SEX value throws instead of writing an unmapped number.
                 switch (sex)
                 {
-                    case global::Another.SEX.UNKNOWN: ProtoWriter.WriteInt32(0, dest); break;
-                    case global::Another.SEX.MALE: ProtoWriter.WriteInt32(1, dest); break;
-                    case global::Another.SEX.FEMALE: ProtoWriter.WriteInt32(2, dest); break;
+                    case global::proto.SEX.MALE: ProtoWriter.WriteInt32(0, dest); break;
+                    case global::proto.SEX.FEMALE: ProtoWriter.WriteInt32(1, dest); break;
+                    case global::proto.SEX.PLAYER: ProtoWriter.WriteInt32(2, dest); break;
                     default:
                         ProtoWriter.ThrowEnumException(dest, sex);
                         break;
@@ -332,7 +331,7 @@ namespace proto
         /// Reads a Treasury.Friend. The id is read as an unsigned varint with no zigzag hint, which
         /// matches how it was written.
         /// </summary>
-        private static global::Another.Treasury.Friend Read(global::Another.Treasury.Friend instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.Treasury.Friend Read(global::proto.Treasury.Friend instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -340,18 +339,18 @@ namespace proto
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
                         instance.id = source.ReadUInt32();
                         instance.idSpecified = true;
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
                         source.Hint(WireType.SignedVariant);
                         instance.lev = source.ReadInt32();
                         instance.levSpecified = true;
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
                         string nickname = source.ReadString();
                         // A string is assigned only when the reader returns one. The presence flag
                         // is set either way.
@@ -359,49 +358,49 @@ namespace proto
                         instance.nicknameSpecified = true;
                         break;
                     case 4:
-                        if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
                         string headurl = source.ReadString();
                         if (headurl != null) instance.headurl = headurl;
                         instance.headurlSpecified = true;
                         break;
                     case 5:
-                        if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
                         int sexValue = source.ReadInt32();
-                        global::Another.SEX sex = default(global::Another.SEX);
+                        global::proto.SEX sex = default(global::proto.SEX);
                         // This mapping is the reverse of the writer's table. An unmapped wire
                         // number throws, so a newer sender's SEX values cannot be read here until
                         // they are added.
                         switch (sexValue)
                         {
-                            case 0: sex = global::Another.SEX.UNKNOWN; break;
-                            case 1: sex = global::Another.SEX.MALE; break;
-                            case 2: sex = global::Another.SEX.FEMALE; break;
+                            case 0: sex = global::proto.SEX.MALE; break;
+                            case 1: sex = global::proto.SEX.FEMALE; break;
+                            case 2: sex = global::proto.SEX.PLAYER; break;
                             default:
-                                source.ThrowEnumException(typeof(global::Another.SEX), sexValue);
+                                source.ThrowEnumException(typeof(global::proto.SEX), sexValue);
                                 break;
                         }
                         instance.sex = sex;
                         instance.sexSpecified = true;
                         break;
                     case 6:
-                        if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
                         source.Hint(WireType.SignedVariant);
                         instance.arena_grade = source.ReadInt32();
                         instance.arena_gradeSpecified = true;
                         break;
                     case 7:
-                        if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
                         source.Hint(WireType.SignedVariant);
                         instance.intimacy_lev = source.ReadInt32();
                         instance.intimacy_levSpecified = true;
                         break;
                     default:
-                        if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::Another.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new global::proto.Treasury.Friend(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
@@ -409,11 +408,11 @@ namespace proto
         /// Writes a Treasury.Pet with fields 1 to 3. A null name is skipped even when nameSpecified
         /// is set.
         /// </summary>
-        private static void Write(global::Another.Treasury.Pet instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.Treasury.Pet instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::Another.Treasury.Pet))
+            if (instance.GetType() != typeof(global::proto.Treasury.Pet))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Another.Treasury.Pet), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.Treasury.Pet), instance.GetType());
             }
             if (instance.idSpecified)
             {
@@ -443,7 +442,7 @@ namespace proto
         /// Reads a Treasury.Pet. Unknown fields are kept as extension data, just as in the other
         /// message types.
         /// </summary>
-        private static global::Another.Treasury.Pet Read(global::Another.Treasury.Pet instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.Treasury.Pet Read(global::proto.Treasury.Pet instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -451,40 +450,40 @@ namespace proto
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::Another.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
                         instance.id = source.ReadUInt32();
                         instance.idSpecified = true;
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::Another.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
                         source.Hint(WireType.SignedVariant);
                         instance.lev = source.ReadInt32();
                         instance.levSpecified = true;
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::Another.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
                         string name = source.ReadString();
                         if (name != null) instance.name = name;
                         instance.nameSpecified = true;
                         break;
                     default:
-                        if (instance == null) { instance = new global::Another.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::Another.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new global::proto.Treasury.Pet(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
         /// <summary>
         /// Writes an equipment-slot upgrade request, made up of the pet id and the slot position.
         /// </summary>
-        private static void Write(global::Another.UPGRADE_EQUIP_SLOT_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.UPGRADE_EQUIP_SLOT_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::Another.UPGRADE_EQUIP_SLOT_REQ))
+            if (instance.GetType() != typeof(global::proto.UPGRADE_EQUIP_SLOT_REQ))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Another.UPGRADE_EQUIP_SLOT_REQ), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UPGRADE_EQUIP_SLOT_REQ), instance.GetType());
             }
             if (instance.pet_idSpecified)
             {
@@ -494,16 +493,16 @@ namespace proto
             }
             if (instance.posSpecified)
             {
-                global::Another.EQUIP_POS pos = instance.pos;
+                global::proto.EQUIP_POS pos = instance.pos;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // EQUIP_POS maps POS_1 through POS_4 to the numbers 1 to 4. No member maps to 0,
                 // so any other value throws.
                 switch (pos)
                 {
-                    case global::Another.EQUIP_POS.POS_1: ProtoWriter.WriteInt32(1, dest); break;
-                    case global::Another.EQUIP_POS.POS_2: ProtoWriter.WriteInt32(2, dest); break;
-                    case global::Another.EQUIP_POS.POS_3: ProtoWriter.WriteInt32(3, dest); break;
-                    case global::Another.EQUIP_POS.POS_4: ProtoWriter.WriteInt32(4, dest); break;
+                    case global::proto.EQUIP_POS.POS_ONE: ProtoWriter.WriteInt32(1, dest); break;
+                    case global::proto.EQUIP_POS.POS_TWO: ProtoWriter.WriteInt32(2, dest); break;
+                    case global::proto.EQUIP_POS.POS_THREE: ProtoWriter.WriteInt32(3, dest); break;
+                    case global::proto.EQUIP_POS.POS_FOUR: ProtoWriter.WriteInt32(4, dest); break;
                     default:
                         ProtoWriter.ThrowEnumException(dest, pos);
                         break;
@@ -515,7 +514,7 @@ namespace proto
         /// <summary>
         /// Reads an equipment-slot upgrade request.
         /// </summary>
-        private static global::Another.UPGRADE_EQUIP_SLOT_REQ Read(global::Another.UPGRADE_EQUIP_SLOT_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.UPGRADE_EQUIP_SLOT_REQ Read(global::proto.UPGRADE_EQUIP_SLOT_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -523,35 +522,35 @@ namespace proto
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_REQ(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_REQ(); ProtoReader.NoteObject(instance, source); }
                         instance.pet_id = source.ReadUInt32();
                         instance.pet_idSpecified = true;
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_REQ(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_REQ(); ProtoReader.NoteObject(instance, source); }
                         int posValue = source.ReadInt32();
-                        global::Another.EQUIP_POS pos = default(global::Another.EQUIP_POS);
+                        global::proto.EQUIP_POS pos = default(global::proto.EQUIP_POS);
                         // Wire values 1 to 4 are accepted. Zero or any other number throws.
                         switch (posValue)
                         {
-                            case 1: pos = global::Another.EQUIP_POS.POS_1; break;
-                            case 2: pos = global::Another.EQUIP_POS.POS_2; break;
-                            case 3: pos = global::Another.EQUIP_POS.POS_3; break;
-                            case 4: pos = global::Another.EQUIP_POS.POS_4; break;
+                            case 1: pos = global::proto.EQUIP_POS.POS_ONE; break;
+                            case 2: pos = global::proto.EQUIP_POS.POS_TWO; break;
+                            case 3: pos = global::proto.EQUIP_POS.POS_THREE; break;
+                            case 4: pos = global::proto.EQUIP_POS.POS_FOUR; break;
                             default:
-                                source.ThrowEnumException(typeof(global::Another.EQUIP_POS), posValue);
+                                source.ThrowEnumException(typeof(global::proto.EQUIP_POS), posValue);
                                 break;
                         }
                         instance.pos = pos;
                         instance.posSpecified = true;
                         break;
                     default:
-                        if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_REQ(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_REQ(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_REQ(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_REQ(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
@@ -559,14 +558,14 @@ namespace proto
         /// Writes an equipment-slot upgrade reply. Field numbers jump from 2 to 15, and the
         /// receiver relies on diff_player staying on field 15.
         /// </summary>
-        private static void Write(global::Another.UPGRADE_EQUIP_SLOT_RSP instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.UPGRADE_EQUIP_SLOT_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::Another.UPGRADE_EQUIP_SLOT_RSP))
+            if (instance.GetType() != typeof(global::proto.UPGRADE_EQUIP_SLOT_RSP))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Another.UPGRADE_EQUIP_SLOT_RSP), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UPGRADE_EQUIP_SLOT_RSP), instance.GetType());
             }
             SubItemToken token;
-            global::Another.Pet pet = instance.pet;
+            global::proto.Pet pet = instance.pet;
             // A null pet or player is left out of the output entirely, with no empty sub-message
             // written in its place.
             if (pet != null)
@@ -582,7 +581,7 @@ namespace proto
                 ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
                 ProtoWriter.WriteInt32(equipPiece, dest);
             }
-            global::Another.Player diffPlayer = instance.diff_player;
+            global::proto.Player diffPlayer = instance.diff_player;
             if (diffPlayer != null)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
@@ -596,7 +595,7 @@ namespace proto
         /// <summary>
         /// Reads an equipment-slot upgrade reply.
         /// </summary>
-        private static global::Another.UPGRADE_EQUIP_SLOT_RSP Read(global::Another.UPGRADE_EQUIP_SLOT_RSP instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.UPGRADE_EQUIP_SLOT_RSP Read(global::proto.UPGRADE_EQUIP_SLOT_RSP instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -604,51 +603,51 @@ namespace proto
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
                         // Any pet already on the instance is passed into Read, so a repeated field
                         // 1 merges into the same object instead of replacing it.
-                        global::Another.Pet existingPet = instance.pet;
+                        global::proto.Pet existingPet = instance.pet;
                         SubItemToken petToken = ProtoReader.StartSubItem(source);
-                        global::Another.Pet pet = Read(existingPet, source);
+                        global::proto.Pet pet = Read(existingPet, source);
                         ProtoReader.EndSubItem(petToken, source);
                         // The result is assigned only when it is not null, so an existing value is
                         // never cleared here.
                         if (pet != null) instance.pet = pet;
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
                         source.Hint(WireType.SignedVariant);
                         instance.equip_piece = source.ReadInt32();
                         instance.equip_pieceSpecified = true;
                         break;
                     case 15:
-                        if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
                         // The diff player is merged in the same way as the pet, by passing the
                         // existing object to Read.
-                        global::Another.Player existingPlayer = instance.diff_player;
+                        global::proto.Player existingPlayer = instance.diff_player;
                         SubItemToken playerToken = ProtoReader.StartSubItem(source);
-                        global::Another.Player diffPlayer = Read(existingPlayer, source);
+                        global::proto.Player diffPlayer = Read(existingPlayer, source);
                         ProtoReader.EndSubItem(playerToken, source);
                         if (diffPlayer != null) instance.diff_player = diffPlayer;
                         break;
                     default:
-                        if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::Another.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new global::proto.UPGRADE_EQUIP_SLOT_RSP(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
         /// <summary>
         /// Writes a motion upgrade request, which carries only an unsigned id on field 1.
         /// </summary>
-        private static void Write(global::Another.UpgradeMotionReq instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.UpgradeMotionReq instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::Another.UpgradeMotionReq))
+            if (instance.GetType() != typeof(global::proto.UpgradeMotionReq))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Another.UpgradeMotionReq), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UpgradeMotionReq), instance.GetType());
             }
             if (instance.idSpecified)
             {
@@ -663,7 +662,7 @@ namespace proto
         /// Reads a motion upgrade request. An empty message yields an instance with idSpecified
         /// still false.
         /// </summary>
-        private static global::Another.UpgradeMotionReq Read(global::Another.UpgradeMotionReq instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.UpgradeMotionReq Read(global::proto.UpgradeMotionReq instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -671,17 +670,17 @@ namespace proto
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::Another.UpgradeMotionReq(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UpgradeMotionReq(); ProtoReader.NoteObject(instance, source); }
                         instance.id = source.ReadUInt32();
                         instance.idSpecified = true;
                         break;
                     default:
-                        if (instance == null) { instance = new global::Another.UpgradeMotionReq(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new global::proto.UpgradeMotionReq(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::Another.UpgradeMotionReq(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new global::proto.UpgradeMotionReq(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
@@ -690,14 +689,14 @@ namespace proto
         /// field 15. Each is a length-prefixed sub-message, and each is written only when it is not
         /// null.
         /// </summary>
-        private static void Write(global::Another.UpgradeMotionRsp instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.UpgradeMotionRsp instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::Another.UpgradeMotionRsp))
+            if (instance.GetType() != typeof(global::proto.UpgradeMotionRsp))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Another.UpgradeMotionRsp), instance.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UpgradeMotionRsp), instance.GetType());
             }
             SubItemToken token;
-            global::Another.Motion motion = instance.motion;
+            global::proto.Motion motion = instance.motion;
             if (motion != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -705,7 +704,7 @@ namespace proto
                 Write(motion, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
-            global::Another.Pet pet = instance.pet;
+            global::proto.Pet pet = instance.pet;
             if (pet != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -713,7 +712,7 @@ namespace proto
                 Write(pet, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
-            global::Another.Player diffPlayer = instance.diff_player;
+            global::proto.Player diffPlayer = instance.diff_player;
             if (diffPlayer != null)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.String, dest);

@@ -38,7 +38,7 @@ namespace proto {
                     case SEX.FEMALE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case SEX.UNKNOW:
+                    case SEX.PLAYER:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -101,7 +101,7 @@ namespace proto {
                         switch (tmp) {
                             case 0: value = SEX.MALE; break;
                             case 1: value = SEX.FEMALE; break;
-                            case 2: value = SEX.UNKNOW; break;
+                            case 2: value = SEX.PLAYER; break;
                             default: reader.ThrowEnumException(typeof (SEX), tmp); break;
                         }
                         obj.sex = value;

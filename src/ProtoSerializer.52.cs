@@ -7,7 +7,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel{
 /// type-specific Write overload picked here. Keys 0 through 478 each name exactly one type and no
 /// type appears under two keys, so a key selects a single writer.
 /// </summary>
-protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
 {
 	// A key outside 0..478, including a negative one, matches no case. The call then returns with
 	// nothing written and no exception, so an unexpectedly empty field points at the key before

@@ -204,7 +204,7 @@ namespace proto
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Passing null gives every entry a new object, so repeated ranking
                             // entries never merge into each other.
-                            RankingEntry item = Read(null, reader);
+                            RankingEntry item = Read((RankingEntry)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             rankings.Add(item);
                         }
@@ -473,13 +473,13 @@ namespace proto
                 // SEX wire values are 0, 1 and 2. Any other enum value throws.
                 switch (sex)
                 {
-                    case SEX.SEX_MALE:
+                    case SEX.MALE:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case SEX.SEX_FEMALE:
+                    case SEX.FEMALE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case SEX.SEX_HIDE:
+                    case SEX.PLAYER:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -633,13 +633,13 @@ namespace proto
                         switch (sexValue)
                         {
                             case 0:
-                                sex = SEX.SEX_MALE;
+                                sex = SEX.MALE;
                                 break;
                             case 1:
-                                sex = SEX.SEX_FEMALE;
+                                sex = SEX.FEMALE;
                                 break;
                             case 2:
-                                sex = SEX.SEX_HIDE;
+                                sex = SEX.PLAYER;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(SEX), sexValue);

@@ -68,7 +68,7 @@ namespace proto
 						List<COMBINE_BUY_REQ.ENTRY> list2 = list;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(b);
 						// Each entry is read as a new object, never merged into an earlier one.
-						COMBINE_BUY_REQ.ENTRY item = Read(null, b);
+						COMBINE_BUY_REQ.ENTRY item = Read((COMBINE_BUY_REQ.ENTRY)null, b);
 						ProtoReader.EndSubItem(subItemToken, b);
 						list2.Add(item);
 					}
@@ -234,7 +234,7 @@ namespace proto
 					{
 						List<Item> list2 = list;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-						Item item = Read(null, b);
+						Item item = Read((Item)null, b);
 						ProtoReader.EndSubItem(subItemToken, b);
 						list2.Add(item);
 					}
@@ -478,7 +478,7 @@ namespace proto
 					{
 						List<Item> list2 = list;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-						Item item = Read(null, b);
+						Item item = Read((Item)null, b);
 						ProtoReader.EndSubItem(subItemToken, b);
 						list2.Add(item);
 					}
@@ -504,7 +504,7 @@ namespace proto
 					{
 						List<Atlas> list6 = list5;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-						Atlas item2 = Read(null, b);
+						Atlas item2 = Read((Atlas)null, b);
 						ProtoReader.EndSubItem(subItemToken, b);
 						list6.Add(item2);
 					}
@@ -529,7 +529,7 @@ namespace proto
 					{
 						List<Atlas> list7 = list5;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-						Atlas item3 = Read(null, b);
+						Atlas item3 = Read((Atlas)null, b);
 						ProtoReader.EndSubItem(subItemToken, b);
 						list7.Add(item3);
 					}
@@ -591,7 +591,7 @@ namespace proto
 					{
 						List<Item> list2 = list;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-						Item item4 = Read(null, b);
+						Item item4 = Read((Item)null, b);
 						ProtoReader.EndSubItem(subItemToken, b);
 						list2.Add(item4);
 					}
@@ -729,7 +729,7 @@ namespace proto
 					{
 						List<Item> list2 = list;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-						Item item = Read(null, b);
+						Item item = Read((Item)null, b);
 						ProtoReader.EndSubItem(subItemToken, b);
 						list2.Add(item);
 					}

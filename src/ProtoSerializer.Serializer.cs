@@ -9,7 +9,7 @@ namespace proto
         /// Reads one FIGHTER message. Fields 7 to 9 and any number above 11 are not handled, so
         /// they are kept as extension data.
         /// </summary>
-        private static global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER Read(global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER Read(global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -22,7 +22,7 @@ namespace proto
                         // before any nested value is read. Every case repeats this because any
                         // field may come first.
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x0 = source.ReadString();
@@ -33,7 +33,7 @@ namespace proto
                         continue;
                     case 2:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // Fields 2 to 4 are zigzag encoded (SignedVariant), which keeps small
@@ -47,7 +47,7 @@ namespace proto
                         continue;
                     case 3:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -57,7 +57,7 @@ namespace proto
                         continue;
                     case 4:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -67,7 +67,7 @@ namespace proto
                         continue;
                     case 5:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x4 = source.ReadString();
@@ -76,25 +76,25 @@ namespace proto
                         continue;
                     case 6:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var sexValue = source.ReadInt32();
                         switch (sexValue)
                     {
-                            case (int)global::SEX.Unknown: instance.sex = global::SEX.Unknown; break;
-                            case (int)global::SEX.Male: instance.sex = global::SEX.Male; break;
-                            case (int)global::SEX.Female: instance.sex = global::SEX.Female; break;
+                            case (int)global::proto.SEX.MALE: instance.sex = global::proto.SEX.MALE; break;
+                            case (int)global::proto.SEX.FEMALE: instance.sex = global::proto.SEX.FEMALE; break;
+                            case (int)global::proto.SEX.PLAYER: instance.sex = global::proto.SEX.PLAYER; break;
                             // An unknown sex number throws instead of being kept. A sender that
                             // adds a new SEX value will make this message unreadable here until
                             // the switch is extended.
-                            default: source.ThrowEnumException(typeof(global::SEX), sexValue); break;
+                            default: source.ThrowEnumException(typeof(global::proto.SEX), sexValue); break;
                          }
                         instance.sexSpecified = true;
                         continue;
                     case 10:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x5 = instance.pet;
@@ -108,11 +108,11 @@ namespace proto
                         continue;
                     case 11:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x_motion_list = instance.motion_list;
-                        if(x_motion_list == null) x_motion_list = new global::System.Collections.Generic.List<global::Motion>();
+                        if(x_motion_list == null) x_motion_list = new global::System.Collections.Generic.List<global::proto.Motion>();
                         var oldField = source.FieldNumber;
                         // A repeated field is read in one pass. After each element,
                         // TryReadFieldHeader consumes the next header only if it carries the same
@@ -123,7 +123,7 @@ namespace proto
                             var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each list element starts from null, so it becomes a new object and
                             // is never merged with an earlier entry.
-                            var x7 = Read((global::Motion)null, source);
+                            var x7 = Read((global::proto.Motion)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             x_motion_list.Add(x7);
                         } while (source.TryReadFieldHeader(oldField));
@@ -133,7 +133,7 @@ namespace proto
                 // being dropped. The matching Write call appends them again, so unknown fields
                 // survive a read and write round trip.
                 if(instance == null) {
-                    instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                    instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
@@ -141,17 +141,17 @@ namespace proto
             // A message with no fields still produces a new, empty instance, so callers that pass
             // null get an object back, not null.
             if(instance == null) {
-                instance = new global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
+                instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
         
-        private static void Write(global::ARENA_BATTLE_SYNC_NOTICE.FINISH instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH instance, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact FINISH type is accepted. A subclass would carry fields this compiled
             // writer knows nothing about, so it is rejected instead of being written partly.
-            if(((global::System.Object)instance).GetType() != typeof(global::ARENA_BATTLE_SYNC_NOTICE.FINISH)) ThrowUnexpectedSubtype(typeof(global::ARENA_BATTLE_SYNC_NOTICE.FINISH),((global::System.Object)instance).GetType());
+            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH),((global::System.Object)instance).GetType());
             if(instance.self != null) {
                 // Every nested message follows the same pattern: a header with wire type String
                 // (length-delimited), then StartSubItem, the body, and EndSubItem with the same
@@ -159,13 +159,13 @@ namespace proto
                 // nested in this order.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.self, dest);
-                Write((global::FightScore)instance.self, dest);
+                Write((global::proto.FightScore)instance.self, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
             }
             if(instance.oppo != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 var token1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.oppo, dest);
-                Write((global::FightScore)instance.oppo, dest);
+                Write((global::proto.FightScore)instance.oppo, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
             if(instance.result_list != null)
@@ -204,7 +204,7 @@ namespace proto
                     // the tag byte 0x52.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
                     var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write((global::Res)item, dest);
+                    Write((global::proto.Res)item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
                 }
             }
@@ -217,7 +217,7 @@ namespace proto
         /// Reads FINISH: the two FightScore entries, the result flags, grade and score, and the
         /// list of rewards.
         /// </summary>
-        private static global::ARENA_BATTLE_SYNC_NOTICE.FINISH Read(global::ARENA_BATTLE_SYNC_NOTICE.FINISH instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH Read(global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -226,7 +226,7 @@ namespace proto
                 {
                     case 1:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FINISH();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x0 = instance.self;
@@ -239,7 +239,7 @@ namespace proto
                         continue;
                     case 2:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FINISH();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x2 = instance.oppo;
@@ -250,7 +250,7 @@ namespace proto
                         continue;
                     case 3:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FINISH();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x_result_list = instance.result_list;
@@ -281,7 +281,7 @@ namespace proto
                         continue;
                     case 6:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FINISH();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -291,7 +291,7 @@ namespace proto
                         continue;
                     case 7:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FINISH();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -301,39 +301,39 @@ namespace proto
                         continue;
                     case 10:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.FINISH();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x_reward_list = instance.reward_list;
                         // Rewards are read like the motion list: consecutive field-10 entries in
                         // one pass, each as a fresh Res.
-                        if(x_reward_list == null) x_reward_list = new global::System.Collections.Generic.List<global::Res>();
+                        if(x_reward_list == null) x_reward_list = new global::System.Collections.Generic.List<global::proto.Res>();
                         var oldField0 = source.FieldNumber;
                         do
                         {
                             var token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var x6 = Read((global::Res)null, source);
+                            var x6 = Read((global::proto.Res)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
                             x_reward_list.Add(x6);
                         } while (source.TryReadFieldHeader(oldField0));
                         continue;
                 }
                 if(instance == null) {
-                    instance = new global::ARENA_BATTLE_SYNC_NOTICE.FINISH();
+                    instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if(instance == null) {
-                instance = new global::ARENA_BATTLE_SYNC_NOTICE.FINISH();
+                instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
         
-        private static void Write(global::ARENA_BATTLE_SYNC_NOTICE.PERFORM instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::ARENA_BATTLE_SYNC_NOTICE.PERFORM)) ThrowUnexpectedSubtype(typeof(global::ARENA_BATTLE_SYNC_NOTICE.PERFORM),((global::System.Object)instance).GetType());
+            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM),((global::System.Object)instance).GetType());
             // self and oppo are repeated fields 1 and 2, and each motion is written as its own
             // length-delimited entry. A null list writes nothing, and so does an empty one.
             if(instance.self != null)
@@ -343,7 +343,7 @@ namespace proto
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write((global::ArenaMotion)item, dest);
+                    Write((global::proto.ArenaMotion)item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
                 }
             }
@@ -354,7 +354,7 @@ namespace proto
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write((global::ArenaMotion)item, dest);
+                    Write((global::proto.ArenaMotion)item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
                 }
             }
@@ -364,7 +364,7 @@ namespace proto
         /// <summary>
         /// Reads PERFORM: the per-round motion lists for both sides.
         /// </summary>
-        private static global::ARENA_BATTLE_SYNC_NOTICE.PERFORM Read(global::ARENA_BATTLE_SYNC_NOTICE.PERFORM instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM Read(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -373,11 +373,11 @@ namespace proto
                 {
                     case 1:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.PERFORM();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x_self = instance.self;
-                        if(x_self == null) x_self = new global::System.Collections.Generic.List<global::ArenaMotion>();
+                        if(x_self == null) x_self = new global::System.Collections.Generic.List<global::proto.ArenaMotion>();
                         // All consecutive field-1 entries are read before the loop goes back to
                         // the field switch. A later, separate run of field 1 goes through this
                         // case again.
@@ -385,36 +385,36 @@ namespace proto
                         do
                         {
                             var token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var x0 = Read((global::ArenaMotion)null, source);
+                            var x0 = Read((global::proto.ArenaMotion)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
                             x_self.Add(x0);
                         } while (source.TryReadFieldHeader(oldField));
                         continue;
                     case 2:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.PERFORM();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x_oppo = instance.oppo;
-                        if(x_oppo == null) x_oppo = new global::System.Collections.Generic.List<global::ArenaMotion>();
+                        if(x_oppo == null) x_oppo = new global::System.Collections.Generic.List<global::proto.ArenaMotion>();
                         var oldField0 = source.FieldNumber;
                         do
                         {
                             var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var x1 = Read((global::ArenaMotion)null, source);
+                            var x1 = Read((global::proto.ArenaMotion)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             x_oppo.Add(x1);
                         } while (source.TryReadFieldHeader(oldField0));
                         continue;
                 }
                 if(instance == null) {
-                    instance = new global::ARENA_BATTLE_SYNC_NOTICE.PERFORM();
+                    instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if(instance == null) {
-                instance = new global::ARENA_BATTLE_SYNC_NOTICE.PERFORM();
+                instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -423,30 +423,30 @@ namespace proto
         /// <summary>
         /// Writes the phase as field 1 with a varint value from 1 to 4.
         /// </summary>
-        private static void Write(global::ARENA_BATTLE_SYNC_NOTICE.PHASE obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE obj, global::ProtoBuf.ProtoWriter writer)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Phase values are mapped to fixed wire numbers one by one, so renumbering the C# enum
             // does not change the wire. For example phaseFIN is always sent as 3. Any value
             // outside the four named members throws instead of being sent.
-            if(obj == global::ARENA_BATTLE_SYNC_NOTICE.PHASE.phasePREP) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-            else if(obj == global::ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIGHT) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-            else if(obj == global::ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIN) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-            else if(obj == global::ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseRECONN) global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+            if(obj == global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phasePREP) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+            else if(obj == global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIGHT) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+            else if(obj == global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIN) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+            else if(obj == global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseRECONN) global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
         }
 
-        private static global::ARENA_BATTLE_SYNC_NOTICE.PHASE Read(global::ARENA_BATTLE_SYNC_NOTICE.PHASE obj, global::ProtoBuf.ProtoReader source)
+        private static global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE Read(global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE obj, global::ProtoBuf.ProtoReader source)
         {
-            global::ARENA_BATTLE_SYNC_NOTICE.PHASE result = default(global::ARENA_BATTLE_SYNC_NOTICE.PHASE);
+            global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE result = default(global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE);
             var value = source.ReadInt32();
             // The reverse mapping must stay in step with Write. Any number other than 1 to 4
             // throws, so the default assigned above is not returned for unknown input.
-            if(value == 1) result = global::ARENA_BATTLE_SYNC_NOTICE.PHASE.phasePREP;
-            else if(value == 2) result = global::ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIGHT;
-            else if(value == 3) result = global::ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIN;
-            else if(value == 4) result = global::ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseRECONN;
-            else source.ThrowEnumException(typeof(global::ARENA_BATTLE_SYNC_NOTICE.PHASE), value);
+            if(value == 1) result = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phasePREP;
+            else if(value == 2) result = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIGHT;
+            else if(value == 3) result = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIN;
+            else if(value == 4) result = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseRECONN;
+            else source.ThrowEnumException(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE), value);
             return result;
         }
         
@@ -454,19 +454,19 @@ namespace proto
         /// Writes PREPARE. self and oppo are skipped when null, and is_winner is skipped when not
         /// flagged as specified.
         /// </summary>
-        private static void Write(global::ARENA_BATTLE_SYNC_NOTICE.PREPARE instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::ARENA_BATTLE_SYNC_NOTICE.PREPARE)) ThrowUnexpectedSubtype(typeof(global::ARENA_BATTLE_SYNC_NOTICE.PREPARE),((global::System.Object)instance).GetType());
+            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE),((global::System.Object)instance).GetType());
             if(instance.self != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.self, dest);
-                Write((global::FightScore)instance.self, dest);
+                Write((global::proto.FightScore)instance.self, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
             }
             if(instance.oppo != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 var token1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.oppo, dest);
-                Write((global::FightScore)instance.oppo, dest);
+                Write((global::proto.FightScore)instance.oppo, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
             // is_winner is written only when flagged as specified. A specified false is sent as
@@ -479,7 +479,7 @@ namespace proto
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::ARENA_BATTLE_SYNC_NOTICE.PREPARE Read(global::ARENA_BATTLE_SYNC_NOTICE.PREPARE instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE Read(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -488,7 +488,7 @@ namespace proto
                 {
                     case 1:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.PREPARE();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x0 = instance.self;
@@ -499,7 +499,7 @@ namespace proto
                         continue;
                     case 2:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.PREPARE();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x2 = instance.oppo;
@@ -510,7 +510,7 @@ namespace proto
                         continue;
                     case 3:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.PREPARE();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // Reading the field sets the Specified flag, so a message that arrives
@@ -521,13 +521,13 @@ namespace proto
                         continue;
                 }
                 if(instance == null) {
-                    instance = new global::ARENA_BATTLE_SYNC_NOTICE.PREPARE();
+                    instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if(instance == null) {
-                instance = new global::ARENA_BATTLE_SYNC_NOTICE.PREPARE();
+                instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -537,19 +537,19 @@ namespace proto
         /// Writes START. Both fighters are skipped when null, and ready_time is skipped unless its
         /// Specified flag is set.
         /// </summary>
-        private static void Write(global::ARENA_BATTLE_SYNC_NOTICE.START instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.ARENA_BATTLE_SYNC_NOTICE.START instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::ARENA_BATTLE_SYNC_NOTICE.START)) ThrowUnexpectedSubtype(typeof(global::ARENA_BATTLE_SYNC_NOTICE.START),((global::System.Object)instance).GetType());
+            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.START)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.START),((global::System.Object)instance).GetType());
             if(instance.self != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.self, dest);
-                Write((global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER)instance.self, dest);
+                Write((global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER)instance.self, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
             }
             if(instance.oppo != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 var token1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.oppo, dest);
-                Write((global::ARENA_BATTLE_SYNC_NOTICE.FIGHTER)instance.oppo, dest);
+                Write((global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER)instance.oppo, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
             if (instance.ready_timeSpecified)
@@ -566,7 +566,7 @@ namespace proto
         /// Reads START. The fighters merge into any existing values, and an unknown field number is
         /// kept as extension data.
         /// </summary>
-        private static global::ARENA_BATTLE_SYNC_NOTICE.START Read(global::ARENA_BATTLE_SYNC_NOTICE.START instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.ARENA_BATTLE_SYNC_NOTICE.START Read(global::proto.ARENA_BATTLE_SYNC_NOTICE.START instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -575,7 +575,7 @@ namespace proto
                 {
                     case 1:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.START();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.START();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x0 = instance.self;
@@ -586,7 +586,7 @@ namespace proto
                         continue;
                     case 2:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.START();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.START();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x2 = instance.oppo;
@@ -597,7 +597,7 @@ namespace proto
                         continue;
                     case 10:
                         if(instance == null) {
-                            instance = new global::ARENA_BATTLE_SYNC_NOTICE.START();
+                            instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.START();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
@@ -609,27 +609,27 @@ namespace proto
                         continue;
                 }
                 if(instance == null) {
-                    instance = new global::ARENA_BATTLE_SYNC_NOTICE.START();
+                    instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.START();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if(instance == null) {
-                instance = new global::ARENA_BATTLE_SYNC_NOTICE.START();
+                instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.START();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
         
-        private static void Write(global::ARENA_ENTER_MATCHING_REQ instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.ARENA_ENTER_MATCHING_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::ARENA_ENTER_MATCHING_REQ)) ThrowUnexpectedSubtype(typeof(global::ARENA_ENTER_MATCHING_REQ),((global::System.Object)instance).GetType());
+            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_ENTER_MATCHING_REQ)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_ENTER_MATCHING_REQ),((global::System.Object)instance).GetType());
             // The player is the only known field and sits at field number 10. Fields 1 to 9 are
             // not handled, so they go to extension data when read.
             if(instance.player != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
                 var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.player, dest);
-                Write((global::ArenaPlayer)instance.player, dest);
+                Write((global::proto.ArenaPlayer)instance.player, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -638,7 +638,7 @@ namespace proto
         /// <summary>
         /// Reads the matchmaking request. Only field 10 is recognized.
         /// </summary>
-        private static global::ARENA_ENTER_MATCHING_REQ Read(global::ARENA_ENTER_MATCHING_REQ instance, global::ProtoBuf.ProtoReader source)
+        private static global::proto.ARENA_ENTER_MATCHING_REQ Read(global::proto.ARENA_ENTER_MATCHING_REQ instance, global::ProtoBuf.ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -647,7 +647,7 @@ namespace proto
                 {
                     case 10:
                         if(instance == null) {
-                            instance = new global::ARENA_ENTER_MATCHING_REQ();
+                            instance = new global::proto.ARENA_ENTER_MATCHING_REQ();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         var x0 = instance.player;
@@ -658,21 +658,21 @@ namespace proto
                         continue;
                 }
                 if(instance == null) {
-                    instance = new global::ARENA_ENTER_MATCHING_REQ();
+                    instance = new global::proto.ARENA_ENTER_MATCHING_REQ();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if(instance == null) {
-                instance = new global::ARENA_ENTER_MATCHING_REQ();
+                instance = new global::proto.ARENA_ENTER_MATCHING_REQ();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
         
-        private static void Write(global::ARENA_ENTER_MATCHING_RSP instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::proto.ARENA_ENTER_MATCHING_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::ARENA_ENTER_MATCHING_RSP)) ThrowUnexpectedSubtype(typeof(global::ARENA_ENTER_MATCHING_RSP),((global::System.Object)instance).GetType());
+            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_ENTER_MATCHING_RSP)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_ENTER_MATCHING_RSP),((global::System.Object)instance).GetType());
             // The response has no fields of its own. Only extension data kept from an earlier read
             // is written, so the body is empty when there is none.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

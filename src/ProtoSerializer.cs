@@ -317,17 +317,17 @@ namespace proto
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				switch(obj.phase)
 				{
-					case global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_PREPARE:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_PREPARE, writer);
+					case global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phasePREP:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phasePREP, writer);
 						break;
-					case global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_PERFORM:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_PERFORM, writer);
+					case global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIGHT:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIGHT, writer);
 						break;
-					case global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_FINISH:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_FINISH, writer);
+					case global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIN:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIN, writer);
 						break;
-					case global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_START:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_START, writer);
+					case global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseRECONN:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseRECONN, writer);
 						break;
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.phase);
@@ -386,16 +386,16 @@ namespace proto
 						switch(phaseValue)
 						{
 							case 1:
-								phase = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_PREPARE;
+								phase = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phasePREP;
 								break;
 							case 2:
-								phase = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_PERFORM;
+								phase = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIGHT;
 								break;
 							case 3:
-								phase = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_FINISH;
+								phase = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseFIN;
 								break;
 							case 4:
-								phase = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.PHASE_START;
+								phase = global::proto.ARENA_BATTLE_SYNC_NOTICE.PHASE.phaseRECONN;
 								break;
 							default:
 								// An unknown phase number throws. The whole message then fails,
@@ -504,14 +504,14 @@ namespace proto
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				switch(obj.sex)
 				{
-					case global::proto.SEX.SEX_MALE:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.SEX.SEX_MALE, writer);
+					case global::proto.SEX.MALE:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.SEX.MALE, writer);
 						break;
-					case global::proto.SEX.SEX_FEMALE:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.SEX.SEX_FEMALE, writer);
+					case global::proto.SEX.FEMALE:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.SEX.FEMALE, writer);
 						break;
-					case global::proto.SEX.SEX_MAX:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.SEX.SEX_MAX, writer);
+					case global::proto.SEX.PLAYER:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::proto.SEX.PLAYER, writer);
 						break;
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.sex);

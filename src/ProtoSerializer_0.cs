@@ -11,7 +11,7 @@ namespace proto
         /// Writes the chest state as field 1, a varint. Only the three listed members are accepted,
         /// and any other numeric value throws.
         /// </summary>
-        private static void Write(global::NEST_CHEST_STATE obj, ProtoWriter dest)
+        private static void Write(global::proto.NEST_CHEST_STATE obj, ProtoWriter dest)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The field header is written before the value is checked, so an undefined enum value
@@ -19,9 +19,9 @@ namespace proto
             // whose output has been partly written.
             switch(obj)
             {
-                case global::NEST_CHEST_STATE.ITEM_NOT_ENOUGH: ProtoWriter.WriteInt32((int)global::NEST_CHEST_STATE.ITEM_NOT_ENOUGH, dest); break;
-                case global::NEST_CHEST_STATE.ITEM_UNUSABLE: ProtoWriter.WriteInt32((int)global::NEST_CHEST_STATE.ITEM_UNUSABLE, dest); break;
-                case global::NEST_CHEST_STATE.NEST_CHEST_STATE_CLOSE: ProtoWriter.WriteInt32((int)global::NEST_CHEST_STATE.NEST_CHEST_STATE_CLOSE, dest); break;
+                case global::proto.NEST_CHEST_STATE.NestChest_None: ProtoWriter.WriteInt32((int)global::proto.NEST_CHEST_STATE.NestChest_None, dest); break;
+                case global::proto.NEST_CHEST_STATE.NestChest_Available: ProtoWriter.WriteInt32((int)global::proto.NEST_CHEST_STATE.NestChest_Available, dest); break;
+                case global::proto.NEST_CHEST_STATE.NestChest_Opened: ProtoWriter.WriteInt32((int)global::proto.NEST_CHEST_STATE.NestChest_Opened, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, obj); break;
             }
         }
@@ -29,26 +29,26 @@ namespace proto
         /// The incoming obj is ignored. The result comes only from the varint on the wire, so a
         /// value the peer added to the enum makes the read throw instead of passing through.
         /// </summary>
-        private static global::NEST_CHEST_STATE Read(global::NEST_CHEST_STATE obj, ProtoReader source)
+        private static global::proto.NEST_CHEST_STATE Read(global::proto.NEST_CHEST_STATE obj, ProtoReader source)
         {
-            global::NEST_CHEST_STATE result;
+            global::proto.NEST_CHEST_STATE result;
             int value = source.ReadInt32();
             switch(value)
             {
-                case (int)global::NEST_CHEST_STATE.ITEM_NOT_ENOUGH: result = global::NEST_CHEST_STATE.ITEM_NOT_ENOUGH; break;
-                case (int)global::NEST_CHEST_STATE.ITEM_UNUSABLE: result = global::NEST_CHEST_STATE.ITEM_UNUSABLE; break;
-                case (int)global::NEST_CHEST_STATE.NEST_CHEST_STATE_CLOSE: result = global::NEST_CHEST_STATE.NEST_CHEST_STATE_CLOSE; break;
+                case (int)global::proto.NEST_CHEST_STATE.NestChest_None: result = global::proto.NEST_CHEST_STATE.NestChest_None; break;
+                case (int)global::proto.NEST_CHEST_STATE.NestChest_Available: result = global::proto.NEST_CHEST_STATE.NestChest_Available; break;
+                case (int)global::proto.NEST_CHEST_STATE.NestChest_Opened: result = global::proto.NEST_CHEST_STATE.NestChest_Opened; break;
                 // The default assignment only satisfies definite assignment, because
                 // ThrowEnumException is expected to throw before the return.
-                default: source.ThrowEnumException(typeof(global::NEST_CHEST_STATE), value); result = default(global::NEST_CHEST_STATE); break;
+                default: source.ThrowEnumException(typeof(global::proto.NEST_CHEST_STATE), value); result = default(global::proto.NEST_CHEST_STATE); break;
             }
             return result;
         }
-        private static void Write(global::ONE_ON_ONE_ANSWER_REQ obj, ProtoWriter dest)
+        private static void Write(global::proto.ONE_ON_ONE_ANSWER_REQ obj, ProtoWriter dest)
         {
             // Subclasses are rejected because this writer knows only the fields of the exact type.
             // A derived type's extra members would otherwise be dropped without notice.
-            if(((object)obj).GetType() != typeof(global::ONE_ON_ONE_ANSWER_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ONE_ON_ONE_ANSWER_REQ), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ONE_ON_ONE_ANSWER_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ONE_ON_ONE_ANSWER_REQ), ((object)obj).GetType());
             // Only the Specified flag decides whether the field goes out. A p1_id of 0 with the
             // flag set is still sent, and a nonzero p1_id with the flag cleared is not.
             if(obj.p1_idSpecified)
@@ -56,7 +56,7 @@ namespace proto
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(obj.p1_id, dest);
             }
-            global::Player val_p2 = obj.p2;
+            global::proto.Player val_p2 = obj.p2;
             if(val_p2 != null)
             {
                 // Field 8 uses the length-delimited wire type. StartSubItem and EndSubItem frame
@@ -71,7 +71,7 @@ namespace proto
             // a message pass through this code without losing fields it does not understand.
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ONE_ON_ONE_ANSWER_REQ Read(global::ONE_ON_ONE_ANSWER_REQ obj, ProtoReader source)
+        private static global::proto.ONE_ON_ONE_ANSWER_REQ Read(global::proto.ONE_ON_ONE_ANSWER_REQ obj, ProtoReader source)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item.
@@ -85,26 +85,26 @@ namespace proto
                         // The object is created only when the first field arrives, so a
                         // caller-supplied obj is merged into rather than replaced. NoteObject
                         // registers the new instance with the reader before it is filled.
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ANSWER_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ANSWER_REQ()), source);
                         obj.p1_id = source.ReadUInt32();
                         obj.p1_idSpecified = true;
                         break;
                     }
                     case 8:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ANSWER_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ANSWER_REQ()), source);
                         SubItemToken tmp = ProtoReader.StartSubItem(source);
                         // The existing p2 is passed in so that repeated occurrences of field 8
                         // merge into one Player. It is replaced only when the read returns
                         // something non-null.
-                        global::Player val_p2 = Read(obj.p2, source);
+                        global::proto.Player val_p2 = Read(obj.p2, source);
                         ProtoReader.EndSubItem(tmp, source);
                         if((val_p2) != null) obj.p2 = (val_p2);
                         break;
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ANSWER_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ANSWER_REQ()), source);
                         // Fields with numbers not handled here are kept as extension data rather
                         // than skipped, so a later Write emits them again.
                         source.AppendExtensionData(obj);
@@ -114,32 +114,32 @@ namespace proto
             }
             // An empty message, or one with zero length, still produces a new instance. This
             // method never returns null.
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ANSWER_REQ()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ANSWER_REQ()), source);
             return obj;
         }
-        private static void Write(global::ONE_ON_ONE_ANSWER_RSP obj, ProtoWriter dest)
+        private static void Write(global::proto.ONE_ON_ONE_ANSWER_RSP obj, ProtoWriter dest)
         {
             // The response carries no known fields. Everything on the wire round-trips through
             // extension data only.
-            if(((object)obj).GetType() != typeof(global::ONE_ON_ONE_ANSWER_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ONE_ON_ONE_ANSWER_RSP), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ONE_ON_ONE_ANSWER_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ONE_ON_ONE_ANSWER_RSP), ((object)obj).GetType());
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ONE_ON_ONE_ANSWER_RSP Read(global::ONE_ON_ONE_ANSWER_RSP obj, ProtoReader source)
+        private static global::proto.ONE_ON_ONE_ANSWER_RSP Read(global::proto.ONE_ON_ONE_ANSWER_RSP obj, ProtoReader source)
         {
             int num;
             // Every field of this response is unknown to this code, so each one is stored as
             // extension data.
             while((num = source.ReadFieldHeader()) > 0)
             {
-                if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ANSWER_RSP()), source);
+                if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ANSWER_RSP()), source);
                 source.AppendExtensionData(obj);
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ANSWER_RSP()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ANSWER_RSP()), source);
             return obj;
         }
-        private static void Write(global::ONE_ON_ONE_ASK_REQ obj, ProtoWriter dest)
+        private static void Write(global::proto.ONE_ON_ONE_ASK_REQ obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ONE_ON_ONE_ASK_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ONE_ON_ONE_ASK_REQ), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ONE_ON_ONE_ASK_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ONE_ON_ONE_ASK_REQ), ((object)obj).GetType());
             // p2_id is field 1 here, while the cancel request carries p1_id as field 7. Field
             // numbers must match the peer's schema for each message separately.
             if(obj.p2_idSpecified)
@@ -154,7 +154,7 @@ namespace proto
                 ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(obj.deadline, dest);
             }
-            global::Player val_p1 = obj.p1;
+            global::proto.Player val_p1 = obj.p1;
             if(val_p1 != null)
             {
                 ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
@@ -164,7 +164,7 @@ namespace proto
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ONE_ON_ONE_ASK_REQ Read(global::ONE_ON_ONE_ASK_REQ obj, ProtoReader source)
+        private static global::proto.ONE_ON_ONE_ASK_REQ Read(global::proto.ONE_ON_ONE_ASK_REQ obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -173,14 +173,14 @@ namespace proto
                 {
                     case 1:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ASK_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ASK_REQ()), source);
                         obj.p2_id = source.ReadUInt32();
                         obj.p2_idSpecified = true;
                         break;
                     }
                     case 7:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ASK_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ASK_REQ()), source);
                         // The Specified flag is set even when the value read is 0. This keeps
                         // "sent as zero" distinct from "absent" on a later Write.
                         obj.deadline = source.ReadInt64();
@@ -189,43 +189,43 @@ namespace proto
                     }
                     case 8:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ASK_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ASK_REQ()), source);
                         SubItemToken tmp = ProtoReader.StartSubItem(source);
-                        global::Player val_p1 = Read(obj.p1, source);
+                        global::proto.Player val_p1 = Read(obj.p1, source);
                         ProtoReader.EndSubItem(tmp, source);
                         if((val_p1) != null) obj.p1 = (val_p1);
                         break;
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ASK_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ASK_REQ()), source);
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ASK_REQ()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ASK_REQ()), source);
             return obj;
         }
-        private static void Write(global::ONE_ON_ONE_ASK_RSP obj, ProtoWriter dest)
+        private static void Write(global::proto.ONE_ON_ONE_ASK_RSP obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ONE_ON_ONE_ASK_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ONE_ON_ONE_ASK_RSP), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ONE_ON_ONE_ASK_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ONE_ON_ONE_ASK_RSP), ((object)obj).GetType());
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ONE_ON_ONE_ASK_RSP Read(global::ONE_ON_ONE_ASK_RSP obj, ProtoReader source)
+        private static global::proto.ONE_ON_ONE_ASK_RSP Read(global::proto.ONE_ON_ONE_ASK_RSP obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
             {
-                if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ASK_RSP()), source);
+                if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ASK_RSP()), source);
                 source.AppendExtensionData(obj);
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_ASK_RSP()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_ASK_RSP()), source);
             return obj;
         }
-        private static void Write(global::ONE_ON_ONE_CANCEL_ASK_REQ obj, ProtoWriter dest)
+        private static void Write(global::proto.ONE_ON_ONE_CANCEL_ASK_REQ obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ONE_ON_ONE_CANCEL_ASK_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ONE_ON_ONE_CANCEL_ASK_REQ), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ONE_ON_ONE_CANCEL_ASK_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ONE_ON_ONE_CANCEL_ASK_REQ), ((object)obj).GetType());
             if(obj.p1_idSpecified)
             {
                 // p1_id goes out as field 7, not field 1. A reader using field 1 would file it as
@@ -235,7 +235,7 @@ namespace proto
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ONE_ON_ONE_CANCEL_ASK_REQ Read(global::ONE_ON_ONE_CANCEL_ASK_REQ obj, ProtoReader source)
+        private static global::proto.ONE_ON_ONE_CANCEL_ASK_REQ Read(global::proto.ONE_ON_ONE_CANCEL_ASK_REQ obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -244,42 +244,42 @@ namespace proto
                 {
                     case 7:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_CANCEL_ASK_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_CANCEL_ASK_REQ()), source);
                         obj.p1_id = source.ReadUInt32();
                         obj.p1_idSpecified = true;
                         break;
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_CANCEL_ASK_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_CANCEL_ASK_REQ()), source);
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_CANCEL_ASK_REQ()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_CANCEL_ASK_REQ()), source);
             return obj;
         }
-        private static void Write(global::ONE_ON_ONE_CANCEL_ASK_RSP obj, ProtoWriter dest)
+        private static void Write(global::proto.ONE_ON_ONE_CANCEL_ASK_RSP obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ONE_ON_ONE_CANCEL_ASK_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ONE_ON_ONE_CANCEL_ASK_RSP), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ONE_ON_ONE_CANCEL_ASK_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ONE_ON_ONE_CANCEL_ASK_RSP), ((object)obj).GetType());
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ONE_ON_ONE_CANCEL_ASK_RSP Read(global::ONE_ON_ONE_CANCEL_ASK_RSP obj, ProtoReader source)
+        private static global::proto.ONE_ON_ONE_CANCEL_ASK_RSP Read(global::proto.ONE_ON_ONE_CANCEL_ASK_RSP obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
             {
-                if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_CANCEL_ASK_RSP()), source);
+                if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_CANCEL_ASK_RSP()), source);
                 source.AppendExtensionData(obj);
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ONE_ON_ONE_CANCEL_ASK_RSP()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ONE_ON_ONE_CANCEL_ASK_RSP()), source);
             return obj;
         }
-        private static void Write(global::OneOnOnePlayer obj, ProtoWriter dest)
+        private static void Write(global::proto.OneOnOnePlayer obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::OneOnOnePlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::OneOnOnePlayer), ((object)obj).GetType());
-            global::Player val_basic = obj.basic;
+            if(((object)obj).GetType() != typeof(global::proto.OneOnOnePlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.OneOnOnePlayer), ((object)obj).GetType());
+            global::proto.Player val_basic = obj.basic;
             if(val_basic != null)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -290,15 +290,15 @@ namespace proto
             // Each Motion is written as its own field-2 entry rather than in packed form, because
             // the elements are length-delimited messages. An empty list writes nothing, the same
             // as a null one.
-            List<global::Motion> val_motion_list = obj.motion_list;
+            List<global::proto.Motion> val_motion_list = obj.motion_list;
             if(val_motion_list != null)
             {
                 // The loop uses the list enumerator, so changing motion_list while it is being
                 // written makes MoveNext throw.
-                List<global::Motion>.Enumerator en = val_motion_list.GetEnumerator();
+                List<global::proto.Motion>.Enumerator en = val_motion_list.GetEnumerator();
                 while(en.MoveNext())
                 {
-                    global::Motion val_motion_list0 = en.Current;
+                    global::proto.Motion val_motion_list0 = en.Current;
                     {
                         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                         SubItemToken tmp = ProtoWriter.StartSubItem(val_motion_list0, dest);
@@ -309,7 +309,7 @@ namespace proto
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::OneOnOnePlayer Read(global::OneOnOnePlayer obj, ProtoReader source)
+        private static global::proto.OneOnOnePlayer Read(global::proto.OneOnOnePlayer obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -318,18 +318,18 @@ namespace proto
                 {
                     case 1:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::OneOnOnePlayer()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.OneOnOnePlayer()), source);
                         SubItemToken tmp = ProtoReader.StartSubItem(source);
-                        global::Player val_basic = Read(obj.basic, source);
+                        global::proto.Player val_basic = Read(obj.basic, source);
                         ProtoReader.EndSubItem(tmp, source);
                         if((val_basic) != null) obj.basic = (val_basic);
                         break;
                     }
                     case 2:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::OneOnOnePlayer()), source);
-                        List<global::Motion> val_list = obj.motion_list;
-                        if(val_list == null) val_list = new List<global::Motion>();
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.OneOnOnePlayer()), source);
+                        List<global::proto.Motion> val_list = obj.motion_list;
+                        if(val_list == null) val_list = new List<global::proto.Motion>();
                         // The field number is captured so that TryReadFieldHeader consumes only
                         // immediately following headers with the same number. Field-2 entries
                         // separated by other fields return to the outer switch and enter this case
@@ -340,7 +340,7 @@ namespace proto
                             SubItemToken tmp = ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh Motion, because repeated entries
                             // are added to the list, not merged.
-                            global::Motion val_list0 = Read((global::Motion)null, source);
+                            global::proto.Motion val_list0 = Read((global::proto.Motion)null, source);
                             ProtoReader.EndSubItem(tmp, source);
                             val_list.Add(val_list0);
                         }
@@ -349,18 +349,18 @@ namespace proto
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::OneOnOnePlayer()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.OneOnOnePlayer()), source);
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::OneOnOnePlayer()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.OneOnOnePlayer()), source);
             return obj;
         }
-        private static void Write(global::ORDER_MISSION_CLEAR_CD_REQ obj, ProtoWriter dest)
+        private static void Write(global::proto.ORDER_MISSION_CLEAR_CD_REQ obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ORDER_MISSION_CLEAR_CD_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ORDER_MISSION_CLEAR_CD_REQ), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ORDER_MISSION_CLEAR_CD_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ORDER_MISSION_CLEAR_CD_REQ), ((object)obj).GetType());
             if(obj.idxSpecified)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -370,7 +370,7 @@ namespace proto
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ORDER_MISSION_CLEAR_CD_REQ Read(global::ORDER_MISSION_CLEAR_CD_REQ obj, ProtoReader source)
+        private static global::proto.ORDER_MISSION_CLEAR_CD_REQ Read(global::proto.ORDER_MISSION_CLEAR_CD_REQ obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -379,26 +379,26 @@ namespace proto
                 {
                     case 1:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_CLEAR_CD_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_CLEAR_CD_REQ()), source);
                         obj.idx = source.ReadInt32();
                         obj.idxSpecified = true;
                         break;
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_CLEAR_CD_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_CLEAR_CD_REQ()), source);
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_CLEAR_CD_REQ()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_CLEAR_CD_REQ()), source);
             return obj;
         }
-        private static void Write(global::ORDER_MISSION_CLEAR_CD_RSP obj, ProtoWriter dest)
+        private static void Write(global::proto.ORDER_MISSION_CLEAR_CD_RSP obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ORDER_MISSION_CLEAR_CD_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ORDER_MISSION_CLEAR_CD_RSP), ((object)obj).GetType());
-            global::OrderMission val_mission = obj.mission;
+            if(((object)obj).GetType() != typeof(global::proto.ORDER_MISSION_CLEAR_CD_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ORDER_MISSION_CLEAR_CD_RSP), ((object)obj).GetType());
+            global::proto.OrderMission val_mission = obj.mission;
             if(val_mission != null)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -406,7 +406,7 @@ namespace proto
                 Write(val_mission, dest);
                 ProtoWriter.EndSubItem(tmp, dest);
             }
-            global::Player val_diff_player = obj.diff_player;
+            global::proto.Player val_diff_player = obj.diff_player;
             if(val_diff_player != null)
             {
                 // diff_player uses field 15 in both order-mission responses. The value stays
@@ -419,7 +419,7 @@ namespace proto
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ORDER_MISSION_CLEAR_CD_RSP Read(global::ORDER_MISSION_CLEAR_CD_RSP obj, ProtoReader source)
+        private static global::proto.ORDER_MISSION_CLEAR_CD_RSP Read(global::proto.ORDER_MISSION_CLEAR_CD_RSP obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -428,38 +428,38 @@ namespace proto
                 {
                     case 1:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_CLEAR_CD_RSP()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_CLEAR_CD_RSP()), source);
                         SubItemToken tmp = ProtoReader.StartSubItem(source);
                         // Repeated occurrences of field 1 merge into the existing mission instead
                         // of replacing it.
-                        global::OrderMission val_mission = Read(obj.mission, source);
+                        global::proto.OrderMission val_mission = Read(obj.mission, source);
                         ProtoReader.EndSubItem(tmp, source);
                         if((val_mission) != null) obj.mission = (val_mission);
                         break;
                     }
                     case 15:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_CLEAR_CD_RSP()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_CLEAR_CD_RSP()), source);
                         SubItemToken tmp = ProtoReader.StartSubItem(source);
-                        global::Player val_diff_player = Read(obj.diff_player, source);
+                        global::proto.Player val_diff_player = Read(obj.diff_player, source);
                         ProtoReader.EndSubItem(tmp, source);
                         if((val_diff_player) != null) obj.diff_player = (val_diff_player);
                         break;
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_CLEAR_CD_RSP()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_CLEAR_CD_RSP()), source);
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_CLEAR_CD_RSP()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_CLEAR_CD_RSP()), source);
             return obj;
         }
-        private static void Write(global::ORDER_MISSION_COMMIT_REQ obj, ProtoWriter dest)
+        private static void Write(global::proto.ORDER_MISSION_COMMIT_REQ obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ORDER_MISSION_COMMIT_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ORDER_MISSION_COMMIT_REQ), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ORDER_MISSION_COMMIT_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ORDER_MISSION_COMMIT_REQ), ((object)obj).GetType());
             // Without the Specified flag, idx is omitted entirely, and the reader then leaves idx
             // at its default with idxSpecified false.
             if(obj.idxSpecified)
@@ -469,7 +469,7 @@ namespace proto
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ORDER_MISSION_COMMIT_REQ Read(global::ORDER_MISSION_COMMIT_REQ obj, ProtoReader source)
+        private static global::proto.ORDER_MISSION_COMMIT_REQ Read(global::proto.ORDER_MISSION_COMMIT_REQ obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -478,34 +478,34 @@ namespace proto
                 {
                     case 1:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_COMMIT_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_REQ()), source);
                         obj.idx = source.ReadInt32();
                         obj.idxSpecified = true;
                         break;
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_COMMIT_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_REQ()), source);
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_COMMIT_REQ()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_REQ()), source);
             return obj;
         }
-        private static void Write(global::ORDER_MISSION_COMMIT_RSP obj, ProtoWriter dest)
+        private static void Write(global::proto.ORDER_MISSION_COMMIT_RSP obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ORDER_MISSION_COMMIT_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ORDER_MISSION_COMMIT_RSP), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ORDER_MISSION_COMMIT_RSP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ORDER_MISSION_COMMIT_RSP), ((object)obj).GetType());
             // Missions go out as repeated field 1 and rewards as repeated field 2, in list order.
             // The reader appends them in the order they arrive, so element order is preserved.
-            List<global::OrderMission> val_mission_list = obj.mission_list;
+            List<global::proto.OrderMission> val_mission_list = obj.mission_list;
             if(val_mission_list != null)
             {
-                List<global::OrderMission>.Enumerator en = val_mission_list.GetEnumerator();
+                List<global::proto.OrderMission>.Enumerator en = val_mission_list.GetEnumerator();
                 while(en.MoveNext())
                 {
-                    global::OrderMission val_mission_list0 = en.Current;
+                    global::proto.OrderMission val_mission_list0 = en.Current;
                     {
                         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                         SubItemToken tmp = ProtoWriter.StartSubItem(val_mission_list0, dest);
@@ -514,13 +514,13 @@ namespace proto
                     }
                 }
             }
-            List<global::Res> val_reward_list = obj.reward_list;
+            List<global::proto.Res> val_reward_list = obj.reward_list;
             if(val_reward_list != null)
             {
-                List<global::Res>.Enumerator en = val_reward_list.GetEnumerator();
+                List<global::proto.Res>.Enumerator en = val_reward_list.GetEnumerator();
                 while(en.MoveNext())
                 {
-                    global::Res val_reward_list0 = en.Current;
+                    global::proto.Res val_reward_list0 = en.Current;
                     {
                         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                         SubItemToken tmp = ProtoWriter.StartSubItem(val_reward_list0, dest);
@@ -529,7 +529,7 @@ namespace proto
                     }
                 }
             }
-            global::Player val_diff_player = obj.diff_player;
+            global::proto.Player val_diff_player = obj.diff_player;
             if(val_diff_player != null)
             {
                 ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
@@ -539,7 +539,7 @@ namespace proto
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ORDER_MISSION_COMMIT_RSP Read(global::ORDER_MISSION_COMMIT_RSP obj, ProtoReader source)
+        private static global::proto.ORDER_MISSION_COMMIT_RSP Read(global::proto.ORDER_MISSION_COMMIT_RSP obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -548,16 +548,16 @@ namespace proto
                 {
                     case 1:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_COMMIT_RSP()), source);
-                        List<global::OrderMission> val_list = obj.mission_list;
-                        if(val_list == null) val_list = new List<global::OrderMission>();
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_RSP()), source);
+                        List<global::proto.OrderMission> val_list = obj.mission_list;
+                        if(val_list == null) val_list = new List<global::proto.OrderMission>();
                         // The loop for field 1 stops at the first header with a different number.
                         // The rewards in field 2 are then picked up by their own case.
                         int field = source.FieldNumber;
                         do
                         {
                             SubItemToken tmp = ProtoReader.StartSubItem(source);
-                            global::OrderMission val_list0 = Read((global::OrderMission)null, source);
+                            global::proto.OrderMission val_list0 = Read((global::proto.OrderMission)null, source);
                             ProtoReader.EndSubItem(tmp, source);
                             val_list.Add(val_list0);
                         }
@@ -566,14 +566,14 @@ namespace proto
                     }
                     case 2:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_COMMIT_RSP()), source);
-                        List<global::Res> val_list = obj.reward_list;
-                        if(val_list == null) val_list = new List<global::Res>();
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_RSP()), source);
+                        List<global::proto.Res> val_list = obj.reward_list;
+                        if(val_list == null) val_list = new List<global::proto.Res>();
                         int field = source.FieldNumber;
                         do
                         {
                             SubItemToken tmp = ProtoReader.StartSubItem(source);
-                            global::Res val_list0 = Read((global::Res)null, source);
+                            global::proto.Res val_list0 = Read((global::proto.Res)null, source);
                             ProtoReader.EndSubItem(tmp, source);
                             val_list.Add(val_list0);
                         }
@@ -582,27 +582,27 @@ namespace proto
                     }
                     case 15:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_COMMIT_RSP()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_RSP()), source);
                         SubItemToken tmp = ProtoReader.StartSubItem(source);
-                        global::Player val_diff_player = Read(obj.diff_player, source);
+                        global::proto.Player val_diff_player = Read(obj.diff_player, source);
                         ProtoReader.EndSubItem(tmp, source);
                         if((val_diff_player) != null) obj.diff_player = (val_diff_player);
                         break;
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_COMMIT_RSP()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_RSP()), source);
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_COMMIT_RSP()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_RSP()), source);
             return obj;
         }
-        private static void Write(global::ORDER_MISSION_GIVE_UP_REQ obj, ProtoWriter dest)
+        private static void Write(global::proto.ORDER_MISSION_GIVE_UP_REQ obj, ProtoWriter dest)
         {
-            if(((object)obj).GetType() != typeof(global::ORDER_MISSION_GIVE_UP_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ORDER_MISSION_GIVE_UP_REQ), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::proto.ORDER_MISSION_GIVE_UP_REQ)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.ORDER_MISSION_GIVE_UP_REQ), ((object)obj).GetType());
             if(obj.idxSpecified)
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -610,7 +610,7 @@ namespace proto
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::ORDER_MISSION_GIVE_UP_REQ Read(global::ORDER_MISSION_GIVE_UP_REQ obj, ProtoReader source)
+        private static global::proto.ORDER_MISSION_GIVE_UP_REQ Read(global::proto.ORDER_MISSION_GIVE_UP_REQ obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -619,20 +619,20 @@ namespace proto
                 {
                     case 1:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_GIVE_UP_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_GIVE_UP_REQ()), source);
                         obj.idx = source.ReadInt32();
                         obj.idxSpecified = true;
                         break;
                     }
                     default:
                     {
-                        if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_GIVE_UP_REQ()), source);
+                        if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_GIVE_UP_REQ()), source);
                         source.AppendExtensionData(obj);
                         break;
                     }
                 }
             }
-            if(obj == null) ProtoReader.NoteObject((obj = new global::ORDER_MISSION_GIVE_UP_REQ()), source);
+            if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_GIVE_UP_REQ()), source);
             return obj;
         }
     }
