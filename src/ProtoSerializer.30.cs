@@ -143,7 +143,7 @@ namespace proto {
                             global::System.Collections.Generic.List<Res> typedSeq24 = obj.res_list;
                             if (typedSeq24 == null) { typedSeq24 = new global::System.Collections.Generic.List<Res>(); }
 
-                            int num2;
+                            int num2 = source.FieldNumber;
                             // After the first element, further consecutive headers with the same
                             // field number are read in this same loop. Any other header is left
                             // for the outer switch to handle.
@@ -154,7 +154,7 @@ namespace proto {
                                 global::ProtoBuf.ProtoReader.EndSubItem(token24, source);
                                 typedSeq24.Add(item24);
                             }
-                            while(source.TryReadFieldHeader(num2 = source.FieldNumber));
+                            while(source.TryReadFieldHeader(num2));
                         }
                         break;
                     case 2:
@@ -180,7 +180,7 @@ namespace proto {
                             global::System.Collections.Generic.List<Equip> typedSeq26 = obj.equip_list;
                             if (typedSeq26 == null) { typedSeq26 = new global::System.Collections.Generic.List<Equip>(); }
 
-                            int num3;
+                            int num3 = source.FieldNumber;
                             do
                             {
                                 global::ProtoBuf.SubItemToken token26 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -188,7 +188,7 @@ namespace proto {
                                 global::ProtoBuf.ProtoReader.EndSubItem(token26, source);
                                 typedSeq26.Add(item26);
                             }
-                            while(source.TryReadFieldHeader(num3 = source.FieldNumber));
+                            while(source.TryReadFieldHeader(num3));
                         }
                         break;
                     case 4:
@@ -225,7 +225,7 @@ namespace proto {
                             global::System.Collections.Generic.List<Pet> typedSeq29 = obj.pet_list;
                             if (typedSeq29 == null) { typedSeq29 = new global::System.Collections.Generic.List<Pet>(); }
 
-                            int num4;
+                            int num4 = source.FieldNumber;
                             do
                             {
                                 global::ProtoBuf.SubItemToken token29 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -233,7 +233,7 @@ namespace proto {
                                 global::ProtoBuf.ProtoReader.EndSubItem(token29, source);
                                 typedSeq29.Add(item29);
                             }
-                            while(source.TryReadFieldHeader(num4 = source.FieldNumber));
+                            while(source.TryReadFieldHeader(num4));
                         }
                         break;
                     case 7:
@@ -796,7 +796,7 @@ namespace proto {
                             global::System.Collections.Generic.List<Res> typedSeq45 = obj.res_list;
                             if (typedSeq45 == null) { typedSeq45 = new global::System.Collections.Generic.List<Res>(); }
 
-                            int num2;
+                            int num2 = source.FieldNumber;
                             do
                             {
                                 global::ProtoBuf.SubItemToken token45 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -804,7 +804,7 @@ namespace proto {
                                 global::ProtoBuf.ProtoReader.EndSubItem(token45, source);
                                 typedSeq45.Add(item45);
                             }
-                            while(source.TryReadFieldHeader(num2 = source.FieldNumber));
+                            while(source.TryReadFieldHeader(num2));
                         }
                         break;
                     case 15:

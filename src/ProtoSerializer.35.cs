@@ -40,7 +40,7 @@ namespace proto {
             // unset value is omitted.
             if (obj.loveSpecified) {
                 int love = obj.love;
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
                 ProtoWriter.WriteInt32(love, writer);
             }
             Player diffPlayer = obj.diff_player;
