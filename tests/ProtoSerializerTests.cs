@@ -51,4 +51,53 @@ public class ProtoSerializerTests
         Assert.Equal(new uint[] { 7, 0 }, back.motion_list.ConvertAll(m => m.id));
         Assert.Equal(-1, back.motion_list[1].amount);
     }
+
+    [Fact]
+    public void DecodingIntoAnInstanceMergesIntoIt()
+    {
+        var player = new Player { id = 1, idSpecified = true };
+        var existing = new ACTIVE_PET_RSP { id = 9, idSpecified = true, diff_player = player };
+        existing.unlock_title_res_list.Add(new Res { id = 2, idSpecified = true });
+        var incoming = new ACTIVE_PET_RSP
+        {
+            can_unlock_title = true, can_unlock_titleSpecified = true,
+            diff_player = new Player { nickname = "n", nicknameSpecified = true },
+        };
+        incoming.unlock_title_res_list.Add(new Res { id = 3, idSpecified = true });
+
+        var result = Decode(Encode(incoming), existing);
+
+        Assert.Same(existing, result);
+        Assert.Equal(9u, result.id);
+        Assert.True(result.can_unlock_title);
+        Assert.Equal(new uint[] { 2, 3 }, result.unlock_title_res_list.ConvertAll(r => r.id));
+        Assert.Same(player, result.diff_player);
+        Assert.Equal(1u, player.id);
+        Assert.Equal("n", player.nickname);
+    }
+
+    [Fact]
+    public void UnknownFieldsAreKeptAndWrittenBackAfterTheKnownOnes()
+    {
+        var request = Decode<ACTIVE_PET_REQ>(new byte[] { 0x48, 7, 0x08, 5 });
+        Assert.Equal(5u, request.id);
+        Assert.Equal(new byte[] { 0x08, 5, 0x48, 7 }, Encode(request));
+
+        var log = new byte[] { 0x0A, 2, (byte)'a', (byte)'b', 0x10, 3 };
+        Assert.Equal(log, Encode(Decode<CLIENT_LOG_RSP>(log)));
+    }
+
+    class DerivedPet : Pet { }
+    class NotAMessage { }
+
+    [Fact]
+    public void WhatCannotBeEncodedOrDecodedIsRefused()
+    {
+        Assert.Throws<ProtoBuf.ProtoException>(() => Encode(new WalkPlayer { sex = (SEX)7, sexSpecified = true }));
+        Assert.Throws<ProtoBuf.ProtoException>(() => Encode((SEX)7));
+        Assert.Throws<ProtoBuf.ProtoException>(() => Decode<WalkPlayer>(new byte[] { 0x18, 7 }));
+        Assert.Throws<ProtoBuf.ProtoException>(() => Model.Deserialize(new MemoryStream(new byte[] { 0x08, 7 }), null, typeof(SEX)));
+        Assert.Throws<System.InvalidOperationException>(() => Encode(new ARENA_BATTLE_SYNC_NOTICE.FIGHTER { pet = new DerivedPet() }));
+        Assert.Throws<System.InvalidOperationException>(() => Encode(new NotAMessage()));
+    }
 }
