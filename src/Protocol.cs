@@ -1,3 +1,6 @@
+// The protocol types that ProtoSerializer writes and reads, with the fields that its Write and Read
+// use. An enum's members carry the numbers that its serializer maps; where the code names those
+// numbers only (FIGHT_ATTR, MOTION_QUALITY, ORDER_MISSION_STATE, PET_RANK), a member is named _N.
 namespace proto
 {
     public class ACTIVE_PET_REQ : global::ProtoBuf.Extensible
