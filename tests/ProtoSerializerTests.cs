@@ -5,9 +5,9 @@ using Xunit;
 
 public class ProtoSerializerTests
 {
-    static readonly ProtoSerializer Model = new ProtoSerializer();
+    internal static readonly ProtoSerializer Model = new ProtoSerializer();
 
-    static byte[] Encode(object value)
+    internal static byte[] Encode(object value)
     {
         var stream = new MemoryStream();
         Model.Serialize(stream, value);

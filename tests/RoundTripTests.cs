@@ -9,7 +9,6 @@ using Xunit;
 
 public class RoundTripTests
 {
-    static readonly ProtoSerializer Model = new ProtoSerializer();
     // Enough rounds for an enum field to meet every member but the first: MISSION_GOAL has 43.
     const int Rounds = 42;
     static int next, round;
@@ -60,13 +59,6 @@ public class RoundTripTests
         else Assert.True(Equals(expected, actual), path + ": " + expected + " came back as " + actual);
     }
 
-    static byte[] Encode(object value)
-    {
-        var stream = new MemoryStream();
-        Model.Serialize(stream, value);
-        return stream.ToArray();
-    }
-
     [Fact]
     public void EveryRegisteredTypeRoundTrips()
     {
@@ -82,10 +74,10 @@ public class RoundTripTests
             {
                 try
                 {
-                    var bytes = Encode(value);
-                    var back = Model.Deserialize(new MemoryStream(bytes), null, type);
+                    var bytes = ProtoSerializerTests.Encode(value);
+                    var back = ProtoSerializerTests.Model.Deserialize(new MemoryStream(bytes), null, type);
                     AssertSame(value, back, type.Name);
-                    Assert.Equal(bytes, Encode(back));
+                    Assert.Equal(bytes, ProtoSerializerTests.Encode(back));
                 }
                 catch (Exception e) { failures.Add(type.FullName + ": " + e.Message.Split('\n')[0]); }
             }
