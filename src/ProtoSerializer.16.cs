@@ -282,6 +282,7 @@ namespace proto {
             if(theme_list == null)
             {
               theme_list = new global::System.Collections.Generic.List<uint>();
+              __pbn__instance.theme_list = theme_list;
             }
             // Any wire type other than String means unpacked values, each with its own header.
             // String means a single length-delimited block of varints.
@@ -394,6 +395,7 @@ namespace proto {
             if (list == null)
             {
               list = new global::System.Collections.Generic.List<LotteryEntry>();
+              __pbn__instance.list = list;
             }
             // Only consecutive headers with this field number are consumed in the loop. The first
             // non-matching header is left for the outer loop to read.
