@@ -123,6 +123,7 @@ namespace proto
 						if(resList == null)
 						{
 							resList = new global::System.Collections.Generic.List<global::proto.Res>();
+							obj.unlock_title_res_list = resList;
 						} do
 						{
 							token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -191,6 +192,7 @@ namespace proto
 						if(motionList == null)
 						{
 							motionList = new global::System.Collections.Generic.List<global::proto.ArenaMotion>();
+							obj.motion_list = motionList;
 						} do
 						{
 							token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
