@@ -249,6 +249,7 @@ namespace proto
                         if(list == null)
                         {
                             list = new global::System.Collections.Generic.List<Res>();
+                            instance.output = list;
                         }
                         // Captured so that runs of field 2 are read in one pass. A later field 2,
                         // after some other field, starts a new pass through this case.
@@ -517,6 +518,7 @@ namespace proto
                     if(list == null)
                     {
                         list = new global::System.Collections.Generic.List<FarmLand>();
+                        instance.land_list = list;
                     }
                     // Same run handling as the other repeated fields: the loop ends at the first
                     // header that is not field 1.
@@ -1018,6 +1020,7 @@ namespace proto
                         if(list == null)
                         {
                             list = new global::System.Collections.Generic.List<Item>();
+                            instance.item_list = list;
                         }
                         // The field number is captured so that the do/while keeps consuming only
                         // consecutive entries of this same repeated field. A header with any other

@@ -97,6 +97,7 @@ namespace proto
 				{ if(obj==null)global::ProtoBuf.ProtoReader.NoteObject(obj=new FEED_USE_RSP(),reader);
 					global::System.Collections.Generic.List<Res> rewards=obj.reward_list;
 					if(rewards==null)rewards=new global::System.Collections.Generic.List<Res>();
+					obj.reward_list=rewards;
 					int fieldNo=reader.FieldNumber;
 					// Consecutive entries with the same field number are read in one pass.
 					// TryReadFieldHeader consumes the next header only when it matches; otherwise
@@ -148,6 +149,7 @@ namespace proto
 				{ if(obj==null)global::ProtoBuf.ProtoReader.NoteObject(obj=new FeedAttr(),reader);
 					global::System.Collections.Generic.List<FeedAttr.Attr> attrs=obj.attrs;
 					if(attrs==null)attrs=new global::System.Collections.Generic.List<FeedAttr.Attr>();
+					obj.attrs=attrs;
 					int fieldNo=reader.FieldNumber;
 					do{
 					global::ProtoBuf.SubItemToken token=global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -320,6 +322,7 @@ namespace proto
 				{ if(obj==null)global::ProtoBuf.ProtoReader.NoteObject(obj=new FETCH_CHAPTER_AWARD_RSP(),reader);
 					global::System.Collections.Generic.List<Res> awards=obj.awards;
 					if(awards==null)awards=new global::System.Collections.Generic.List<Res>();
+					obj.awards=awards;
 					int fieldNo=reader.FieldNumber;
 					do{
 					global::ProtoBuf.SubItemToken token=global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -332,6 +335,7 @@ namespace proto
 				{ if(obj==null)global::ProtoBuf.ProtoReader.NoteObject(obj=new FETCH_CHAPTER_AWARD_RSP(),reader);
 					global::System.Collections.Generic.List<uint> chapters=obj.awarded_chapters;
 					if(chapters==null)chapters=new global::System.Collections.Generic.List<uint>();
+					obj.awarded_chapters=chapters;
 					{if (reader.WireType != global::ProtoBuf.WireType.String){ int fieldNo=reader.FieldNumber;
 		do{
 		chapters.Add(reader.ReadUInt32());
@@ -452,6 +456,7 @@ namespace proto
 				{ if(obj==null)global::ProtoBuf.ProtoReader.NoteObject(obj=new FETCH_SCENE_OUTPUT_RSP(),reader);
 					global::System.Collections.Generic.List<Res> rewards=obj.reward_list;
 					if(rewards==null)rewards=new global::System.Collections.Generic.List<Res>();
+					obj.reward_list=rewards;
 					int fieldNo=reader.FieldNumber;
 					do{
 					global::ProtoBuf.SubItemToken token=global::ProtoBuf.ProtoReader.StartSubItem(reader);

@@ -194,6 +194,7 @@ namespace proto {
                         if(((resList)==null))
                         {
                             resList = new System.Collections.Generic.List<proto.Res>();
+                            value.res_list = resList;
                         }
                         // The current field number is captured here. TryReadFieldHeader consumes
                         // the next header only if it carries this same number, so a run of
@@ -222,6 +223,7 @@ namespace proto {
                             if(((rewardList)==null))
                             {
                                 rewardList = new System.Collections.Generic.List<proto.StageReward>();
+                                value.reward_list = rewardList;
                             }
                             int rewardFieldNumber = reader.FieldNumber;
                             do
@@ -402,6 +404,7 @@ namespace proto {
                         if(((attrList)==null))
                         {
                             attrList = new System.Collections.Generic.List<proto.FightAttr.Attr>();
+                            value.list = attrList;
                         }
                         // TryReadFieldHeader only takes further entries with this same field
                         // number.
@@ -716,6 +719,7 @@ namespace proto {
                                     if(((attrList)==null))
                                     {
                                         attrList = new System.Collections.Generic.List<proto.FightScore.AttrScore>();
+                                        value.attr_list = attrList;
                                     }
                                     // This reads a run of consecutive field 4 entries. Entries
                                     // that are not adjacent are picked up again through the outer

@@ -751,6 +751,7 @@ a = obj0;
 System.Collections.Generic.List<FURNITURE_PUT_ON_REQ.ENTRY> list0 = a.list;
 if (list0 == null)
 list0 = new System.Collections.Generic.List<FURNITURE_PUT_ON_REQ.ENTRY>();
+a.list = list0;
 // The field number is captured so that TryReadFieldHeader keeps consuming consecutive field 1
 // entries in one pass. A later, non-adjacent field 1 comes back through case 1.
 int num0 = b.FieldNumber;
@@ -933,6 +934,7 @@ a = obj0;
 System.Collections.Generic.List<FURNITURE_PUT_ON_RSP.ENTRY> list0 = a.list;
 if (list0 == null)
 list0 = new System.Collections.Generic.List<FURNITURE_PUT_ON_RSP.ENTRY>();
+a.list = list0;
 int num0 = b.FieldNumber;
 do
 {

@@ -218,6 +218,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						if (list == null)
 						{
 							list = new List<Furniture>();
+							instance.list = list;
 						}
 						// The field number is captured so that TryReadFieldHeader can pull
 						// consecutive entries with the same number in one pass. For example, three
@@ -248,6 +249,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						if (list2 == null)
 						{
 							list2 = new List<FurnitureLayout>();
+							instance.layout_list = list2;
 						}
 						int fieldNumber2 = source.FieldNumber;
 						do
@@ -295,6 +297,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						if (list3 == null)
 						{
 							list3 = new List<Pet>();
+							instance.pet_list = list3;
 						}
 						int fieldNumber3 = source.FieldNumber;
 						do
@@ -320,6 +323,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 						if (list4 == null)
 						{
 							list4 = new List<Atlas>();
+							instance.atlas_list = list4;
 						}
 						int fieldNumber4 = source.FieldNumber;
 						do

@@ -28,6 +28,7 @@ namespace proto
             // stored back on the instance in this method, so items read into it do not reach
             // instance.scene_output_list.
             if(scene_output_list == null) scene_output_list = new System.Collections.Generic.List<global::proto.SceneOutput>();
+            instance.scene_output_list = scene_output_list;
             int lastFieldNumber = source.FieldNumber;
             // The do/while consumes every consecutive occurrence of field 2 in one pass;
             // TryReadFieldHeader only advances when the next header carries the same field number,

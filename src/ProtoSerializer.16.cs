@@ -491,6 +491,7 @@ namespace proto {
             if (list == null)
             {
               list = new global::System.Collections.Generic.List<LotteryEntry>();
+              __pbn__instance.list = list;
             }
             int num2 = source.FieldNumber;
             do
@@ -619,6 +620,7 @@ namespace proto {
             if (list == null)
             {
               list = new global::System.Collections.Generic.List<LotteryEntry>();
+              __pbn__instance.list = list;
             }
             int num2 = source.FieldNumber;
             do
@@ -643,6 +645,7 @@ namespace proto {
             if (bingo == null)
             {
               bingo = new global::System.Collections.Generic.List<LotteryEntry>();
+              __pbn__instance.bingo = bingo;
             }
             int num3 = source.FieldNumber;
             do

@@ -364,6 +364,7 @@ namespace proto {
                     global::System.Collections.Generic.List<global::proto.Res> list = instance.attach;
                     if ((list == null)) {
                         list = new global::System.Collections.Generic.List<global::proto.Res>();
+                        instance.attach = list;
                     }
                     // The do/while loop takes every consecutive record of the same field number in
                     // one pass. A later, non-adjacent record of field 15 enters this branch again.
@@ -462,6 +463,7 @@ namespace proto {
                     global::System.Collections.Generic.List<string> list = instance.template_args;
                     if ((list == null)) {
                         list = new global::System.Collections.Generic.List<string>();
+                        instance.template_args = list;
                     }
                     // Consecutive field 2 records are read here in one pass, in stream order, and
                     // each adds one string.
@@ -546,6 +548,7 @@ namespace proto {
                     global::System.Collections.Generic.List<uint> list = instance.id_list;
                     if ((list == null)) {
                         list = new global::System.Collections.Generic.List<uint>();
+                        instance.id_list = list;
                     }
                     // Field 1 is accepted in two encodings. Separate varint records are read one
                     // by one, and a length-delimited packed block is unpacked below. The writer

@@ -569,6 +569,7 @@ namespace proto
             }
             List<Res> res1 = instance.res_list;
             List<Res> resList1 = res1 != null ? res1 : new List<Res>();
+            instance.res_list = resList1;
             // Consecutive field 1 entries are consumed in one pass. A later field 1 that is not
             // adjacent re-enters this case.
             do
@@ -589,6 +590,7 @@ namespace proto
             }
             List<uint> uintList1 = instance.activeness_fetched;
             List<uint> uintList2 = uintList1 != null ? uintList1 : new List<uint>();
+            instance.activeness_fetched = uintList2;
             // Both repeated encodings are accepted. Unpacked data has one 0x10 tag per value
             // (values 5 and 7 arrive as 10 05 10 07). Packed data is one 0x12 block (12 02 05 07).
             if (reader.WireType != WireType.String)
@@ -776,6 +778,7 @@ namespace proto
             }
             List<Res> res1 = instance.reward_list;
             List<Res> resList1 = res1 != null ? res1 : new List<Res>();
+            instance.reward_list = resList1;
             do
             {
               SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -794,6 +797,7 @@ namespace proto
             }
             List<Mission> missionList1 = instance.mission_list;
             List<Mission> missionList2 = missionList1 != null ? missionList1 : new List<Mission>();
+            instance.mission_list = missionList2;
             do
             {
               SubItemToken token = ProtoReader.StartSubItem(reader);

@@ -461,6 +461,7 @@ namespace proto
 					// A null list is replaced by a new one before elements are added to it.
 					if (list == null) {
 						list = new global::System.Collections.Generic.List<Mission>();
+						message.list = list;
 					}
 					// The field number is captured before the loop, so TryReadFieldHeader only
 					// consumes a header that repeats it. Any other field is left for the outer
@@ -501,6 +502,7 @@ namespace proto
 					// A null list is replaced by a new one before values are added to it.
 					if (list2 == null) {
 						list2 = new global::System.Collections.Generic.List<uint>();
+						message.activeness_fetched = list2;
 					}
 					// Field 3 accepts both encodings: a plain varint per element, or one
 					// length-delimited block holding packed varints. The writer emits only the

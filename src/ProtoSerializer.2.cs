@@ -144,6 +144,7 @@ namespace proto
 
             lst = new System.Collections.Generic.List<Res>()
             ;
+          obj.res_list = lst;
 
 
           // Repeated entries of the same field number that follow each other are read in this one

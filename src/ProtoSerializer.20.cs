@@ -181,6 +181,7 @@ namespace proto
             if(args == null)
             {
               args = new global::System.Collections.Generic.List<int>();
+              obj.args = args;
             }
             // A length-delimited field 2 is a packed run of zigzag integers.
             if(reader.WireType == ProtoBuf.WireType.String)
@@ -265,6 +266,7 @@ namespace proto
             if(missions == null)
             {
               missions = new global::System.Collections.Generic.List<global::proto.Mission>();
+              obj.list = missions;
             }
             // Consecutive field-1 entries are read in this loop. Entries separated by other fields
             // re-enter through the outer switch.

@@ -298,6 +298,7 @@ namespace proto
 						if (items == null)
 						{
 							items = new List<Item>();
+							instance.item_list = items;
 						}
 						// Consecutive entries with the same field number are read in one pass.
 						// TryReadFieldHeader consumes the next header only when it matches, so any
@@ -405,6 +406,7 @@ namespace proto
 						if (missions == null)
 						{
 							missions = new List<OrderMission>();
+							instance.mission_list = missions;
 						}
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -624,6 +626,7 @@ namespace proto
 						if (items == null)
 						{
 							items = new List<OrderMission.Item>();
+							instance.item_list = items;
 						}
 						fieldNumber = reader.FieldNumber;
 						do
@@ -641,6 +644,7 @@ namespace proto
 						if (rewards == null)
 						{
 							rewards = new List<Res>();
+							instance.reward_list = rewards;
 						}
 						fieldNumber = reader.FieldNumber;
 						do

@@ -235,6 +235,7 @@ namespace proto
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_RSP(), reader);
                     var rewards = instance.reward_list;
                     if (rewards == null) rewards = new global::System.Collections.Generic.List<global::proto.Res>();
+                    instance.reward_list = rewards;
                     {
                         var atok = reader.FieldNumber;
                         do
@@ -256,6 +257,7 @@ namespace proto
                     // number, so a run of consecutive entries is consumed in one pass and any
                     // other field ends the run.
                     if (lines == null) lines = new global::System.Collections.Generic.List<global::proto.StageLine>();
+                    instance.line_list = lines;
                     {
                         var atok = reader.FieldNumber;
                         do
@@ -271,6 +273,7 @@ namespace proto
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.PASS_STAGE_RSP(), reader);
                     var firstRewards = instance.first_reward_list;
                     if (firstRewards == null) firstRewards = new global::System.Collections.Generic.List<global::proto.Res>();
+                    instance.first_reward_list = firstRewards;
                     {
                         var atok = reader.FieldNumber;
                         do
@@ -586,6 +589,7 @@ namespace proto
                     {
                         var packedMotions = instance.motion_list;
                         if (packedMotions == null) packedMotions = new global::System.Collections.Generic.List<uint>();
+                        instance.motion_list = packedMotions;
                         var packedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) packedMotions.Add(reader.ReadUInt32());
                         ProtoBuf.ProtoReader.EndSubItem(packedToken, reader);
@@ -594,6 +598,7 @@ namespace proto
                     {
                         var motions = instance.motion_list;
                         if (motions == null) motions = new global::System.Collections.Generic.List<uint>();
+                        instance.motion_list = motions;
                         {
                             var atok = reader.FieldNumber;
                             // Unpacked form: the header for the first value is already consumed,
@@ -608,6 +613,7 @@ namespace proto
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     var equipSlots = instance.equip_slot_list;
                     if (equipSlots == null) equipSlots = new global::System.Collections.Generic.List<global::proto.Pet.EquipSlot>();
+                    instance.equip_slot_list = equipSlots;
                     {
                         var atok = reader.FieldNumber;
                         do
@@ -670,6 +676,7 @@ namespace proto
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.Pet(), reader);
                     var talentSlots = instance.talent_slot_list;
                     if (talentSlots == null) talentSlots = new global::System.Collections.Generic.List<global::proto.Pet.TalentSlot>();
+                    instance.talent_slot_list = talentSlots;
                     {
                         var atok = reader.FieldNumber;
                         do

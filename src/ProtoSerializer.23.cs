@@ -313,6 +313,7 @@ namespace proto
             // An existing list is appended to, not cleared, so merging two messages joins their
             // talents.
             if((object)(list = obj.list) == null) list = new global::System.Collections.Generic.List<global::proto.Talent>();
+            obj.list = list;
             int fieldNumber = reader.FieldNumber;
             // Consecutive field-2 entries are read in one pass. TryReadFieldHeader consumes the
             // next header only when it has the same field number; anything else is left for the

@@ -207,6 +207,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           global::System.Collections.Generic.List<global::proto.VipCard> lst = instance.vip_card_list;
           if (lst == null) {
             lst = new global::System.Collections.Generic.List<global::proto.VipCard>();
+            instance.vip_card_list = lst;
           }
           // All consecutive field-65 entries are read in one pass. TryReadFieldHeader consumes the
           // next header only when it carries the same field number, so a different field is left
@@ -535,6 +536,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           global::System.Collections.Generic.List<global::proto.Item> lst = instance.item_list;
           if (lst == null) {
             lst = new global::System.Collections.Generic.List<global::proto.Item>();
+            instance.item_list = lst;
           }
           // As with other repeated messages, each Item is read fresh and the run continues while
           // the next header is field 2.
@@ -554,6 +556,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           global::System.Collections.Generic.List<uint> lst = instance.pet_list;
           if (lst == null) {
             lst = new global::System.Collections.Generic.List<uint>();
+            instance.pet_list = lst;
           }
           // pet_list accepts both encodings of a repeated uint. Unpacked form has one Variant
           // header per value and is read in the loop above. Packed form is a single
@@ -763,6 +766,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           global::System.Collections.Generic.List<global::proto.Pet> lst = instance.pet_list;
           if (lst == null) {
             lst = new global::System.Collections.Generic.List<global::proto.Pet>();
+            instance.pet_list = lst;
           }
           do {
             global::ProtoBuf.SubItemToken token_pet_list = global::ProtoBuf.ProtoReader.StartSubItem(source);

@@ -27,6 +27,7 @@ namespace proto {
               if(tmp14 == null)
               {
                   tmp14 = new global::System.Collections.Generic.List<global::proto.Mail>();
+                  value.list = tmp14;
               }
               {
                   // The field number is saved so that the loop below takes every consecutive entry
@@ -178,6 +179,7 @@ namespace proto {
               if(tmp75 == null)
               {
                   tmp75 = new global::System.Collections.Generic.List<global::proto.Pet>();
+                  value.list = tmp75;
               }
               {
                   int fieldNumber = source.FieldNumber;
@@ -203,6 +205,7 @@ namespace proto {
               if(tmp101 == null)
               {
                   tmp101 = new global::System.Collections.Generic.List<global::proto.Equip>();
+                  value.equip_list = tmp101;
               }
               {
                   int fieldNumber = source.FieldNumber;
@@ -343,6 +346,7 @@ namespace proto {
               if(tmp202 == null)
               {
                   tmp202 = new global::System.Collections.Generic.List<uint>();
+                  value.awarded_chapters = tmp202;
               }
               // Accepts the packed form, a single length-delimited block of varints, as well as
               // the unpacked form, so either encoding a peer chooses is read.
@@ -537,6 +541,7 @@ namespace proto {
               if(tmp541 == null)
               {
                   tmp541 = new global::System.Collections.Generic.List<global::proto.StageLine>();
+                  value.line_list = tmp541;
               }
               {
                   int fieldNumber = source.FieldNumber;
@@ -562,6 +567,7 @@ namespace proto {
               if(tmp567 == null)
               {
                   tmp567 = new global::System.Collections.Generic.List<global::proto.StageRank>();
+                  value.rank_list = tmp567;
               }
               {
                   int fieldNumber = source.FieldNumber;
@@ -667,6 +673,7 @@ namespace proto {
               if(tmp626 == null)
               {
                   tmp626 = new global::System.Collections.Generic.List<global::proto.StageCounter>();
+                  value.counter_list = tmp626;
               }
               {
                   int fieldNumber = source.FieldNumber;
@@ -704,6 +711,7 @@ namespace proto {
               if(tmp655 == null)
               {
                   tmp655 = new global::System.Collections.Generic.List<global::proto.StageReward>();
+                  value.reward_list = tmp655;
               }
               {
                   int fieldNumber = source.FieldNumber;
@@ -729,6 +737,7 @@ namespace proto {
               if(tmp681 == null)
               {
                   tmp681 = new global::System.Collections.Generic.List<uint>();
+                  value.awarded_chapters = tmp681;
               }
               // Like field 2 of the atlas response, chapters here are accepted both packed and
               // unpacked.
@@ -854,6 +863,7 @@ namespace proto {
               if(tmp150 == null)
               {
                   tmp150 = new global::System.Collections.Generic.List<global::proto.Talent>();
+                  value.list = tmp150;
               }
               {
                   int fieldNumber = source.FieldNumber;

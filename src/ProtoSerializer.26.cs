@@ -66,6 +66,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 if (instance == null){  instance = new QUERY_TRAIN_FEED_RSP(); ProtoReader.NoteObject(instance, source); }
                 List<Item> list = instance.item_list;
                 if (list == null) { list = new List<Item>(); }
+                instance.item_list = list;
                 // The field number is captured so the loop below keeps consuming elements only
                 // while the next header repeats that same number.
                 int fieldNumber = source.FieldNumber;
@@ -137,6 +138,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 if (instance == null){  instance = new QueryMotionListRsp(); ProtoReader.NoteObject(instance, source); }
                 List<Motion> list = instance.motion_list;
                 if (list == null) { list = new List<Motion>(); }
+                instance.motion_list = list;
                 int fieldNumber = source.FieldNumber;
                 do
                 {
@@ -512,6 +514,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 if (instance == null){  instance = new RANKING_QUERY_RSP(); ProtoReader.NoteObject(instance, source); }
                 List<RankingEntry> list = instance.vec;
                 if (list == null) { list = new List<RankingEntry>(); }
+                instance.vec = list;
                 int fieldNumber = source.FieldNumber;
                 do
                 {

@@ -53,6 +53,7 @@ namespace proto
                         // The existing list is reused when present, so values are appended to what
                         // the object already holds and not replaced.
                         List<string> str_args = obj.str_args ?? new List<string>();
+                        obj.str_args = str_args;
                         int num = reader.FieldNumber;
                         // A repeated string field arrives as one header per item. The loop keeps
                         // reading while the next header has the same field number.
@@ -67,6 +68,7 @@ namespace proto
                     case 14:
                         if (obj == null) { var newObj = new Res(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                         List<long> int_args = obj.int_args ?? new List<long>();
+                        obj.int_args = int_args;
                         // Field 14 accepts both layouts of a repeated number. Length-delimited
                         // means packed: one header, then a run of values until the sub-item ends.
                         // Any other wire type means one value per header, read as a run of fields
@@ -108,6 +110,7 @@ namespace proto
                     case 15:
                         if (obj == null) { var newObj = new Res(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                         List<Res> drops = obj.drops ?? new List<Res>();
+                        obj.drops = drops;
                         // The field number is saved so the loop below only gathers consecutive
                         // field-15 entries.
                         int num3 = reader.FieldNumber;

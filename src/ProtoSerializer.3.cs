@@ -32,6 +32,7 @@ namespace proto {
                         System.Collections.Generic.List<Res> res_list = a.res_list;
                         if ((res_list == null)) {
                             res_list = new System.Collections.Generic.List<Res>();
+                            a.res_list = res_list;
                         }
                         // Repeated field: the do/while takes every consecutive entry with this
                         // field number in one pass. Entries that come back after other fields
@@ -196,6 +197,7 @@ namespace proto {
                         System.Collections.Generic.List<Motion> motion_list = a.motion_list;
                         if ((motion_list == null)) {
                             motion_list = new System.Collections.Generic.List<Motion>();
+                            a.motion_list = motion_list;
                         }
                         int fieldNumber = b.FieldNumber;
                         do {
@@ -377,6 +379,7 @@ namespace proto {
                         System.Collections.Generic.List<Motion> motion_list = a.motion_list;
                         if ((motion_list == null)) {
                             motion_list = new System.Collections.Generic.List<Motion>();
+                            a.motion_list = motion_list;
                         }
                         int fieldNumber = b.FieldNumber;
                         do {
@@ -749,6 +752,7 @@ namespace proto {
                         System.Collections.Generic.List<proto.AtlasMenuEntry> menu = a.menu;
                         if ((menu == null)) {
                             menu = new System.Collections.Generic.List<proto.AtlasMenuEntry>();
+                            a.menu = menu;
                         }
                         // The loop takes consecutive menu entries in one pass. Each entry is read
                         // into a null target, so it is a new object.

@@ -142,6 +142,7 @@ namespace proto {
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                             global::System.Collections.Generic.List<Res> typedSeq24 = obj.res_list;
                             if (typedSeq24 == null) { typedSeq24 = new global::System.Collections.Generic.List<Res>(); }
+                            obj.res_list = typedSeq24;
 
                             int num2 = source.FieldNumber;
                             // After the first element, further consecutive headers with the same
@@ -179,6 +180,7 @@ namespace proto {
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                             global::System.Collections.Generic.List<Equip> typedSeq26 = obj.equip_list;
                             if (typedSeq26 == null) { typedSeq26 = new global::System.Collections.Generic.List<Equip>(); }
+                            obj.equip_list = typedSeq26;
 
                             int num3 = source.FieldNumber;
                             do
@@ -224,6 +226,7 @@ namespace proto {
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                             global::System.Collections.Generic.List<Pet> typedSeq29 = obj.pet_list;
                             if (typedSeq29 == null) { typedSeq29 = new global::System.Collections.Generic.List<Pet>(); }
+                            obj.pet_list = typedSeq29;
 
                             int num4 = source.FieldNumber;
                             do
@@ -242,6 +245,7 @@ namespace proto {
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                             global::System.Collections.Generic.List<uint> typedSeq30 = obj.theme_list;
                             if (typedSeq30 == null) { typedSeq30 = new global::System.Collections.Generic.List<uint>(); }
+                            obj.theme_list = typedSeq30;
 
                             // Field 7 may arrive in either of two forms. One is unpacked, as one
                             // varint per header. The other is packed, as a single length-delimited
@@ -795,6 +799,7 @@ namespace proto {
                             // same way as res_list in SHOP_BUY_RSP.
                             global::System.Collections.Generic.List<Res> typedSeq45 = obj.res_list;
                             if (typedSeq45 == null) { typedSeq45 = new global::System.Collections.Generic.List<Res>(); }
+                            obj.res_list = typedSeq45;
 
                             int num2 = source.FieldNumber;
                             do

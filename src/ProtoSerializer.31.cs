@@ -51,6 +51,7 @@ namespace proto
             System.Collections.Generic.List<global::proto.Pet> pet_list = instance.pet_list;
             if (pet_list == null)
               pet_list = new List<global::proto.Pet>();
+            instance.pet_list = pet_list;
             // The header of the first element is already consumed. The loop keeps reading while
             // the next header repeats field 5, and a different field returns to the outer switch.
             int fieldNumber1 = source.FieldNumber;
@@ -76,6 +77,7 @@ namespace proto
             System.Collections.Generic.List<global::proto.Equip> equip_list = instance.equip_list;
             if (equip_list == null)
               equip_list = new List<global::proto.Equip>();
+            instance.equip_list = equip_list;
             // Same repeated-field pattern as field 5. Consecutive field 6 headers are drained in
             // one pass.
             int fieldNumber2 = source.FieldNumber;
@@ -97,6 +99,7 @@ namespace proto
             System.Collections.Generic.List<uint> theme_list = instance.theme_list;
             if (theme_list == null)
               theme_list = new List<uint>();
+            instance.theme_list = theme_list;
             // Field 7 may arrive packed, as one length-delimited block of varints (wire type
             // String), or unpacked, as one varint per header. Both forms are accepted, so either
             // encoding from the sender decodes to the same list.
@@ -644,6 +647,7 @@ namespace proto
             System.Collections.Generic.List<global::proto.Motion> motion_list = instance.motion_list;
             if (motion_list == null)
               motion_list = new List<global::proto.Motion>();
+            instance.motion_list = motion_list;
             int fieldNumber = source.FieldNumber;
             do
             {
@@ -775,6 +779,7 @@ namespace proto
             System.Collections.Generic.List<global::proto.Res> res_list = instance.res_list;
             if (res_list == null)
               res_list = new List<global::proto.Res>();
+            instance.res_list = res_list;
             int fieldNumber = source.FieldNumber;
             do
             {
@@ -863,6 +868,7 @@ namespace proto
             System.Collections.Generic.List<global::proto.ChatData> list = instance.list;
             if (list == null)
               list = new List<global::proto.ChatData>();
+            instance.list = list;
             int fieldNumber = source.FieldNumber;
             do
             {

@@ -253,6 +253,7 @@ namespace proto
           List<Res> resList = instance.res_list;
           if (resList == null)
             resList = new List<Res>();
+          instance.res_list = resList;
           // The current field number is captured so that the loop can keep consuming consecutive
           // entries with the same number without going back through the outer switch.
           int fieldNumber1 = protoReader.FieldNumber;
@@ -394,6 +395,7 @@ namespace proto
             List<Motion> motionList = instance.motion_list;
             if (motionList == null)
               motionList = new List<Motion>();
+            instance.motion_list = motionList;
             // Consecutive field-2 entries are drained here in a single pass, and the same field
             // number reappearing later in the stream starts another pass.
             int fieldNumber1 = protoReader.FieldNumber;
@@ -531,6 +533,7 @@ namespace proto
           List<Res> resList = instance.res_list;
           if (resList == null)
             resList = new List<Res>();
+          instance.res_list = resList;
           int fieldNumber1 = protoReader.FieldNumber;
           do
           {
@@ -641,6 +644,7 @@ namespace proto
               List<Res> resList = instance.res_list;
               if (resList == null)
                 resList = new List<Res>();
+              instance.res_list = resList;
               int fieldNumber1 = protoReader.FieldNumber;
               do
               {
@@ -813,6 +817,7 @@ namespace proto
             List<Res> firstResList = instance.first_res_list;
             if (firstResList == null)
               firstResList = new List<Res>();
+            instance.first_res_list = firstResList;
             // Entries for field 2 are gathered independently of field 1. If the two interleave in
             // the stream, each group is read in its own pass.
             int fieldNumber1 = protoReader.FieldNumber;
@@ -838,6 +843,7 @@ namespace proto
           List<Res> resList = instance.res_list;
           if (resList == null)
             resList = new List<Res>();
+          instance.res_list = resList;
           int fieldNumber1 = protoReader.FieldNumber;
           do
           {

@@ -98,6 +98,7 @@ namespace proto {
                         System.Collections.Generic.List<Res> x = a.first_res_list;
                         if ((x == null)) {
                             x = new System.Collections.Generic.List<Res>();
+                            a.first_res_list = x;
                         }
                         // Repeated entries usually arrive back to back. The do/while consumes
                         // every consecutive header with the same field number in one pass; later,
@@ -124,6 +125,7 @@ namespace proto {
                         System.Collections.Generic.List<QuizRankingEntry> x = a.ranking;
                         if ((x == null)) {
                             x = new System.Collections.Generic.List<QuizRankingEntry>();
+                            a.ranking = x;
                         }
                         int t = b.FieldNumber;
                         do {
@@ -324,6 +326,7 @@ namespace proto {
                         System.Collections.Generic.List<Motion> x = a.motion_list;
                         if ((x == null)) {
                             x = new System.Collections.Generic.List<Motion>();
+                            a.motion_list = x;
                         }
                         int t = b.FieldNumber;
                         do {
@@ -345,6 +348,7 @@ namespace proto {
                         System.Collections.Generic.List<Player> x = a.partner_list;
                         if ((x == null)) {
                             x = new System.Collections.Generic.List<Player>();
+                            a.partner_list = x;
                         }
                         int t = b.FieldNumber;
                         do {
@@ -661,6 +665,7 @@ namespace proto {
                         System.Collections.Generic.List<RoomData> x = a.room_list;
                         if ((x == null)) {
                             x = new System.Collections.Generic.List<RoomData>();
+                            a.room_list = x;
                         }
                         int t = b.FieldNumber;
                         do {
@@ -682,6 +687,7 @@ namespace proto {
                         System.Collections.Generic.List<QuizRankingEntry> x = a.ranking;
                         if ((x == null)) {
                             x = new System.Collections.Generic.List<QuizRankingEntry>();
+                            a.ranking = x;
                         }
                         int t = b.FieldNumber;
                         do {

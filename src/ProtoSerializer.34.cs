@@ -29,6 +29,7 @@ namespace proto
                             global::proto.SNS_FRIENDS_FILTER_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::proto.Friend>();
+                        instance.list = list_tail;
                         // The field number is kept so the loop below takes every following header
                         // with the same number. TryReadFieldHeader leaves any other header in
                         // place for the outer loop.
@@ -189,6 +190,7 @@ namespace proto
                             global::proto.SNS_FRIENDS_FOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::proto.Friend>();
+                        instance.list = list_tail;
                         var __fieldPrevious_list_1 = source.FieldNumber;
                         do
                         {
@@ -356,6 +358,7 @@ namespace proto
                             global::proto.SNS_FRIENDS_QUERY_LIST_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::proto.Friend>();
+                        instance.list = list_tail;
                         var __fieldPrevious_list_1 = source.FieldNumber;
                         do
                         {
@@ -598,6 +601,7 @@ namespace proto
                             global::proto.SNS_FRIENDS_UNFOLLOW_RSP(); global::ProtoBuf.ProtoReader.NoteObject(newInstance, source); instance = newInstance;
                         }
                         var list_tail = instance.list ?? new global::System.Collections.Generic.List<global::proto.Friend>();
+                        instance.list = list_tail;
                         var __fieldPrevious_list_1 = source.FieldNumber;
                         do
                         {

@@ -86,6 +86,7 @@ namespace proto {
                     List<Res> resList = obj.res_list;
                     if (resList == null) {
                         resList = new List<Res>();
+                        obj.res_list = resList;
                     }
                     int fieldNumber = reader.FieldNumber;
                     // Consecutive repeats of field 2 are consumed in this loop. TryReadFieldHeader
@@ -207,6 +208,7 @@ namespace proto {
                     List<HomeLog> list = obj.list;
                     if (list == null) {
                         list = new List<HomeLog>();
+                        obj.list = list;
                     }
                     int fieldNumber = reader.FieldNumber;
                     // Runs of field 1 are read here one HomeLog at a time, with each entry created
@@ -315,6 +317,7 @@ namespace proto {
                     List<HomeMessage> list = obj.list;
                     if (list == null) {
                         list = new List<HomeMessage>();
+                        obj.list = list;
                     }
                     int fieldNumber = reader.FieldNumber;
                     // Consecutive field-1 entries are consumed together. A field-1 entry that
@@ -401,6 +404,7 @@ namespace proto {
                     List<HomeMessage> list = obj.list;
                     if (list == null) {
                         list = new List<HomeMessage>();
+                        obj.list = list;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {

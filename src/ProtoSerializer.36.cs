@@ -307,6 +307,7 @@ namespace proto {
                         if ((object)obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new SNS_NEST_CHEST_FETCH_RSP(), reader);
                         System.Collections.Generic.List<Res> list = obj.output;
                         if (list == null) list = new System.Collections.Generic.List<Res>();
+                        obj.output = list;
                         // The current field number is saved so that the loop below can take
                         // consecutive entries with the same number without going back to the outer
                         // switch.
@@ -445,6 +446,7 @@ namespace proto {
                         if ((object)obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new SNS_NEST_QUERY_RSP(), reader);
                         System.Collections.Generic.List<FurnitureLayout> layouts = obj.layout;
                         if (layouts == null) layouts = new System.Collections.Generic.List<FurnitureLayout>();
+                        obj.layout = layouts;
                         // The field number is saved for TryReadFieldHeader, which stops at the
                         // first header with a different number.
                         int fieldNumber = reader.FieldNumber;
@@ -491,6 +493,7 @@ namespace proto {
                         if ((object)obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new SNS_NEST_QUERY_RSP(), reader);
                         System.Collections.Generic.List<Pet> pets = obj.pet_list;
                         if (pets == null) pets = new System.Collections.Generic.List<Pet>();
+                        obj.pet_list = pets;
                         // This works the same way as field 1. Consecutive field-5 headers are
                         // consumed in a single pass.
                         int fieldNumber = reader.FieldNumber;

@@ -56,6 +56,7 @@ namespace proto
                         if (obj == default(@SNS_SHOW_CREATE_TEAM_REQ)) { obj = new @SNS_SHOW_CREATE_TEAM_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         global::System.Collections.Generic.List<@Motion> @motion_list = obj.@motion_list;
                         if (@motion_list == default(global::System.Collections.Generic.List<@Motion>)) { @motion_list = new global::System.Collections.Generic.List<@Motion>(); }
+                        obj.@motion_list = @motion_list;
                         
                         // Each repeated Motion element arrives as its own field 12 entry. The
                         // current field number is kept so the loop below consumes back-to-back
@@ -341,6 +342,7 @@ namespace proto
                         if (obj == default(@SNS_SHOW_FINISH_NOTICE.ENTRY)) { obj = new @SNS_SHOW_FINISH_NOTICE.ENTRY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         global::System.Collections.Generic.List<@Res> @output_list = obj.@output_list;
                         if (@output_list == default(global::System.Collections.Generic.List<@Res>)) { @output_list = new global::System.Collections.Generic.List<@Res>(); }
+                        obj.@output_list = @output_list;
                         
                         var output_listfieldNumber = source.FieldNumber;
                         do
@@ -417,6 +419,7 @@ namespace proto
                         
                         global::System.Collections.Generic.List<@SNS_SHOW_FINISH_NOTICE.ENTRY> @entry_list = obj.@entry_list;
                         if (@entry_list == default(global::System.Collections.Generic.List<@SNS_SHOW_FINISH_NOTICE.ENTRY>)) { @entry_list = new global::System.Collections.Generic.List<@SNS_SHOW_FINISH_NOTICE.ENTRY>(); }
+                        obj.@entry_list = @entry_list;
 
                         // Consecutive field 1 entries are read as one run. Entries split by other
                         // fields are picked up again when field 1 recurs in the outer loop.
@@ -555,6 +558,7 @@ namespace proto
                         if (obj == default(@SNS_SHOW_JOIN_TEAM_REQ)) { obj = new @SNS_SHOW_JOIN_TEAM_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         global::System.Collections.Generic.List<@Motion> @motion_list = obj.@motion_list;
                         if (@motion_list == default(global::System.Collections.Generic.List<@Motion>)) { @motion_list = new global::System.Collections.Generic.List<@Motion>(); }
+                        obj.@motion_list = @motion_list;
                         
                         var motion_listfieldNumber = source.FieldNumber;
                         do
@@ -643,6 +647,7 @@ namespace proto
                         if (obj == default(@SNS_SHOW_JOIN_TEAM_RSP)) { obj = new @SNS_SHOW_JOIN_TEAM_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         global::System.Collections.Generic.List<@ShowMate> @mate_list = obj.@mate_list;
                         if (@mate_list == default(global::System.Collections.Generic.List<@ShowMate>)) { @mate_list = new global::System.Collections.Generic.List<@ShowMate>(); }
+                        obj.@mate_list = @mate_list;
 
                         // Back-to-back field 10 entries are consumed in one loop, and any other
                         // field number returns to the switch.

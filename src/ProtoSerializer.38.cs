@@ -41,6 +41,7 @@ namespace proto {
           var list = obj.mate_list;
           if(list == null) {
             list = new System.Collections.Generic.List<ShowMate>();
+            obj.mate_list = list;
           }
           // Keep the field number so that consecutive entries with the same number are read in one
           // pass. TryReadFieldHeader consumes the next header only when it matches. Otherwise it
@@ -290,6 +291,7 @@ namespace proto {
           var list = obj.mate_list;
           if(list == null) {
             list = new System.Collections.Generic.List<ShowMate>();
+            obj.mate_list = list;
           }
           int fieldNumber = reader.FieldNumber;
 
@@ -431,6 +433,7 @@ namespace proto {
           var list = obj.mate_list;
           if(list == null) {
             list = new System.Collections.Generic.List<ShowMate>();
+            obj.mate_list = list;
           }
           int fieldNumber = reader.FieldNumber;
 
@@ -561,6 +564,7 @@ namespace proto {
           var list = obj.mate_list;
           if(list == null) {
             list = new System.Collections.Generic.List<ShowMate>();
+            obj.mate_list = list;
           }
           int fieldNumber = reader.FieldNumber;
 

@@ -79,6 +79,7 @@ namespace proto
                         global::System.Collections.Generic.List<Atlas> atlasList = value.list;
                         if(atlasList == null) {
                             atlasList = new global::System.Collections.Generic.List<Atlas>();
+                            value.list = atlasList;
                         }
                         int fieldNumber = reader.FieldNumber;
                         // TryReadFieldHeader consumes the next header only if it repeats this
@@ -101,6 +102,7 @@ namespace proto
                         global::System.Collections.Generic.List<int> amtList = value.amt_list;
                         if(amtList == null) {
                             amtList = new global::System.Collections.Generic.List<int>();
+                            value.amt_list = amtList;
                         }
                         // The writer always emits one header per element, but this reader also
                         // accepts the packed form, so both decode to the same list. Example: [3,
@@ -129,6 +131,7 @@ namespace proto
                         global::System.Collections.Generic.List<uint> petList = value.pet_list;
                         if(petList == null) {
                             petList = new global::System.Collections.Generic.List<uint>();
+                            value.pet_list = petList;
                         }
                         if(reader.WireType != global::ProtoBuf.WireType.String) {
                             fieldNumber = reader.FieldNumber;
@@ -376,6 +379,7 @@ namespace proto
                         global::System.Collections.Generic.List<AtlasMenuEntry> menu = value.menu;
                         if(menu == null) {
                             menu = new global::System.Collections.Generic.List<AtlasMenuEntry>();
+                            value.menu = menu;
                         }
                         int fieldNumber = reader.FieldNumber;
                         do {
@@ -641,6 +645,7 @@ namespace proto
                         global::System.Collections.Generic.List<uint> list = value.pet_list;
                         if(list == null) {
                             list = new global::System.Collections.Generic.List<uint>();
+                            value.pet_list = list;
                         }
                         int fieldNumber;
                         // The writer sends one header per id, but the reader also accepts the
@@ -668,6 +673,7 @@ namespace proto
                         list = value.item_list;
                         if(list == null) {
                             list = new global::System.Collections.Generic.List<uint>();
+                            value.item_list = list;
                         }
                         // item_list follows the same rule as pet_list: unpacked varints and a
                         // packed block both decode to the same ids.

@@ -67,6 +67,7 @@ namespace proto {
                     List<WalkPlayer> col2 = value.players;
                     if ((col2 == null)) {
                         col2 = new global::System.Collections.Generic.List<WalkPlayer>();
+                        value.players = col2;
                     }
                     // The field number is saved so TryReadFieldHeader below can take consecutive
                     // elements of the same field without going back through the outer loop.
@@ -90,6 +91,7 @@ namespace proto {
                     List<WalkMine> col4 = value.mines;
                     if ((col4 == null)) {
                         col4 = new global::System.Collections.Generic.List<WalkMine>();
+                        value.mines = col4;
                     }
                     int num4 = source.FieldNumber;
                     do {
@@ -220,6 +222,7 @@ namespace proto {
                     List<Res> col2 = value.res_list;
                     if ((col2 == null)) {
                         col2 = new global::System.Collections.Generic.List<Res>();
+                        value.res_list = col2;
                     }
                     int num2 = source.FieldNumber;
                     do {
@@ -683,6 +686,7 @@ namespace proto {
                     List<SNSPlayer> col2 = value.player_list;
                     if ((col2 == null)) {
                         col2 = new global::System.Collections.Generic.List<SNSPlayer>();
+                        value.player_list = col2;
                     }
                     int num2 = source.FieldNumber;
                     do {

@@ -168,6 +168,7 @@ namespace proto
                         if (obj == null) ProtoReader.NoteObject(obj = new SNS2_FRIENDS_SEARCH_RSP(), reader);
                         var list = obj.player_list;
                         if (list == null) list = new System.Collections.Generic.List<SNSPlayer>();
+                        obj.player_list = list;
                         // The field number is captured so the loop below can consume a run of
                         // consecutive field-1 entries without going back through the switch.
                         int tmp4 = reader.FieldNumber;
@@ -484,6 +485,7 @@ namespace proto
                         if (obj == null) ProtoReader.NoteObject(obj = new SNS2_HOME_LOG_QUERY_RSP(), reader);
                         var list = obj.list;
                         if (list == null) list = new System.Collections.Generic.List<SNSLog>();
+                        obj.list = list;
                         // Consecutive field-1 headers are consumed in this do/while. A later,
                         // non-adjacent field 1 enters this case again.
                         int tmp4 = reader.FieldNumber;

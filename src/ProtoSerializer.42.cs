@@ -49,6 +49,7 @@ namespace proto
             System.Collections.Generic.List<proto.SNSMsg> list = obj.list;
             if (list == null)
               list = new System.Collections.Generic.List<proto.SNSMsg>();
+            obj.list = list;
             int fieldNumber = source.FieldNumber;
             // This loop takes every back-to-back repeat of the same field number in one pass.
             // TryReadFieldHeader only moves forward when the next header has that number. Repeats
@@ -164,6 +165,7 @@ namespace proto
             System.Collections.Generic.List<proto.SNSMsg> list = obj.list;
             if (list == null)
               list = new System.Collections.Generic.List<proto.SNSMsg>();
+            obj.list = list;
             int fieldNumber = source.FieldNumber;
             do
             {
@@ -387,6 +389,7 @@ namespace proto
             System.Collections.Generic.List<proto.Res> list = obj.output;
             if (list == null)
               list = new System.Collections.Generic.List<proto.Res>();
+            obj.output = list;
             int fieldNumber = source.FieldNumber;
             do
             {
@@ -561,6 +564,7 @@ namespace proto
             System.Collections.Generic.List<proto.FurnitureLayout> list = obj.layout;
             if (list == null)
               list = new System.Collections.Generic.List<proto.FurnitureLayout>();
+            obj.layout = list;
             int fieldNumber = source.FieldNumber;
             do
             {
@@ -682,6 +686,7 @@ namespace proto
             System.Collections.Generic.List<proto.Pet> list = obj.pet_list;
             if (list == null)
               list = new System.Collections.Generic.List<proto.Pet>();
+            obj.pet_list = list;
             int fieldNumber = source.FieldNumber;
             do
             {

@@ -727,6 +727,7 @@ namespace proto {
 							List<uint> list = intimacy.pair;
 							if (list == null) {
 								list = new List<uint>();
+								intimacy.pair = list;
 							}
 							// A repeated varint field may arrive packed, as one length-delimited
 							// block (wire type String), or as separately tagged values. Both forms

@@ -605,6 +605,7 @@ namespace proto {
 						// the old ones.
 						if(oldValueOfFollows == null) {
 							newValueOfFollows = (global::System.Collections.Generic.List<global::System.UInt32>)new global::System.Collections.Generic.List<global::System.UInt32>();
+							obj.follows = newValueOfFollows;
 						} else {
 							newValueOfFollows = oldValueOfFollows;
 						}

@@ -142,6 +142,7 @@ namespace proto
                         if (pet_list == null)
                         {
                             pet_list = new List<SNSTreasury.PetInfo>();
+                            value.pet_list = pet_list;
                         }
                         // The field number is saved before the loop because StartSubItem and the
                         // nested Read move the reader on. The loop condition must compare against
@@ -176,6 +177,7 @@ namespace proto
                         if (helper_list == null)
                         {
                             helper_list = new List<SNSPlayerInfo>();
+                            value.helper_list = helper_list;
                         }
                         // The number is saved for the same reason as in field 3.
                         // TryReadFieldHeader(4) keeps reading helpers while the next header is

@@ -28,6 +28,7 @@ namespace proto {
                     List<Motion> list = obj.motion_list;
                     if (list == null) {
                         list = new List<Motion>();
+                        obj.motion_list = list;
                     }
                     int fieldNumber = reader.FieldNumber;
                     // Repeated entries of field 1 usually arrive back to back. This loop keeps
@@ -436,6 +437,7 @@ namespace proto {
                     List<Res> list = obj.unlock_title_res_list;
                     if (list == null) {
                         list = new List<Res>();
+                        obj.unlock_title_res_list = list;
                     }
                     // The field number is captured once so the inner loop can keep consuming
                     // consecutive field 3 headers as further Res entries.
@@ -608,6 +610,7 @@ namespace proto {
                     List<Item> list = obj.item_list;
                     if (list == null) {
                         list = new List<Item>();
+                        obj.item_list = list;
                     }
                     // Consecutive field 2 headers are taken as further Item entries. Each entry is
                     // a separate length-prefixed sub-message, not a packed block.
@@ -666,6 +669,7 @@ namespace proto {
                     List<Res> list = obj.unlock_title_res_list;
                     if (list == null) {
                         list = new List<Res>();
+                        obj.unlock_title_res_list = list;
                     }
                     // The same batching applies to field 5, so field 3 and field 5 Res lists stay
                     // distinct.

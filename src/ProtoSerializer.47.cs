@@ -103,6 +103,7 @@ namespace proto {
                             if(a == null) { a = new TrainAttr(); ProtoReader.NoteObject(a, b); }
                             System.Collections.Generic.List<TrainAttr.Attr> attrsList = a.attrs;
                             if(attrsList == null) { attrsList = new System.Collections.Generic.List<TrainAttr.Attr>(); }
+                            a.attrs = attrsList;
                             // The field number is kept so that the do/while loop can consume
                             // consecutive repeats of field 1 in one pass. Repeats that are not
                             // adjacent re-enter this case and go through the same loop again.
@@ -322,6 +323,7 @@ namespace proto {
                             if(a == null) { a = new TrainDoneRsp(); ProtoReader.NoteObject(a, b); }
                             System.Collections.Generic.List<Res> reward_listList = a.reward_list;
                             if(reward_listList == null) { reward_listList = new System.Collections.Generic.List<Res>(); }
+                            a.reward_list = reward_listList;
                             int num24 = b.FieldNumber;
                             do
                             {
@@ -476,6 +478,7 @@ namespace proto {
                             if(a == null) { a = new TRAINER_CHECK_RSP(); ProtoReader.NoteObject(a, b); }
                             System.Collections.Generic.List<TrainerCheck> havingList = a.having;
                             if(havingList == null) { havingList = new System.Collections.Generic.List<TrainerCheck>(); }
+                            a.having = havingList;
                             int num41 = b.FieldNumber;
                             do
                             {
@@ -579,6 +582,7 @@ namespace proto {
                             if(a == null) { a = new TRAINER_FETCH_AWARD_RSP(); ProtoReader.NoteObject(a, b); }
                             System.Collections.Generic.List<Res> res_listList = a.res_list;
                             if(res_listList == null) { res_listList = new System.Collections.Generic.List<Res>(); }
+                            a.res_list = res_listList;
                             int num55 = b.FieldNumber;
                             do
                             {

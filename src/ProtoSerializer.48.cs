@@ -255,6 +255,7 @@ namespace proto
                             global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::proto.TRAINER_QUERY_RANKING_RSP()), source);
                         }
                         var __ranking = instance.ranking as List<global::proto.RankingEntry> ?? new List<global::proto.RankingEntry>();
+                        instance.ranking = __ranking;
                         // num is reset to the current field number so the do-while compares
                         // against field 1 and not a stale value.
                         num = source.FieldNumber;
@@ -377,6 +378,7 @@ namespace proto
                         // Consecutive field 1 headers are drained in the do-while below. Each one
                         // reads a new ENTRY.
                         var __list = instance.list as List<global::proto.TRAINER_START_RSP.ENTRY> ?? new List<global::proto.TRAINER_START_RSP.ENTRY>();
+                        instance.list = __list;
                         num = source.FieldNumber;
                         do
                         {
@@ -458,6 +460,7 @@ namespace proto
                             global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::proto.TRAINER_START_RSP.ENTRY()), source);
                         }
                         var __motion_list = instance.motion_list as List<global::proto.Motion> ?? new List<global::proto.Motion>();
+                        instance.motion_list = __motion_list;
                         num = source.FieldNumber;
                         do
                         {

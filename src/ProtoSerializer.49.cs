@@ -26,6 +26,7 @@ namespace proto
                         if (instance == null) { instance = new global::proto.TrainQueryRsp(); ProtoReader.NoteObject(instance, source); }
                         List<global::proto.TRAIN_ATTR> action = instance.actions;
                         if (action == null) action = new List<global::proto.TRAIN_ATTR>();
+                        instance.actions = action;
                         // A length-delimited header means the TRAIN_ATTR values arrive packed in
                         // one block. Any other wire type means one value per header. Both layouts
                         // must be accepted, because a sender may use either for a repeated enum.
@@ -205,6 +206,7 @@ namespace proto
                         if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
                         List<global::proto.Treasury.Pet> petList = instance.pet_list;
                         if (petList == null) petList = new List<global::proto.Treasury.Pet>();
+                        instance.pet_list = petList;
                         int petField = source.FieldNumber;
                         // Each pet is a length-delimited sub-message. The token confines Read to
                         // that one body, and EndSubItem checks that the body was fully consumed.
@@ -222,6 +224,7 @@ namespace proto
                         if (instance == null) { instance = new global::proto.Treasury(); ProtoReader.NoteObject(instance, source); }
                         List<global::proto.Treasury.Friend> helperList = instance.helper_list;
                         if (helperList == null) helperList = new List<global::proto.Treasury.Friend>();
+                        instance.helper_list = helperList;
                         int helperField = source.FieldNumber;
                         do
                         {

@@ -35,6 +35,7 @@ namespace proto
             list = instance.list;
             if (list == null)
               list = new List<global::proto.Talent>();
+            instance.list = list;
             fieldNumber = reader.FieldNumber;
             // The do/while reads all consecutive field-1 entries without going back to the outer
             // switch. If other fields are interleaved between them, case 1 is simply entered again
@@ -298,6 +299,7 @@ namespace proto
             List<uint> boughtList = instance.bought_list;
             if (boughtList == null)
               boughtList = new List<uint>();
+            instance.bought_list = boughtList;
             // Both encodings are accepted. A non-String wire type means unpacked values, each with
             // its own header. String means a packed, length-delimited block: packed [5, 7] arrives
             // as 0A 02 05 07.
@@ -628,6 +630,7 @@ namespace proto
             List<global::proto.Res> resList = instance.res_list;
             if (resList == null)
               resList = new List<global::proto.Res>();
+            instance.res_list = resList;
             int fieldNumber1 = reader.FieldNumber;
             do
             {
@@ -649,6 +652,7 @@ namespace proto
             List<int> intList = instance.layer_to_fetch;
             if (intList == null)
               intList = new List<int>();
+            instance.layer_to_fetch = intList;
             // Packed and unpacked forms are both accepted here, as for bought_list: a String wire
             // type means one length-delimited block of varints.
             if (reader.WireType != WireType.String)
@@ -834,6 +838,7 @@ namespace proto
             List<global::proto.Res> resList = instance.res_list;
             if (resList == null)
               resList = new List<global::proto.Res>();
+            instance.res_list = resList;
             // Consecutive field-1 entries are read in this loop. Entries separated by other fields
             // come back through this case.
             int fieldNumber = reader.FieldNumber;

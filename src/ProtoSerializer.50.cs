@@ -278,6 +278,7 @@ namespace proto {
               if (item_list == null)
               {
                 item_list = new List<Item>();
+                obj.item_list = item_list;
               }
               // The field number is captured so the loop below can take consecutive entries with
               // the same number without going back through the switch.

@@ -131,6 +131,7 @@ namespace proto
                             if (list == null)
                             {
                                 list = new List<int>();
+                                obj.layer_to_fetch = list;
                             }
                             // Repeated ints are accepted in two forms. One is packed: a single
                             // length-delimited block with wire type String. The other is one
@@ -195,6 +196,7 @@ namespace proto
                         if (rankings == null)
                         {
                             rankings = new List<RankingEntry>();
+                            obj.ranking = rankings;
                         }
                         int fieldNumber = reader.FieldNumber;
                         // Each pass reads one length-prefixed RankingEntry. The loop continues
@@ -976,6 +978,7 @@ namespace proto
                             if (list == null)
                             {
                                 list = new List<long>();
+                                obj.args = list;
                             }
                             // args accepts both the packed and the unpacked form, like
                             // layer_to_fetch. Read does not hint SignedVariant, which matches the

@@ -59,6 +59,7 @@ namespace proto
 					if (list == null)
 					{
 						list = new List<COMBINE_BUY_REQ.ENTRY>();
+						a.list = list;
 					}
 					int fieldNumber = b.FieldNumber;
 					// Consecutive field-1 records are drained in one pass. A field-1 record that
@@ -228,6 +229,7 @@ namespace proto
 					if (list == null)
 					{
 						list = new List<Item>();
+						a.crop_list = list;
 					}
 					int fieldNumber = b.FieldNumber;
 					do
@@ -472,6 +474,7 @@ namespace proto
 					if (list == null)
 					{
 						list = new List<Item>();
+						a.feed_item_list = list;
 					}
 					int fieldNumber = b.FieldNumber;
 					do
@@ -498,6 +501,7 @@ namespace proto
 					if (list5 == null)
 					{
 						list5 = new List<Atlas>();
+						a.equip_atlas_list = list5;
 					}
 					int fieldNumber = b.FieldNumber;
 					do
@@ -523,6 +527,7 @@ namespace proto
 					if (list5 == null)
 					{
 						list5 = new List<Atlas>();
+						a.furniture_atlas_list = list5;
 					}
 					int fieldNumber = b.FieldNumber;
 					do
@@ -548,6 +553,7 @@ namespace proto
 					if (list8 == null)
 					{
 						list8 = new List<int>();
+						a.furniture_amt_list = list8;
 					}
 					// Any wire type other than String means unpacked: one value per header, with
 					// consecutive ones drained in this loop.
@@ -585,6 +591,7 @@ namespace proto
 					if (list == null)
 					{
 						list = new List<Item>();
+						a.crop_list = list;
 					}
 					int fieldNumber = b.FieldNumber;
 					do
@@ -723,6 +730,7 @@ namespace proto
 					if (list == null)
 					{
 						list = new List<Item>();
+						a.crop_list = list;
 					}
 					int fieldNumber = b.FieldNumber;
 					do

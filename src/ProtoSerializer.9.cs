@@ -199,6 +199,7 @@ namespace proto
                         if(instance == null) { instance = new global::proto.EASY_PASS_STAGE_RSP(); ProtoReader.NoteObject(instance, source); }
                         List<global::proto.Res> rewardList = instance.reward_list;
                         if(rewardList == null) rewardList = new List<global::proto.Res>();
+                        instance.reward_list = rewardList;
                         // The current field number is saved so the loop keeps reading only while
                         // the next header repeats it. A different field ends the run and goes back
                         // to the outer switch.
@@ -541,6 +542,7 @@ namespace proto
                         if(instance == null) { instance = new global::proto.EQUIP_PET_RSP(); ProtoReader.NoteObject(instance, source); }
                         List<global::proto.Equip> equipList = instance.equip_list;
                         if(equipList == null) equipList = new List<global::proto.Equip>();
+                        instance.equip_list = equipList;
                         // Consecutive field 2 headers are read in this one case. The loop stops at
                         // the first header with another number.
                         var equipField = source.FieldNumber;

@@ -113,6 +113,7 @@ namespace proto
                         }
                         var x_motion_list = instance.motion_list;
                         if(x_motion_list == null) x_motion_list = new global::System.Collections.Generic.List<global::proto.Motion>();
+                        instance.motion_list = x_motion_list;
                         var oldField = source.FieldNumber;
                         // A repeated field is read in one pass. After each element,
                         // TryReadFieldHeader consumes the next header only if it carries the same
@@ -255,6 +256,7 @@ namespace proto
                         }
                         var x_result_list = instance.result_list;
                         if(x_result_list == null) x_result_list = new global::System.Collections.Generic.List<System.Boolean>();
+                        instance.result_list = x_result_list;
                         // Field 3 may arrive packed or unpacked, and both are accepted. Unpacked,
                         // three values true, false, true arrive as 0x18 01 0x18 00 0x18 01, one
                         // tag per value. Packed, they arrive as 0x1A 03 01 00 01: one
@@ -308,6 +310,7 @@ namespace proto
                         // Rewards are read like the motion list: consecutive field-10 entries in
                         // one pass, each as a fresh Res.
                         if(x_reward_list == null) x_reward_list = new global::System.Collections.Generic.List<global::proto.Res>();
+                        instance.reward_list = x_reward_list;
                         var oldField0 = source.FieldNumber;
                         do
                         {
@@ -378,6 +381,7 @@ namespace proto
                         }
                         var x_self = instance.self;
                         if(x_self == null) x_self = new global::System.Collections.Generic.List<global::proto.ArenaMotion>();
+                        instance.self = x_self;
                         // All consecutive field-1 entries are read before the loop goes back to
                         // the field switch. A later, separate run of field 1 goes through this
                         // case again.
@@ -397,6 +401,7 @@ namespace proto
                         }
                         var x_oppo = instance.oppo;
                         if(x_oppo == null) x_oppo = new global::System.Collections.Generic.List<global::proto.ArenaMotion>();
+                        instance.oppo = x_oppo;
                         var oldField0 = source.FieldNumber;
                         do
                         {

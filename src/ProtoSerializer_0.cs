@@ -330,6 +330,7 @@ namespace proto
                         if(obj == null) ProtoReader.NoteObject((obj = new global::proto.OneOnOnePlayer()), source);
                         List<global::proto.Motion> val_list = obj.motion_list;
                         if(val_list == null) val_list = new List<global::proto.Motion>();
+                        obj.motion_list = val_list;
                         // The field number is captured so that TryReadFieldHeader consumes only
                         // immediately following headers with the same number. Field-2 entries
                         // separated by other fields return to the outer switch and enter this case
@@ -551,6 +552,7 @@ namespace proto
                         if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_RSP()), source);
                         List<global::proto.OrderMission> val_list = obj.mission_list;
                         if(val_list == null) val_list = new List<global::proto.OrderMission>();
+                        obj.mission_list = val_list;
                         // The loop for field 1 stops at the first header with a different number.
                         // The rewards in field 2 are then picked up by their own case.
                         int field = source.FieldNumber;
@@ -569,6 +571,7 @@ namespace proto
                         if(obj == null) ProtoReader.NoteObject((obj = new global::proto.ORDER_MISSION_COMMIT_RSP()), source);
                         List<global::proto.Res> val_list = obj.reward_list;
                         if(val_list == null) val_list = new List<global::proto.Res>();
+                        obj.reward_list = val_list;
                         int field = source.FieldNumber;
                         do
                         {

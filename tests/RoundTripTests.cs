@@ -47,6 +47,7 @@ public class RoundTripTests
         if (expected is IList list)
         {
             var other = (IList)actual;
+            Assert.True(other != null, path + " is null");
             Assert.True(list.Count == other.Count, path + ".Count");
             for (int i = 0; i < list.Count; i++) AssertSame(list[i], other[i], path + "[" + i + "]");
         }
@@ -78,6 +79,11 @@ public class RoundTripTests
                     var back = ProtoSerializerTests.Model.Deserialize(new MemoryStream(bytes), null, type);
                     AssertSame(value, back, type.Name);
                     Assert.Equal(bytes, ProtoSerializerTests.Encode(back));
+                    if (type.IsEnum) continue;
+                    // Decoding into an instance whose lists were set to null must store the new lists on it.
+                    var into = Activator.CreateInstance(type);
+                    foreach (var field in type.GetFields().Where(f => typeof(IList).IsAssignableFrom(f.FieldType))) field.SetValue(into, null);
+                    AssertSame(value, ProtoSerializerTests.Model.Deserialize(new MemoryStream(bytes), into, type), type.Name + " into null lists");
                 }
                 catch (Exception e) { failures.Add(type.FullName + ": " + e.Message.Split('\n')[0]); }
             }
