@@ -45,11 +45,11 @@ namespace proto
                         // The existing player is passed in, so a repeated field 11 merges into the
                         // same object rather than replacing it. This follows protobuf's rule that
                         // repeated singular message fields merge.
-                        @Player playerɿ = proto.ProtoSerializer.Read(@player, source);
+                        @Player mergedPlayer = proto.ProtoSerializer.Read(@player, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subToken, source);
                         // The result is kept only when non-null, so an empty sub-read never clears
                         // a player already set.
-                        if (playerɿ != default(@Player)) obj.@player = playerɿ;
+                        if (mergedPlayer != default(@Player)) obj.@player = mergedPlayer;
                         
                         continue;
                     case 12:
@@ -68,9 +68,9 @@ namespace proto
                             subToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh object (null target), so no two
                             // list entries share an instance.
-                            @Motion motion_listɿ = proto.ProtoSerializer.Read((@Motion)null, source);
+                            @Motion motion = proto.ProtoSerializer.Read((@Motion)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(subToken, source);
-                            @motion_list.Add(motion_listɿ);
+                            @motion_list.Add(motion);
                         } while (source.TryReadFieldHeader(motion_listfieldNumber));
                         
                         continue;
@@ -294,17 +294,17 @@ namespace proto
                         // The raw integer is read first and mapped by hand, so that codes 0 to 2
                         // are the only accepted values.
                         @sex = source.ReadInt32();
-                        @SEX @sexʘ = default(@SEX);
+                        @SEX @sexMember = default(@SEX);
                         switch (@sex)
                         {
                             case 0:
-                                @sexʘ = @SEX.MALE;
+                                @sexMember = @SEX.MALE;
                                 break;
                             case 1:
-                                @sexʘ = @SEX.FEMALE;
+                                @sexMember = @SEX.FEMALE;
                                 break;
                             case 2:
-                                @sexʘ = @SEX.PLAYER;
+                                @sexMember = @SEX.PLAYER;
                                 break;
                             default:
                                 // An unknown sex code from a newer sender fails the read rather
@@ -313,9 +313,9 @@ namespace proto
                                 break;
                         }
                         
-                        // After a valid code, sexʘ always holds one of the three named members.
+                        // After a valid code, sexMember always holds one of the three named members.
                         // The default assignment is replaced in every non-throwing branch.
-                        obj.@sex = @sexʘ;
+                        obj.@sex = @sexMember;
                         obj.@sexSpecified = true;
                         continue;
                     case 5:
@@ -333,9 +333,9 @@ namespace proto
                         var scoreSubToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // An existing score is merged with the incoming one, in the same way as
                         // the player field.
-                        @FightScore scoreɿ = proto.ProtoSerializer.Read(@score, source);
+                        @FightScore mergedScore = proto.ProtoSerializer.Read(@score, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(scoreSubToken, source);
-                        if (scoreɿ != default(@FightScore)) obj.@score = scoreɿ;
+                        if (mergedScore != default(@FightScore)) obj.@score = mergedScore;
                         
                         continue;
                     case 11:
@@ -350,9 +350,9 @@ namespace proto
                             var output_listSubToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each Res entry is decoded into a new object on its own
                             // length-limited span.
-                            @Res output_listɿ = proto.ProtoSerializer.Read((@Res)null, source);
+                            @Res output = proto.ProtoSerializer.Read((@Res)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(output_listSubToken, source);
-                            @output_list.Add(output_listɿ);
+                            @output_list.Add(output);
                         } while (source.TryReadFieldHeader(output_listfieldNumber));
                         
                         continue;
@@ -429,9 +429,9 @@ namespace proto
                             var entry_listSubToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each entry is read through the ENTRY reader above, bounded by its
                             // own length prefix.
-                            @SNS_SHOW_FINISH_NOTICE.ENTRY entry_listɿ = proto.ProtoSerializer.Read((@SNS_SHOW_FINISH_NOTICE.ENTRY)null, source);
+                            @SNS_SHOW_FINISH_NOTICE.ENTRY entry = proto.ProtoSerializer.Read((@SNS_SHOW_FINISH_NOTICE.ENTRY)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(entry_listSubToken, source);
-                            @entry_list.Add(entry_listɿ);
+                            @entry_list.Add(entry);
                         } while (source.TryReadFieldHeader(entry_listfieldNumber));
                         
                         continue;
@@ -548,10 +548,10 @@ namespace proto
                         
                         @Player @player = obj.@player;
                         var playerSubToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        @Player playerɿ = proto.ProtoSerializer.Read(@player, source);
+                        @Player mergedPlayer = proto.ProtoSerializer.Read(@player, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(playerSubToken, source);
                         // A repeated field 11 merges into the player already read.
-                        if (playerɿ != default(@Player)) obj.@player = playerɿ;
+                        if (mergedPlayer != default(@Player)) obj.@player = mergedPlayer;
                         
                         continue;
                     case 12:
@@ -564,9 +564,9 @@ namespace proto
                         do
                         {
                             var motion_listSubToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            @Motion motion_listɿ = proto.ProtoSerializer.Read((@Motion)null, source);
+                            @Motion motion = proto.ProtoSerializer.Read((@Motion)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(motion_listSubToken, source);
-                            @motion_list.Add(motion_listɿ);
+                            @motion_list.Add(motion);
                         } while (source.TryReadFieldHeader(motion_listfieldNumber));
                         
                         continue;
@@ -655,9 +655,9 @@ namespace proto
                         do
                         {
                             var mate_listSubToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            @ShowMate mate_listɿ = proto.ProtoSerializer.Read((@ShowMate)null, source);
+                            @ShowMate mate = proto.ProtoSerializer.Read((@ShowMate)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(mate_listSubToken, source);
-                            @mate_list.Add(mate_listɿ);
+                            @mate_list.Add(mate);
                         } while (source.TryReadFieldHeader(mate_listfieldNumber));
 
                         continue;
