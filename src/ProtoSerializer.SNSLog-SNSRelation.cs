@@ -5,48 +5,44 @@ namespace proto {
 		private static void Write(proto.SNSLog obj, global::ProtoBuf.ProtoWriter dest) {
 			// Only the exact type is serialized; a subclass would lose its extra members, so it is
 			// rejected with an exception instead.
-			if(((proto.SNSLog)obj).GetType() != typeof(proto.SNSLog)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSLog), (((proto.SNSLog)obj).GetType()));}
+			if(obj.GetType() != typeof(proto.SNSLog)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSLog), obj.GetType());}
 			// Each optional scalar is written only when its Specified flag is set, so a zero value
 			// that is specified is still sent, while an unspecified one is omitted entirely.
-			if((((proto.SNSLog)obj).timeSpecified)) {
-				global::System.Int64 valueOfTime = (global::System.Int64)(((proto.SNSLog)obj).time);
+			if(obj.timeSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64(valueOfTime, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(obj.time, dest);
 			}
-			if((((proto.SNSLog)obj).typeSpecified)) {
-				proto.SNS_LOG valueOfType = (proto.SNS_LOG)(((proto.SNSLog)obj).type);
+			if(obj.typeSpecified) {
+				proto.SNS_LOG valueOfType = obj.type;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				// The enum is mapped explicitly to wire values 0 to 4; any other enum value, such
 				// as an undefined cast, throws rather than writing an unknown number.
 				switch(valueOfType) {
-					case proto.SNS_LOG.SNS_LOG_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
-					case proto.SNS_LOG.SNS_LOG_SYSTEM_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-					case proto.SNS_LOG.SNS_LOG_NO_USER: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
-					case proto.SNS_LOG.SNS_LOG_PROTO_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest); break;
-					case proto.SNS_LOG.SNS_LOG_STOP_SERVICE: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest); break;
+					case proto.SNS_LOG.SNS_LOG_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					case proto.SNS_LOG.SNS_LOG_SYSTEM_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+					case proto.SNS_LOG.SNS_LOG_NO_USER: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+					case proto.SNS_LOG.SNS_LOG_PROTO_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+					case proto.SNS_LOG.SNS_LOG_STOP_SERVICE: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOfType); break;
 				}
 			}
-			if((((proto.SNSLog)obj).rob_amountSpecified)) {
+			if(obj.rob_amountSpecified) {
 				// rob_amount uses a plain varint, so a negative amount is sent as ten bytes.
-				global::System.Int32 valueOfRob_amount = (global::System.Int32)(((proto.SNSLog)obj).rob_amount);
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(valueOfRob_amount, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.rob_amount, dest);
 			}
-			if((((proto.SNSLog)obj).item_idSpecified)) {
+			if(obj.item_idSpecified) {
 				// Ids are unsigned 32-bit varints; for example 300 takes two bytes.
-				global::System.UInt32 valueOfItem_id = (global::System.UInt32)(((proto.SNSLog)obj).item_id);
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(valueOfItem_id, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(obj.item_id, dest);
 			}
-			if((((proto.SNSLog)obj).idSpecified)) {
-				global::System.UInt32 valueOfId = (global::System.UInt32)(((proto.SNSLog)obj).id);
+			if(obj.idSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(valueOfId, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
 			}
 			// Nested messages have no Specified flag; presence is decided only by a non-null
 			// reference.
-			proto.SNSPlayerInfo valueOfInfo = ((proto.SNSLog)obj).info;
+			proto.SNSPlayerInfo valueOfInfo = obj.info;
 			if(valueOfInfo != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 				// StartSubItem and EndSubItem frame the nested message with its length prefix;
@@ -57,7 +53,7 @@ namespace proto {
 			}
 			// Unknown fields captured during reading are written after the known ones, so the
 			// field order on output can differ from the input.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static proto.SNSLog Read(proto.SNSLog obj, global::ProtoBuf.ProtoReader source) {
 			// Declared outside the loop so that it keeps its default value if ThrowEnumException
@@ -71,14 +67,13 @@ namespace proto {
 						// The object is created lazily on the first field and registered with
 						// NoteObject so reference tracking sees it before any nested reads.
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSLog(), source);}
-						global::System.Int64 tmp = (global::System.Int64)source.ReadInt64();
-						obj.time = (global::System.Int64)tmp;
-						obj.timeSpecified = (bool)true;
+						obj.time = source.ReadInt64();
+						obj.timeSpecified = true;
 						continue;
 					}
 					case 3: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSLog(), source);}
-						valueOfInt = (global::System.Int32)source.ReadInt32();
+						valueOfInt = source.ReadInt32();
 						// Wire values outside 0 to 4 throw instead of being stored, so a newer
 						// sender adding a log type breaks older readers of this message.
 						switch(valueOfInt) {
@@ -89,32 +84,26 @@ namespace proto {
 							case 4: valueOfType = proto.SNS_LOG.SNS_LOG_STOP_SERVICE; break;
 							default: source.ThrowEnumException(typeof(proto.SNS_LOG), valueOfInt); break;
 						}
-						{
-							proto.SNS_LOG tmp = (proto.SNS_LOG)valueOfType;
-							obj.type = (proto.SNS_LOG)tmp;
-						}
-						obj.typeSpecified = (bool)true;
+						obj.type = valueOfType;
+						obj.typeSpecified = true;
 						continue;
 					}
 					case 5: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSLog(), source);}
-						valueOfInt = (global::System.Int32)source.ReadInt32();
-						obj.rob_amount = (global::System.Int32)valueOfInt;
-						obj.rob_amountSpecified = (bool)true;
+						obj.rob_amount = source.ReadInt32();
+						obj.rob_amountSpecified = true;
 						continue;
 					}
 					case 6: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSLog(), source);}
-						global::System.UInt32 tmp = (global::System.UInt32)source.ReadUInt32();
-						obj.item_id = (global::System.UInt32)tmp;
-						obj.item_idSpecified = (bool)true;
+						obj.item_id = source.ReadUInt32();
+						obj.item_idSpecified = true;
 						continue;
 					}
 					case 9: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSLog(), source);}
-						global::System.UInt32 tmp = (global::System.UInt32)source.ReadUInt32();
-						obj.id = (global::System.UInt32)tmp;
-						obj.idSpecified = (bool)true;
+						obj.id = source.ReadUInt32();
+						obj.idSpecified = true;
 						continue;
 					}
 					case 10: {
@@ -144,40 +133,38 @@ namespace proto {
 			// An empty message, with no fields at all, still yields a new default object rather
 			// than null.
 			if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSLog(), source);}
-			return (proto.SNSLog)obj;
+			return obj;
 		}
 		private static void Write(proto.SNSMsg obj, global::ProtoBuf.ProtoWriter dest) {
-			if(((proto.SNSMsg)obj).GetType() != typeof(proto.SNSMsg)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSMsg), (((proto.SNSMsg)obj).GetType()));}
-			if((((proto.SNSMsg)obj).timeSpecified)) {
-				global::System.Int64 valueOfTime = (global::System.Int64)(((proto.SNSMsg)obj).time);
+			if(obj.GetType() != typeof(proto.SNSMsg)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSMsg), obj.GetType());}
+			if(obj.timeSpecified) {
 				// SNSMsg.time is zigzag-encoded, unlike SNSLog.time and the latest fields, which
 				// use plain varints; for example -1 takes one byte here instead of ten, and the
 				// two encodings are not interchangeable.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64(valueOfTime, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(obj.time, dest);
 			}
-			if((((proto.SNSMsg)obj).textSpecified)) {
+			if(obj.textSpecified) {
 				// textSpecified alone is not enough: a specified but null string writes nothing,
 				// so it reads back as unspecified.
-				global::System.String valueOfText = ((proto.SNSMsg)obj).text;
+				global::System.String valueOfText = obj.text;
 				if(valueOfText != null) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(valueOfText, dest);
 				}
 			}
-			if((((proto.SNSMsg)obj).idSpecified)) {
-				global::System.UInt32 valueOfId = (global::System.UInt32)(((proto.SNSMsg)obj).id);
+			if(obj.idSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(valueOfId, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
 			}
-			proto.SNSPlayerInfo valueOfInfo = ((proto.SNSMsg)obj).info;
+			proto.SNSPlayerInfo valueOfInfo = obj.info;
 			if(valueOfInfo != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken __key_valueOfInfo = global::ProtoBuf.ProtoWriter.StartSubItem(valueOfInfo, dest);
 				Write(valueOfInfo, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__key_valueOfInfo, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static proto.SNSMsg Read(proto.SNSMsg obj, global::ProtoBuf.ProtoReader source) {
 			int num;
@@ -189,25 +176,23 @@ namespace proto {
 						// SignedVariant wire type the writer uses for field 1; without it a
 						// negative time would be misread.
 						source.Hint(global::ProtoBuf.WireType.SignedVariant);
-						global::System.Int64 tmp = (global::System.Int64)source.ReadInt64();
-						obj.time = (global::System.Int64)tmp;
-						obj.timeSpecified = (bool)true;
+						obj.time = source.ReadInt64();
+						obj.timeSpecified = true;
 						continue;
 					}
 					case 2: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSMsg(), source);}
-						global::System.String tmp = (global::System.String)source.ReadString();
+						global::System.String tmp = source.ReadString();
 						// A null read leaves the previous text, but the field is still marked
 						// specified.
-						if(tmp != null) {obj.text = (global::System.String)tmp;}
-						obj.textSpecified = (bool)true;
+						if(tmp != null) {obj.text = tmp;}
+						obj.textSpecified = true;
 						continue;
 					}
 					case 9: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSMsg(), source);}
-						global::System.UInt32 tmp = (global::System.UInt32)source.ReadUInt32();
-						obj.id = (global::System.UInt32)tmp;
-						obj.idSpecified = (bool)true;
+						obj.id = source.ReadUInt32();
+						obj.idSpecified = true;
 						continue;
 					}
 					case 10: {
@@ -227,72 +212,64 @@ namespace proto {
 				}
 			}
 			if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSMsg(), source);}
-			return (proto.SNSMsg)obj;
+			return obj;
 		}
 		private static void Write(proto.SNSPlayer obj, global::ProtoBuf.ProtoWriter dest) {
-			if(((proto.SNSPlayer)obj).GetType() != typeof(proto.SNSPlayer)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSPlayer), (((proto.SNSPlayer)obj).GetType()));}
-			proto.SNSPlayerInfo valueOfInfo = ((proto.SNSPlayer)obj).info;
+			if(obj.GetType() != typeof(proto.SNSPlayer)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSPlayer), obj.GetType());}
+			proto.SNSPlayerInfo valueOfInfo = obj.info;
 			if(valueOfInfo != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken __key_valueOfInfo = global::ProtoBuf.ProtoWriter.StartSubItem(valueOfInfo, dest);
 				Write(valueOfInfo, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__key_valueOfInfo, dest);
 			}
-			if((((proto.SNSPlayer)obj).typeSpecified)) {
-				proto.SNS_RELATION valueOfType = (proto.SNS_RELATION)(((proto.SNSPlayer)obj).type);
+			if(obj.typeSpecified) {
+				proto.SNS_RELATION valueOfType = obj.type;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				switch(valueOfType) {
 					// Wire values 0 to 3 map to the four relations; other enum values throw on
 					// write.
-					case proto.SNS_RELATION.SNS_Unknow: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
-					case proto.SNS_RELATION.SNS_Family: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-					case proto.SNS_RELATION.SNS_Friend: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
-					case proto.SNS_RELATION.SNS_Stranger: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest); break;
+					case proto.SNS_RELATION.SNS_Unknow: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					case proto.SNS_RELATION.SNS_Family: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+					case proto.SNS_RELATION.SNS_Friend: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+					case proto.SNS_RELATION.SNS_Stranger: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOfType); break;
 				}
 			}
-			if((((proto.SNSPlayer)obj).onlineSpecified)) {
+			if(obj.onlineSpecified) {
 				// Booleans are written as varint 0 or 1, one byte each.
-				global::System.Boolean valueOfOnline = (global::System.Boolean)(((proto.SNSPlayer)obj).online);
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(valueOfOnline, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(obj.online, dest);
 			}
-			if((((proto.SNSPlayer)obj).activeSpecified)) {
-				global::System.Boolean valueOfActive = (global::System.Boolean)(((proto.SNSPlayer)obj).active);
+			if(obj.activeSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(valueOfActive, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(obj.active, dest);
 			}
-			if((((proto.SNSPlayer)obj).latestSpecified)) {
-				global::System.Int64 valueOfLatest = (global::System.Int64)(((proto.SNSPlayer)obj).latest);
+			if(obj.latestSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64(valueOfLatest, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(obj.latest, dest);
 			}
-			if((((proto.SNSPlayer)obj).follows_numSpecified)) {
-				global::System.Int32 valueOfFollows_num = (global::System.Int32)(((proto.SNSPlayer)obj).follows_num);
+			if(obj.follows_numSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(valueOfFollows_num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.follows_num, dest);
 			}
-			if((((proto.SNSPlayer)obj).fans_numSpecified)) {
-				global::System.Int32 valueOfFans_num = (global::System.Int32)(((proto.SNSPlayer)obj).fans_num);
+			if(obj.fans_numSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(valueOfFans_num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.fans_num, dest);
 			}
-			if((((proto.SNSPlayer)obj).intimacySpecified)) {
-				global::System.Int32 valueOfIntimacy = (global::System.Int32)(((proto.SNSPlayer)obj).intimacy);
+			if(obj.intimacySpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(valueOfIntimacy, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.intimacy, dest);
 			}
-			if((((proto.SNSPlayer)obj).intimacy_levSpecified)) {
-				global::System.Int32 valueOfIntimacy_lev = (global::System.Int32)(((proto.SNSPlayer)obj).intimacy_lev);
+			if(obj.intimacy_levSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(valueOfIntimacy_lev, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.intimacy_lev, dest);
 			}
-			if((((proto.SNSPlayer)obj).interactiveSpecified)) {
-				global::System.Boolean valueOfInteractive = (global::System.Boolean)(((proto.SNSPlayer)obj).interactive);
+			if(obj.interactiveSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(valueOfInteractive, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(obj.interactive, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static proto.SNSPlayer Read(proto.SNSPlayer obj, global::ProtoBuf.ProtoReader source) {
 			proto.SNS_RELATION valueOfType = default(proto.SNS_RELATION);
@@ -311,7 +288,7 @@ namespace proto {
 					}
 					case 2: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						valueOfInt = (global::System.Int32)source.ReadInt32();
+						valueOfInt = source.ReadInt32();
 						// Relation values outside 0 to 3 throw on read instead of being stored.
 						switch(valueOfInt) {
 							case 0: valueOfType = proto.SNS_RELATION.SNS_Unknow; break;
@@ -320,67 +297,56 @@ namespace proto {
 							case 3: valueOfType = proto.SNS_RELATION.SNS_Stranger; break;
 							default: source.ThrowEnumException(typeof(proto.SNS_RELATION), valueOfInt); break;
 						}
-						{
-							proto.SNS_RELATION tmp = (proto.SNS_RELATION)valueOfType;
-							obj.type = (proto.SNS_RELATION)tmp;
-						}
-						obj.typeSpecified = (bool)true;
+						obj.type = valueOfType;
+						obj.typeSpecified = true;
 						continue;
 					}
 					case 3: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						global::System.Boolean tmp = (global::System.Boolean)source.ReadBoolean();
-						obj.online = (global::System.Boolean)tmp;
-						obj.onlineSpecified = (bool)true;
+						obj.online = source.ReadBoolean();
+						obj.onlineSpecified = true;
 						continue;
 					}
 					case 4: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						global::System.Boolean tmp = (global::System.Boolean)source.ReadBoolean();
-						obj.active = (global::System.Boolean)tmp;
-						obj.activeSpecified = (bool)true;
+						obj.active = source.ReadBoolean();
+						obj.activeSpecified = true;
 						continue;
 					}
 					case 5: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						global::System.Int64 tmp = (global::System.Int64)source.ReadInt64();
-						obj.latest = (global::System.Int64)tmp;
-						obj.latestSpecified = (bool)true;
+						obj.latest = source.ReadInt64();
+						obj.latestSpecified = true;
 						continue;
 					}
 					case 10: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						valueOfInt = (global::System.Int32)source.ReadInt32();
-						obj.follows_num = (global::System.Int32)valueOfInt;
-						obj.follows_numSpecified = (bool)true;
+						obj.follows_num = source.ReadInt32();
+						obj.follows_numSpecified = true;
 						continue;
 					}
 					case 11: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						valueOfInt = (global::System.Int32)source.ReadInt32();
-						obj.fans_num = (global::System.Int32)valueOfInt;
-						obj.fans_numSpecified = (bool)true;
+						obj.fans_num = source.ReadInt32();
+						obj.fans_numSpecified = true;
 						continue;
 					}
 					case 12: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						valueOfInt = (global::System.Int32)source.ReadInt32();
-						obj.intimacy = (global::System.Int32)valueOfInt;
-						obj.intimacySpecified = (bool)true;
+						obj.intimacy = source.ReadInt32();
+						obj.intimacySpecified = true;
 						continue;
 					}
 					case 13: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						valueOfInt = (global::System.Int32)source.ReadInt32();
-						obj.intimacy_lev = (global::System.Int32)valueOfInt;
-						obj.intimacy_levSpecified = (bool)true;
+						obj.intimacy_lev = source.ReadInt32();
+						obj.intimacy_levSpecified = true;
 						continue;
 					}
 					case 21: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-						global::System.Boolean tmp = (global::System.Boolean)source.ReadBoolean();
-						obj.interactive = (global::System.Boolean)tmp;
-						obj.interactiveSpecified = (bool)true;
+						obj.interactive = source.ReadBoolean();
+						obj.interactiveSpecified = true;
 						continue;
 					}
 					default: {
@@ -391,71 +357,68 @@ namespace proto {
 				}
 			}
 			if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayer(), source);}
-			return (proto.SNSPlayer)obj;
+			return obj;
 		}
 		private static void Write(proto.SNSPlayerInfo obj, global::ProtoBuf.ProtoWriter dest) {
-			if(((proto.SNSPlayerInfo)obj).GetType() != typeof(proto.SNSPlayerInfo)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSPlayerInfo), (((proto.SNSPlayerInfo)obj).GetType()));}
-			if((((proto.SNSPlayerInfo)obj).idSpecified)) {
-				global::System.UInt32 valueOfId = (global::System.UInt32)(((proto.SNSPlayerInfo)obj).id);
+			if(obj.GetType() != typeof(proto.SNSPlayerInfo)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSPlayerInfo), obj.GetType());}
+			if(obj.idSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(valueOfId, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
 			}
-			if((((proto.SNSPlayerInfo)obj).nicknameSpecified)) {
-				global::System.String valueOfNickname = ((proto.SNSPlayerInfo)obj).nickname;
+			if(obj.nicknameSpecified) {
+				global::System.String valueOfNickname = obj.nickname;
 				if(valueOfNickname != null) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(valueOfNickname, dest);
 				}
 			}
-			if((((proto.SNSPlayerInfo)obj).headurlSpecified)) {
-				global::System.String valueOfHeadurl = ((proto.SNSPlayerInfo)obj).headurl;
+			if(obj.headurlSpecified) {
+				global::System.String valueOfHeadurl = obj.headurl;
 				if(valueOfHeadurl != null) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(valueOfHeadurl, dest);
 				}
 			}
-			if((((proto.SNSPlayerInfo)obj).sexSpecified)) {
-				proto.SEX valueOfSex = (proto.SEX)(((proto.SNSPlayerInfo)obj).sex);
+			if(obj.sexSpecified) {
+				proto.SEX valueOfSex = obj.sex;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 				// Sex maps to wire values 0 to 2; any other enum value throws.
 				switch(valueOfSex) {
-					case proto.SEX.MALE: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
-					case proto.SEX.FEMALE: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-					case proto.SEX.PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
+					case proto.SEX.MALE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					case proto.SEX.FEMALE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+					case proto.SEX.PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOfSex); break;
 				}
 			}
 			// The birthday is written as a nested message under field 13 whenever it is non-null.
-			proto.Date valueOfBirthday = ((proto.SNSPlayerInfo)obj).birthday;
+			proto.Date valueOfBirthday = obj.birthday;
 			if(valueOfBirthday != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken __key_valueOfBirthday = global::ProtoBuf.ProtoWriter.StartSubItem(valueOfBirthday, dest);
 				Write(valueOfBirthday, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__key_valueOfBirthday, dest);
 			}
-			if((((proto.SNSPlayerInfo)obj).signatureSpecified)) {
-				global::System.String valueOfSignature = ((proto.SNSPlayerInfo)obj).signature;
+			if(obj.signatureSpecified) {
+				global::System.String valueOfSignature = obj.signature;
 				if(valueOfSignature != null) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(valueOfSignature, dest);
 				}
 			}
-			if((((proto.SNSPlayerInfo)obj).levSpecified)) {
-				global::System.Int32 valueOfLev = (global::System.Int32)(((proto.SNSPlayerInfo)obj).lev);
+			if(obj.levSpecified) {
 				// lev and arena_grade are zigzag-encoded; the reader hints SignedVariant for
 				// fields 31 and 100301 to match, so changing either side alone corrupts the
 				// values.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.SignedVariant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(valueOfLev, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.lev, dest);
 			}
-			if((((proto.SNSPlayerInfo)obj).arena_gradeSpecified)) {
-				global::System.Int32 valueOfArena_grade = (global::System.Int32)(((proto.SNSPlayerInfo)obj).arena_grade);
+			if(obj.arena_gradeSpecified) {
 				// Field numbers need not be contiguous; 100301 is larger than the others but still
 				// fits in a varint header of a few bytes.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(100301, global::ProtoBuf.WireType.SignedVariant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(valueOfArena_grade, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.arena_grade, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static proto.SNSPlayerInfo Read(proto.SNSPlayerInfo obj, global::ProtoBuf.ProtoReader source) {
 			proto.SEX valueOfSex = default(proto.SEX);
@@ -464,28 +427,27 @@ namespace proto {
 				switch (num) {
 					case 1: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayerInfo(), source);}
-						global::System.UInt32 tmp = (global::System.UInt32)source.ReadUInt32();
-						obj.id = (global::System.UInt32)tmp;
-						obj.idSpecified = (bool)true;
+						obj.id = source.ReadUInt32();
+						obj.idSpecified = true;
 						continue;
 					}
 					case 10: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayerInfo(), source);}
-						global::System.String tmp = (global::System.String)source.ReadString();
-						if(tmp != null) {obj.nickname = (global::System.String)tmp;}
-						obj.nicknameSpecified = (bool)true;
+						global::System.String tmp = source.ReadString();
+						if(tmp != null) {obj.nickname = tmp;}
+						obj.nicknameSpecified = true;
 						continue;
 					}
 					case 11: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayerInfo(), source);}
-						global::System.String tmp = (global::System.String)source.ReadString();
-						if(tmp != null) {obj.headurl = (global::System.String)tmp;}
-						obj.headurlSpecified = (bool)true;
+						global::System.String tmp = source.ReadString();
+						if(tmp != null) {obj.headurl = tmp;}
+						obj.headurlSpecified = true;
 						continue;
 					}
 					case 12: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayerInfo(), source);}
-						global::System.Int32 valueOfInt = (global::System.Int32)source.ReadInt32();
+						global::System.Int32 valueOfInt = source.ReadInt32();
 						// Sex values outside 0 to 2 throw on read.
 						switch(valueOfInt) {
 							case 0: valueOfSex = proto.SEX.MALE; break;
@@ -493,11 +455,8 @@ namespace proto {
 							case 2: valueOfSex = proto.SEX.PLAYER; break;
 							default: source.ThrowEnumException(typeof(proto.SEX), valueOfInt); break;
 						}
-						{
-							proto.SEX tmp = (proto.SEX)valueOfSex;
-							obj.sex = (proto.SEX)tmp;
-						}
-						obj.sexSpecified = (bool)true;
+						obj.sex = valueOfSex;
+						obj.sexSpecified = true;
 						continue;
 					}
 					case 13: {
@@ -512,25 +471,23 @@ namespace proto {
 					}
 					case 14: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayerInfo(), source);}
-						global::System.String tmp = (global::System.String)source.ReadString();
-						if(tmp != null) {obj.signature = (global::System.String)tmp;}
-						obj.signatureSpecified = (bool)true;
+						global::System.String tmp = source.ReadString();
+						if(tmp != null) {obj.signature = tmp;}
+						obj.signatureSpecified = true;
 						continue;
 					}
 					case 31: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayerInfo(), source);}
 						source.Hint(global::ProtoBuf.WireType.SignedVariant);
-						global::System.Int32 tmp = (global::System.Int32)source.ReadInt32();
-						obj.lev = (global::System.Int32)tmp;
-						obj.levSpecified = (bool)true;
+						obj.lev = source.ReadInt32();
+						obj.levSpecified = true;
 						continue;
 					}
 					case 100301: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayerInfo(), source);}
 						source.Hint(global::ProtoBuf.WireType.SignedVariant);
-						global::System.Int32 tmp = (global::System.Int32)source.ReadInt32();
-						obj.arena_grade = (global::System.Int32)tmp;
-						obj.arena_gradeSpecified = (bool)true;
+						obj.arena_grade = source.ReadInt32();
+						obj.arena_gradeSpecified = true;
 						continue;
 					}
 					default: {
@@ -541,42 +498,39 @@ namespace proto {
 				}
 			}
 			if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSPlayerInfo(), source);}
-			return (proto.SNSPlayerInfo)obj;
+			return obj;
 		}
 		private static void Write(proto.SNSRelation obj, global::ProtoBuf.ProtoWriter dest) {
-			if(((proto.SNSRelation)obj).GetType() != typeof(proto.SNSRelation)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSRelation), (((proto.SNSRelation)obj).GetType()));}
-			if((((proto.SNSRelation)obj).idSpecified)) {
-				global::System.UInt32 valueOfId = (global::System.UInt32)(((proto.SNSRelation)obj).id);
+			if(obj.GetType() != typeof(proto.SNSRelation)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.SNSRelation), obj.GetType());}
+			if(obj.idSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt32(valueOfId, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
 			}
-			if((((proto.SNSRelation)obj).latestSpecified)) {
-				global::System.Int64 valueOfLatest = (global::System.Int64)(((proto.SNSRelation)obj).latest);
+			if(obj.latestSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64(valueOfLatest, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(obj.latest, dest);
 			}
 			// Follows are always written unpacked, one header per element, even though the reader
 			// also accepts the packed form; an empty or null list writes nothing.
-			global::System.Collections.Generic.List<global::System.UInt32> valueOfFollows = ((proto.SNSRelation)obj).follows;
+			global::System.Collections.Generic.List<global::System.UInt32> valueOfFollows = obj.follows;
 			if(valueOfFollows != null) {
-				foreach(global::System.UInt32 elem in (global::System.Collections.Generic.List<global::System.UInt32>)valueOfFollows) {
+				foreach(global::System.UInt32 elem in valueOfFollows) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteUInt32(elem, dest);
 				}
 			}
-			if((((proto.SNSRelation)obj).fans_numSpecified)) {
-				global::System.Int32 valueOfFans_num = (global::System.Int32)(((proto.SNSRelation)obj).fans_num);
+			if(obj.fans_numSpecified) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(valueOfFans_num, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.fans_num, dest);
 			}
-			proto.SNSPlayerInfo valueOfInfo = ((proto.SNSRelation)obj).info;
+			proto.SNSPlayerInfo valueOfInfo = obj.info;
 			if(valueOfInfo != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken __key_valueOfInfo = global::ProtoBuf.ProtoWriter.StartSubItem(valueOfInfo, dest);
 				Write(valueOfInfo, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__key_valueOfInfo, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static proto.SNSRelation Read(proto.SNSRelation obj, global::ProtoBuf.ProtoReader source) {
 			int num;
@@ -584,16 +538,14 @@ namespace proto {
 				switch (num) {
 					case 1: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSRelation(), source);}
-						global::System.UInt32 tmp = (global::System.UInt32)source.ReadUInt32();
-						obj.id = (global::System.UInt32)tmp;
-						obj.idSpecified = (bool)true;
+						obj.id = source.ReadUInt32();
+						obj.idSpecified = true;
 						continue;
 					}
 					case 2: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSRelation(), source);}
-						global::System.Int64 tmp = (global::System.Int64)source.ReadInt64();
-						obj.latest = (global::System.Int64)tmp;
-						obj.latestSpecified = (bool)true;
+						obj.latest = source.ReadInt64();
+						obj.latestSpecified = true;
 						continue;
 					}
 					case 5: {
@@ -604,7 +556,7 @@ namespace proto {
 						// reading into an already-populated object merges the new entries after
 						// the old ones.
 						if(oldValueOfFollows == null) {
-							newValueOfFollows = (global::System.Collections.Generic.List<global::System.UInt32>)new global::System.Collections.Generic.List<global::System.UInt32>();
+							newValueOfFollows = new global::System.Collections.Generic.List<global::System.UInt32>();
 							obj.follows = newValueOfFollows;
 						} else {
 							newValueOfFollows = oldValueOfFollows;
@@ -619,16 +571,14 @@ namespace proto {
 							// different field number ends the loop and is handled by the outer
 							// switch.
 							do {
-								global::System.UInt32 valueOfFollows = (global::System.UInt32)source.ReadUInt32();
-								newValueOfFollows.Add((global::System.UInt32)valueOfFollows);
+								newValueOfFollows.Add(source.ReadUInt32());
 							} while(source.TryReadFieldHeader(field));
 						} else {
 							global::ProtoBuf.SubItemToken __key_newValueOfFollows = global::ProtoBuf.ProtoReader.StartSubItem(source);
 							// HasSubValue returns false at the end of the packed block, so an
 							// empty packed block yields no elements but still creates the list.
 							while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-								global::System.UInt32 valueOfFollows = (global::System.UInt32)source.ReadUInt32();
-								newValueOfFollows.Add((global::System.UInt32)valueOfFollows);
+								newValueOfFollows.Add(source.ReadUInt32());
 							}
 							global::ProtoBuf.ProtoReader.EndSubItem(__key_newValueOfFollows, source);
 						}
@@ -636,9 +586,8 @@ namespace proto {
 					}
 					case 6: {
 						if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSRelation(), source);}
-						global::System.Int32 valueOfInt = (global::System.Int32)source.ReadInt32();
-						obj.fans_num = (global::System.Int32)valueOfInt;
-						obj.fans_numSpecified = (bool)true;
+						obj.fans_num = source.ReadInt32();
+						obj.fans_numSpecified = true;
 						continue;
 					}
 					case 10: {
@@ -658,7 +607,7 @@ namespace proto {
 				}
 			}
 			if(obj == null) {global::ProtoBuf.ProtoReader.NoteObject(obj = new proto.SNSRelation(), source);}
-			return (proto.SNSRelation)obj;
+			return obj;
 		}
 	}
 }
