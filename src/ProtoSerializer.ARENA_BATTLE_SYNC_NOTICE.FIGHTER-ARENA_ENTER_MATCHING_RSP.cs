@@ -25,10 +25,10 @@ namespace proto
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x0 = source.ReadString();
+                        var nickname = source.ReadString();
                         // A null string leaves any existing nickname in place, but the Specified
                         // flag is set either way.
-                        if(x0 != null) instance.nickname = x0;
+                        if(nickname != null) instance.nickname = nickname;
                         instance.nicknameSpecified = true;
                         continue;
                     case 2:
@@ -41,8 +41,7 @@ namespace proto
                         // The hint has to come before ReadInt32, or the value is decoded as a
                         // plain varint.
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        var x1 = (global::System.Int32)source.ReadInt32();
-                        instance.lev = x1;
+                        instance.lev = source.ReadInt32();
                         instance.levSpecified = true;
                         continue;
                     case 3:
@@ -51,8 +50,7 @@ namespace proto
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        var x2 = (global::System.Int32)source.ReadInt32();
-                        instance.grade = x2;
+                        instance.grade = source.ReadInt32();
                         instance.gradeSpecified = true;
                         continue;
                     case 4:
@@ -61,8 +59,7 @@ namespace proto
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        var x3 = (global::System.Int32)source.ReadInt32();
-                        instance.score = x3;
+                        instance.score = source.ReadInt32();
                         instance.scoreSpecified = true;
                         continue;
                     case 5:
@@ -70,8 +67,8 @@ namespace proto
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x4 = source.ReadString();
-                        if(x4 != null) instance.headurl = x4;
+                        var headurl = source.ReadString();
+                        if(headurl != null) instance.headurl = headurl;
                         instance.headurlSpecified = true;
                         continue;
                     case 6:
@@ -97,14 +94,14 @@ namespace proto
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FIGHTER();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x5 = instance.pet;
+                        var pet = instance.pet;
                         var token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The existing pet, if any, is passed in so repeated occurrences of field
                         // 10 merge into one object, as protobuf merge rules require. The result
                         // replaces the field only when it is not null.
-                        var x6 = Read(x5, source);
+                        var mergedPet = Read(pet, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                        if(x6 != null) instance.pet = x6;
+                        if(mergedPet != null) instance.pet = mergedPet;
                         continue;
                     case 11:
                         if(instance == null) {
@@ -124,9 +121,9 @@ namespace proto
                             var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each list element starts from null, so it becomes a new object and
                             // is never merged with an earlier entry.
-                            var x7 = Read((global::proto.Motion)null, source);
+                            var motion = Read((global::proto.Motion)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            x_motion_list.Add(x7);
+                            x_motion_list.Add(motion);
                         } while (source.TryReadFieldHeader(oldField));
                         continue;
                 }
@@ -152,7 +149,7 @@ namespace proto
         {
             // Only the exact FINISH type is accepted. A subclass would carry fields this compiled
             // writer knows nothing about, so it is rejected instead of being written partly.
-            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH),((global::System.Object)instance).GetType());
+            if(instance.GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH),instance.GetType());
             if(instance.self != null) {
                 // Every nested message follows the same pattern: a header with wire type String
                 // (length-delimited), then StartSubItem, the body, and EndSubItem with the same
@@ -178,7 +175,7 @@ namespace proto
                     // value costs one tag byte plus one value byte. The reader also accepts the
                     // packed form, so other writers may send either.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBoolean((System.Boolean)item, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(item, dest);
                 }
             }
             // grade and score are written only when their Specified flag is set. A value of 0 with
@@ -189,12 +186,12 @@ namespace proto
                 // same type for fields 6 and 7. A grade of -3 is written as tag 0x30 followed by
                 // 5.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((System.Int32)instance.grade, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.grade, dest);
             }
             if (instance.scoreSpecified)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((System.Int32)instance.score, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.score, dest);
             }
             if(instance.reward_list != null)
             {
@@ -230,24 +227,24 @@ namespace proto
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x0 = instance.self;
+                        var self = instance.self;
                         var token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x1 = Read(x0, source);
+                        var mergedSelf = Read(self, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
                         // Fields 1 and 2 merge into the existing FightScore when a field repeats.
                         // A null result leaves the current value untouched.
-                        if(x1 != null) instance.self = x1;
+                        if(mergedSelf != null) instance.self = mergedSelf;
                         continue;
                     case 2:
                         if(instance == null) {
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.FINISH();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x2 = instance.oppo;
+                        var oppo = instance.oppo;
                         var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x3 = Read(x2, source);
+                        var mergedOppo = Read(oppo, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                        if(x3 != null) instance.oppo = x3;
+                        if(mergedOppo != null) instance.oppo = mergedOppo;
                         continue;
                     case 3:
                         if(instance == null) {
@@ -287,8 +284,7 @@ namespace proto
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        var x4 = (global::System.Int32)source.ReadInt32();
-                        instance.grade = x4;
+                        instance.grade = source.ReadInt32();
                         instance.gradeSpecified = true;
                         continue;
                     case 7:
@@ -297,8 +293,7 @@ namespace proto
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                        var x5 = (global::System.Int32)source.ReadInt32();
-                        instance.score = x5;
+                        instance.score = source.ReadInt32();
                         instance.scoreSpecified = true;
                         continue;
                     case 10:
@@ -315,9 +310,9 @@ namespace proto
                         do
                         {
                             var token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var x6 = Read((global::proto.Res)null, source);
+                            var reward = Read((global::proto.Res)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                            x_reward_list.Add(x6);
+                            x_reward_list.Add(reward);
                         } while (source.TryReadFieldHeader(oldField0));
                         continue;
                 }
@@ -336,7 +331,7 @@ namespace proto
         
         private static void Write(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM),((global::System.Object)instance).GetType());
+            if(instance.GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PERFORM),instance.GetType());
             // self and oppo are repeated fields 1 and 2, and each motion is written as its own
             // length-delimited entry. A null list writes nothing, and so does an empty one.
             if(instance.self != null)
@@ -389,9 +384,9 @@ namespace proto
                         do
                         {
                             var token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var x0 = Read((global::proto.ArenaMotion)null, source);
+                            var selfMotion = Read((global::proto.ArenaMotion)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                            x_self.Add(x0);
+                            x_self.Add(selfMotion);
                         } while (source.TryReadFieldHeader(oldField));
                         continue;
                     case 2:
@@ -406,9 +401,9 @@ namespace proto
                         do
                         {
                             var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var x1 = Read((global::proto.ArenaMotion)null, source);
+                            var oppoMotion = Read((global::proto.ArenaMotion)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            x_oppo.Add(x1);
+                            x_oppo.Add(oppoMotion);
                         } while (source.TryReadFieldHeader(oldField0));
                         continue;
                 }
@@ -461,7 +456,7 @@ namespace proto
         /// </summary>
         private static void Write(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE),((global::System.Object)instance).GetType());
+            if(instance.GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE),instance.GetType());
             if(instance.self != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.self, dest);
@@ -479,7 +474,7 @@ namespace proto
             if (instance.is_winnerSpecified)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean((System.Boolean)instance.is_winner, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(instance.is_winner, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -496,22 +491,22 @@ namespace proto
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x0 = instance.self;
+                        var self = instance.self;
                         var token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x1 = Read(x0, source);
+                        var mergedSelf = Read(self, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                        if(x1 != null) instance.self = x1;
+                        if(mergedSelf != null) instance.self = mergedSelf;
                         continue;
                     case 2:
                         if(instance == null) {
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.PREPARE();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x2 = instance.oppo;
+                        var oppo = instance.oppo;
                         var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x3 = Read(x2, source);
+                        var mergedOppo = Read(oppo, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                        if(x3 != null) instance.oppo = x3;
+                        if(mergedOppo != null) instance.oppo = mergedOppo;
                         continue;
                     case 3:
                         if(instance == null) {
@@ -520,8 +515,7 @@ namespace proto
                         }
                         // Reading the field sets the Specified flag, so a message that arrives
                         // with false still writes false back out.
-                        var x4 = (global::System.Boolean)source.ReadBoolean();
-                        instance.is_winner = x4;
+                        instance.is_winner = source.ReadBoolean();
                         instance.is_winnerSpecified = true;
                         continue;
                 }
@@ -544,7 +538,7 @@ namespace proto
         /// </summary>
         private static void Write(global::proto.ARENA_BATTLE_SYNC_NOTICE.START instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.START)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.START),((global::System.Object)instance).GetType());
+            if(instance.GetType() != typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.START)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_BATTLE_SYNC_NOTICE.START),instance.GetType());
             if(instance.self != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.self, dest);
@@ -562,7 +556,7 @@ namespace proto
                 // ready_time is a 64-bit zigzag value in field 10. Its tag byte is 0x50 (field 10,
                 // varint), and the reader hints SignedVariant to match.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((System.Int64)instance.ready_time, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(instance.ready_time, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -583,22 +577,22 @@ namespace proto
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.START();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x0 = instance.self;
+                        var self = instance.self;
                         var token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x1 = Read(x0, source);
+                        var mergedSelf = Read(self, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                        if(x1 != null) instance.self = x1;
+                        if(mergedSelf != null) instance.self = mergedSelf;
                         continue;
                     case 2:
                         if(instance == null) {
                             instance = new global::proto.ARENA_BATTLE_SYNC_NOTICE.START();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x2 = instance.oppo;
+                        var oppo = instance.oppo;
                         var token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x3 = Read(x2, source);
+                        var mergedOppo = Read(oppo, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                        if(x3 != null) instance.oppo = x3;
+                        if(mergedOppo != null) instance.oppo = mergedOppo;
                         continue;
                     case 10:
                         if(instance == null) {
@@ -608,8 +602,7 @@ namespace proto
                         source.Hint(global::ProtoBuf.WireType.SignedVariant);
                         // The hint must match the writer's SignedVariant, or a stored value of 5
                         // would be read back as 5 instead of -3.
-                        var x4 = (global::System.Int64)source.ReadInt64();
-                        instance.ready_time = x4;
+                        instance.ready_time = source.ReadInt64();
                         instance.ready_timeSpecified = true;
                         continue;
                 }
@@ -628,7 +621,7 @@ namespace proto
         
         private static void Write(global::proto.ARENA_ENTER_MATCHING_REQ instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_ENTER_MATCHING_REQ)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_ENTER_MATCHING_REQ),((global::System.Object)instance).GetType());
+            if(instance.GetType() != typeof(global::proto.ARENA_ENTER_MATCHING_REQ)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_ENTER_MATCHING_REQ),instance.GetType());
             // The player is the only known field and sits at field number 10. Fields 1 to 9 are
             // not handled, so they go to extension data when read.
             if(instance.player != null) {
@@ -655,11 +648,11 @@ namespace proto
                             instance = new global::proto.ARENA_ENTER_MATCHING_REQ();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var x0 = instance.player;
+                        var player = instance.player;
                         var token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x1 = Read(x0, source);
+                        var mergedPlayer = Read(player, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                        if(x1 != null) instance.player = x1;
+                        if(mergedPlayer != null) instance.player = mergedPlayer;
                         continue;
                 }
                 if(instance == null) {
@@ -677,7 +670,7 @@ namespace proto
         
         private static void Write(global::proto.ARENA_ENTER_MATCHING_RSP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if(((global::System.Object)instance).GetType() != typeof(global::proto.ARENA_ENTER_MATCHING_RSP)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_ENTER_MATCHING_RSP),((global::System.Object)instance).GetType());
+            if(instance.GetType() != typeof(global::proto.ARENA_ENTER_MATCHING_RSP)) ThrowUnexpectedSubtype(typeof(global::proto.ARENA_ENTER_MATCHING_RSP),instance.GetType());
             // The response has no fields of its own. Only extension data kept from an earlier read
             // is written, so the body is empty when there is none.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
