@@ -16,61 +16,60 @@ namespace proto {
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::proto.LotteryEntry tmp0 = new global::proto.LotteryEntry();
+                        global::proto.LotteryEntry created = new global::proto.LotteryEntry();
                         // The new object is registered with the reader as soon as it is created,
                         // before any field is set, so the reader's object tracking sees the same
                         // instance that is returned.
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                        instance = tmp0;
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // pos is read as a plain varint with no zigzag, so a negative value takes ten
                     // bytes on the wire.
-                    int oldValue = instance.pos = source.ReadInt32();
+                    instance.pos = source.ReadInt32();
                     instance.posSpecified = true;
                     continue;
                 }
                 if (((int)(num) == 2)) {
                     if ((instance == null)) {
-                        global::proto.LotteryEntry tmp1 = new global::proto.LotteryEntry();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        instance = tmp1;
+                        global::proto.LotteryEntry created = new global::proto.LotteryEntry();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The current res is passed in, so repeated field 2 records merge into one
                     // Res. A null result leaves the field unchanged.
-                    global::proto.Res tmp3 = Read(instance.res, source);
+                    global::proto.Res mergedRes = Read(instance.res, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                    global::proto.Res oldValue = tmp3;
-                    if ((oldValue != null)) {
-                        instance.res = oldValue;
+                    if ((mergedRes != null)) {
+                        instance.res = mergedRes;
                     }
                     continue;
                 }
                 if (((int)(num) == 3)) {
                     if ((instance == null)) {
-                        global::proto.LotteryEntry tmp4 = new global::proto.LotteryEntry();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-                        instance = tmp4;
+                        global::proto.LotteryEntry created = new global::proto.LotteryEntry();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    bool oldValue = instance.got = source.ReadBoolean();
+                    instance.got = source.ReadBoolean();
                     instance.gotSpecified = true;
                     continue;
                 }
                 // Field numbers this reader does not handle are stored as extension data, so they
                 // survive a read and write round trip.
                 if ((instance == null)) {
-                    global::proto.LotteryEntry tmp6 = new global::proto.LotteryEntry();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
-                    instance = tmp6;
+                    global::proto.LotteryEntry created = new global::proto.LotteryEntry();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             // A message with no fields at all still yields a new, non-null LotteryEntry, never
             // null.
             if ((instance == null)) {
-                global::proto.LotteryEntry tmp7 = new global::proto.LotteryEntry();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
-                instance = tmp7;
+                global::proto.LotteryEntry created = new global::proto.LotteryEntry();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -213,105 +212,102 @@ namespace proto {
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp0 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                        instance = tmp0;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The writer emits id and time with the SignedVariant wire type, which is
                     // zigzag encoded, so this hint is needed. Without it the raw varint would be
                     // taken as the value. For example, a written -1 travels as 1 and a written 1
                     // travels as 2, so both would come back wrong.
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    long oldValue = instance.id = source.ReadInt64();
+                    instance.id = source.ReadInt64();
                     instance.idSpecified = true;
                     continue;
                 }
                 if (((int)(num) == 2)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp1 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        instance = tmp1;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    long oldValue = instance.time = source.ReadInt64();
+                    instance.time = source.ReadInt64();
                     instance.timeSpecified = true;
                     continue;
                 }
                 if (((int)(num) == 5)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp2 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        instance = tmp2;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    bool oldValue = instance.read = source.ReadBoolean();
+                    instance.read = source.ReadBoolean();
                     instance.readSpecified = true;
                     continue;
                 }
                 if (((int)(num) == 6)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp3 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                        instance = tmp3;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    uint oldValue = instance.icon = source.ReadUInt32();
+                    instance.icon = source.ReadUInt32();
                     instance.iconSpecified = true;
                     continue;
                 }
                 if (((int)(num) == 7)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp4 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-                        instance = tmp4;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing from value is passed in, so a second field 7 record merges into
                     // it rather than replacing it. The same applies to title and text below.
-                    global::proto.MailText tmp6 = Read(instance.from, source);
+                    global::proto.MailText mergedFrom = Read(instance.from, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                    global::proto.MailText oldValue = tmp6;
-                    if ((oldValue != null)) {
-                        instance.from = oldValue;
+                    if ((mergedFrom != null)) {
+                        instance.from = mergedFrom;
                     }
                     continue;
                 }
                 if (((int)(num) == 8)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp7 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
-                        instance = tmp7;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::proto.MailText tmp9 = Read(instance.title, source);
+                    global::proto.MailText mergedTitle = Read(instance.title, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                    global::proto.MailText oldValue = tmp9;
-                    if ((oldValue != null)) {
-                        instance.title = oldValue;
+                    if ((mergedTitle != null)) {
+                        instance.title = mergedTitle;
                     }
                     continue;
                 }
                 if (((int)(num) == 9)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp10 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp10, source);
-                        instance = tmp10;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::proto.MailText tmp12 = Read(instance.text, source);
+                    global::proto.MailText mergedText = Read(instance.text, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                    global::proto.MailText oldValue = tmp12;
-                    if ((oldValue != null)) {
-                        instance.text = oldValue;
+                    if ((mergedText != null)) {
+                        instance.text = mergedText;
                     }
                     continue;
                 }
                 if (((int)(num) == 14)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp13 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp13, source);
-                        instance = tmp13;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    int tmp14 = source.ReadInt32();
-                    global::proto.RES_SRC enumValue = ((global::proto.RES_SRC)(tmp14));
+                    int number = source.ReadInt32();
+                    global::proto.RES_SRC enumValue = ((global::proto.RES_SRC)(number));
                     if ((((int)(enumValue) == 0) 
                                 || (((int)(enumValue) == 1) 
                                 || (((int)(enumValue) == 1001) 
@@ -341,25 +337,24 @@ namespace proto {
                                 || (((int)(enumValue) == 1026) 
                                 || ((int)(enumValue) == 1027)))))))))))))))))))))))))))))
                     {
-                        enumValue = ((global::proto.RES_SRC)(tmp14));
+                        enumValue = ((global::proto.RES_SRC)(number));
                     }
                     else {
                         // An unknown source value rejects the whole message rather than being kept
                         // as extension data. The value is assigned only after this check passes.
-                        source.ThrowEnumException(typeof(global::proto.RES_SRC), tmp14);
+                        source.ThrowEnumException(typeof(global::proto.RES_SRC), number);
                     }
                     // The value assigned is the one just validated, and srcSpecified marks it for
                     // writing back.
-                    global::proto.RES_SRC oldValue = enumValue;
-                    instance.src = oldValue;
+                    instance.src = enumValue;
                     instance.srcSpecified = true;
                     continue;
                 }
                 if (((int)(num) == 15)) {
                     if ((instance == null)) {
-                        global::proto.Mail tmp15 = new global::proto.Mail();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp15, source);
-                        instance = tmp15;
+                        global::proto.Mail created = new global::proto.Mail();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     global::System.Collections.Generic.List<global::proto.Res> list = instance.attach;
                     if ((list == null)) {
@@ -368,29 +363,29 @@ namespace proto {
                     }
                     // The do/while loop takes every consecutive record of the same field number in
                     // one pass. A later, non-adjacent record of field 15 enters this branch again.
-                    int tmp16 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
                         global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes each attachment a new Res instance, so repeated
                         // records never merge into one element.
-                        global::proto.Res tmp18 = Read((global::proto.Res)null, source);
+                        global::proto.Res res = Read((global::proto.Res)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
-                        list.Add(tmp18);
+                        list.Add(res);
                     }
-                    while (source.TryReadFieldHeader(tmp16));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
                 if ((instance == null)) {
-                    global::proto.Mail tmp19 = new global::proto.Mail();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp19, source);
-                    instance = tmp19;
+                    global::proto.Mail created = new global::proto.Mail();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::proto.Mail tmp20 = new global::proto.Mail();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp20, source);
-                instance = tmp20;
+                global::proto.Mail created = new global::proto.Mail();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -446,19 +441,19 @@ namespace proto {
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::proto.MailText tmp0 = new global::proto.MailText();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                        instance = tmp0;
+                        global::proto.MailText created = new global::proto.MailText();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    uint oldValue = instance.template_id = source.ReadUInt32();
+                    instance.template_id = source.ReadUInt32();
                     instance.template_idSpecified = true;
                     continue;
                 }
                 if (((int)(num) == 2)) {
                     if ((instance == null)) {
-                        global::proto.MailText tmp1 = new global::proto.MailText();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        instance = tmp1;
+                        global::proto.MailText created = new global::proto.MailText();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     global::System.Collections.Generic.List<string> list = instance.template_args;
                     if ((list == null)) {
@@ -467,23 +462,22 @@ namespace proto {
                     }
                     // Consecutive field 2 records are read here in one pass, in stream order, and
                     // each adds one string.
-                    int tmp2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
                         list.Add(source.ReadString());
                     }
-                    while (source.TryReadFieldHeader(tmp2));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
                 if (((int)(num) == 3)) {
                     if ((instance == null)) {
-                        global::proto.MailText tmp3 = new global::proto.MailText();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                        instance = tmp3;
+                        global::proto.MailText created = new global::proto.MailText();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    string tmp5 = source.ReadString();
-                    string oldValue = tmp5;
-                    if ((oldValue != null)) {
-                        instance.text = oldValue;
+                    string text = source.ReadString();
+                    if ((text != null)) {
+                        instance.text = text;
                     }
                     // textSpecified is set even when field 3 holds an empty string, so the empty
                     // text is written again on the next write.
@@ -491,16 +485,16 @@ namespace proto {
                     continue;
                 }
                 if ((instance == null)) {
-                    global::proto.MailText tmp6 = new global::proto.MailText();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
-                    instance = tmp6;
+                    global::proto.MailText created = new global::proto.MailText();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::proto.MailText tmp7 = new global::proto.MailText();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
-                instance = tmp7;
+                global::proto.MailText created = new global::proto.MailText();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -541,9 +535,9 @@ namespace proto {
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::proto.MARK_EQUIP_VIEWED_REQ tmp0 = new global::proto.MARK_EQUIP_VIEWED_REQ();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                        instance = tmp0;
+                        global::proto.MARK_EQUIP_VIEWED_REQ created = new global::proto.MARK_EQUIP_VIEWED_REQ();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     global::System.Collections.Generic.List<uint> list = instance.id_list;
                     if ((list == null)) {
@@ -554,11 +548,11 @@ namespace proto {
                     // by one, and a length-delimited packed block is unpacked below. The writer
                     // only produces the first form, but both must stay readable.
                     if ((source.WireType != global::ProtoBuf.WireType.String)) {
-                        int tmp1 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
                             list.Add(source.ReadUInt32());
                         }
-                        while (source.TryReadFieldHeader(tmp1));
+                        while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else {
                         global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -573,16 +567,16 @@ namespace proto {
                     continue;
                 }
                 if ((instance == null)) {
-                    global::proto.MARK_EQUIP_VIEWED_REQ tmp2 = new global::proto.MARK_EQUIP_VIEWED_REQ();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                    instance = tmp2;
+                    global::proto.MARK_EQUIP_VIEWED_REQ created = new global::proto.MARK_EQUIP_VIEWED_REQ();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::proto.MARK_EQUIP_VIEWED_REQ tmp3 = new global::proto.MARK_EQUIP_VIEWED_REQ();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                instance = tmp3;
+                global::proto.MARK_EQUIP_VIEWED_REQ created = new global::proto.MARK_EQUIP_VIEWED_REQ();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -606,16 +600,16 @@ namespace proto {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if ((instance == null)) {
-                    global::proto.MARK_EQUIP_VIEWED_RSP tmp0 = new global::proto.MARK_EQUIP_VIEWED_RSP();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                    instance = tmp0;
+                    global::proto.MARK_EQUIP_VIEWED_RSP created = new global::proto.MARK_EQUIP_VIEWED_RSP();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::proto.MARK_EQUIP_VIEWED_RSP tmp1 = new global::proto.MARK_EQUIP_VIEWED_RSP();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                instance = tmp1;
+                global::proto.MARK_EQUIP_VIEWED_RSP created = new global::proto.MARK_EQUIP_VIEWED_RSP();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -634,16 +628,16 @@ namespace proto {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if ((instance == null)) {
-                    global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ tmp0 = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                    instance = tmp0;
+                    global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ created = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ tmp1 = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                instance = tmp1;
+                global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ created = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_REQ();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -662,16 +656,16 @@ namespace proto {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if ((instance == null)) {
-                    global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP tmp0 = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                    instance = tmp0;
+                    global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP created = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP tmp1 = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                instance = tmp1;
+                global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP created = new global::proto.MARK_NEW_NORMAL_STAGE_PASSED_RSP();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -696,25 +690,25 @@ namespace proto {
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (((int)(num) == 1)) {
                     if ((instance == null)) {
-                        global::proto.MARK_SCENE_OUTPUT_REQ tmp0 = new global::proto.MARK_SCENE_OUTPUT_REQ();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                        instance = tmp0;
+                        global::proto.MARK_SCENE_OUTPUT_REQ created = new global::proto.MARK_SCENE_OUTPUT_REQ();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    uint oldValue = instance.id = source.ReadUInt32();
+                    instance.id = source.ReadUInt32();
                     instance.idSpecified = true;
                     continue;
                 }
                 if ((instance == null)) {
-                    global::proto.MARK_SCENE_OUTPUT_REQ tmp1 = new global::proto.MARK_SCENE_OUTPUT_REQ();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                    instance = tmp1;
+                    global::proto.MARK_SCENE_OUTPUT_REQ created = new global::proto.MARK_SCENE_OUTPUT_REQ();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::proto.MARK_SCENE_OUTPUT_REQ tmp2 = new global::proto.MARK_SCENE_OUTPUT_REQ();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                instance = tmp2;
+                global::proto.MARK_SCENE_OUTPUT_REQ created = new global::proto.MARK_SCENE_OUTPUT_REQ();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -733,16 +727,16 @@ namespace proto {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if ((instance == null)) {
-                    global::proto.MARK_SCENE_OUTPUT_RSP tmp0 = new global::proto.MARK_SCENE_OUTPUT_RSP();
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                    instance = tmp0;
+                    global::proto.MARK_SCENE_OUTPUT_RSP created = new global::proto.MARK_SCENE_OUTPUT_RSP();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
-                global::proto.MARK_SCENE_OUTPUT_RSP tmp1 = new global::proto.MARK_SCENE_OUTPUT_RSP();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                instance = tmp1;
+                global::proto.MARK_SCENE_OUTPUT_RSP created = new global::proto.MARK_SCENE_OUTPUT_RSP();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
