@@ -15,11 +15,11 @@ namespace proto
         // passed by the caller then never allocates a new one.
         if(obj == null)
         {
-          var ____instance = new ARENA_ENTER_MATCHING_RSP()
+          var created = new ARENA_ENTER_MATCHING_RSP()
           ;
           // NoteObject registers the new instance with the reader as soon as it exists, before any
           // of its fields are read.
-          ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+          ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
         }
         // This message declares no fields, so every field is kept as extension data. Writing the
         // object back then sends the same unknown fields again.
@@ -29,9 +29,9 @@ namespace proto
       // fresh instance rather than null.
       if(obj == null)
       {
-        var ____instance = new ARENA_ENTER_MATCHING_RSP()
+        var created = new ARENA_ENTER_MATCHING_RSP()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
@@ -58,17 +58,17 @@ namespace proto
       {
         if(obj == null)
         {
-          var ____instance = new ARENA_FETCH_CUP_CHEST_REQ()
+          var created = new ARENA_FETCH_CUP_CHEST_REQ()
           ;
-          ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+          ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
         }
         source.AppendExtensionData((ProtoBuf.IExtensible)obj);
       }
       if(obj == null)
       {
-        var ____instance = new ARENA_FETCH_CUP_CHEST_REQ()
+        var created = new ARENA_FETCH_CUP_CHEST_REQ()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
@@ -134,9 +134,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_FETCH_CUP_CHEST_RSP()
+            var created = new ARENA_FETCH_CUP_CHEST_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           var lst = obj.res_list;
 
@@ -172,9 +172,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_FETCH_CUP_CHEST_RSP()
+            var created = new ARENA_FETCH_CUP_CHEST_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           var existingVal = obj.diff_player;
 
@@ -199,9 +199,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_FETCH_CUP_CHEST_RSP()
+            var created = new ARENA_FETCH_CUP_CHEST_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           // Unknown field numbers are kept instead of being skipped, so they survive a read
           // followed by a write.
@@ -211,9 +211,9 @@ namespace proto
       // With no fields in the input, an empty instance is still returned rather than null.
       if(obj == null)
       {
-        var ____instance = new ARENA_FETCH_CUP_CHEST_RSP()
+        var created = new ARENA_FETCH_CUP_CHEST_RSP()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
@@ -235,17 +235,17 @@ namespace proto
       {
         if(obj == null)
         {
-          var ____instance = new ARENA_LEAVE_MATCHING_REQ()
+          var created = new ARENA_LEAVE_MATCHING_REQ()
           ;
-          ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+          ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
         }
         source.AppendExtensionData((ProtoBuf.IExtensible)obj);
       }
       if(obj == null)
       {
-        var ____instance = new ARENA_LEAVE_MATCHING_REQ()
+        var created = new ARENA_LEAVE_MATCHING_REQ()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
@@ -267,17 +267,17 @@ namespace proto
       {
         if(obj == null)
         {
-          var ____instance = new ARENA_LEAVE_MATCHING_RSP()
+          var created = new ARENA_LEAVE_MATCHING_RSP()
           ;
-          ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+          ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
         }
         source.AppendExtensionData((ProtoBuf.IExtensible)obj);
       }
       if(obj == null)
       {
-        var ____instance = new ARENA_LEAVE_MATCHING_RSP()
+        var created = new ARENA_LEAVE_MATCHING_RSP()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
@@ -312,9 +312,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_MATCHING_FAIL_NOTICE()
+            var created = new ARENA_MATCHING_FAIL_NOTICE()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           obj.with_robot = source.ReadBoolean();
 
@@ -327,18 +327,18 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_MATCHING_FAIL_NOTICE()
+            var created = new ARENA_MATCHING_FAIL_NOTICE()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible)obj);
         }
       }
       if(obj == null)
       {
-        var ____instance = new ARENA_MATCHING_FAIL_NOTICE()
+        var created = new ARENA_MATCHING_FAIL_NOTICE()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
@@ -360,17 +360,17 @@ namespace proto
       {
         if(obj == null)
         {
-          var ____instance = new ARENA_QUERY_INFO_REQ()
+          var created = new ARENA_QUERY_INFO_REQ()
           ;
-          ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+          ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
         }
         source.AppendExtensionData((ProtoBuf.IExtensible)obj);
       }
       if(obj == null)
       {
-        var ____instance = new ARENA_QUERY_INFO_REQ()
+        var created = new ARENA_QUERY_INFO_REQ()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
@@ -510,9 +510,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           // Fields written as SignedVariant are zigzag-encoded, so the reader must be told to
           // decode them the same way. Without this hint a value of -1, sent as the varint 1, would
@@ -532,9 +532,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -549,9 +549,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           // Field 3 is a 64-bit value on both sides. Reading it with ReadInt32 would fail for
@@ -568,9 +568,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -585,9 +585,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -602,9 +602,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -619,9 +619,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -636,9 +636,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt64();
@@ -653,9 +653,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -670,9 +670,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -687,9 +687,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -704,9 +704,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           // Boolean fields are written as a plain Variant, not zigzag, so no hint is given before
           // reading them.
@@ -722,9 +722,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -739,9 +739,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -756,9 +756,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -772,18 +772,18 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_QUERY_INFO_RSP()
+            var created = new ARENA_QUERY_INFO_RSP()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible)obj);
         }
       }
       if(obj == null)
       {
-        var ____instance = new ARENA_QUERY_INFO_RSP()
+        var created = new ARENA_QUERY_INFO_RSP()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
@@ -833,9 +833,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_ROBOT_STAGE_PASS_REQ()
+            var created = new ARENA_ROBOT_STAGE_PASS_REQ()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           var val = source.ReadBoolean();
 
@@ -849,9 +849,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_ROBOT_STAGE_PASS_REQ()
+            var created = new ARENA_ROBOT_STAGE_PASS_REQ()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           // The SignedVariant hint must match the zigzag encoding used for field 2 in Write.
           // Otherwise negative cups values are decoded wrongly.
@@ -868,9 +868,9 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_ROBOT_STAGE_PASS_REQ()
+            var created = new ARENA_ROBOT_STAGE_PASS_REQ()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.Hint(ProtoBuf.WireType.SignedVariant);
           var val = source.ReadInt32();
@@ -884,18 +884,18 @@ namespace proto
         {
           if(obj == null)
           {
-            var ____instance = new ARENA_ROBOT_STAGE_PASS_REQ()
+            var created = new ARENA_ROBOT_STAGE_PASS_REQ()
             ;
-            ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+            ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible)obj);
         }
       }
       if(obj == null)
       {
-        var ____instance = new ARENA_ROBOT_STAGE_PASS_REQ()
+        var created = new ARENA_ROBOT_STAGE_PASS_REQ()
         ;
-        ProtoBuf.ProtoReader.NoteObject(____instance, source);obj = ____instance;
+        ProtoBuf.ProtoReader.NoteObject(created, source);obj = created;
       }
       return obj;
     }
