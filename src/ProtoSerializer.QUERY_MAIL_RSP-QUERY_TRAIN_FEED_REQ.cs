@@ -23,11 +23,11 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<global::proto.Mail> tmp14 = value.list;
-              if(tmp14 == null)
+              global::System.Collections.Generic.List<global::proto.Mail> list = value.list;
+              if(list == null)
               {
-                  tmp14 = new global::System.Collections.Generic.List<global::proto.Mail>();
-                  value.list = tmp14;
+                  list = new global::System.Collections.Generic.List<global::proto.Mail>();
+                  value.list = list;
               }
               {
                   // The field number is saved so that the loop below takes every consecutive entry
@@ -39,12 +39,12 @@ namespace proto {
                   // StartSubItem reads the length prefix and limits the reader to this element's
                   // bytes. EndSubItem must pair with it, or the following fields are read from the
                   // wrong position.
-                  global::ProtoBuf.SubItemToken token15 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                   // Passing null makes the nested Read create a fresh Mail for each entry, so
                   // entries never merge into one another.
-                  global::proto.Mail item15 = Read((global::proto.Mail)null, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(token15, source);
-                  tmp14.Add(item15);
+                  global::proto.Mail item = Read((global::proto.Mail)null, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(item);
                   }
               while (source.TryReadFieldHeader(fieldNumber));
                   
@@ -128,33 +128,32 @@ namespace proto {
         // A null list writes nothing. An empty list also writes nothing, so the two cannot be told
         // apart after a round trip.
         if (value.list != null) {
-          foreach (global::proto.Pet item1 in value.list) {
+          foreach (global::proto.Pet item in value.list) {
               // Each element gets its own header for field 1 with wire type String, because
               // repeated messages are never packed.
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
               // StartSubItem and EndSubItem wrap the nested Write so that its length prefix is
               // filled in once the element's size is known.
-              global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(item1, dest);
-              Write(item1, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+              Write(item, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
         if (value.equip_list != null) {
-          foreach (global::proto.Equip item2 in value.equip_list) {
+          foreach (global::proto.Equip item in value.equip_list) {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-              global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
-              Write(item2, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+              Write(item, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
         // Presence is decided by pet_ticketSpecified, not by the value. A ticket of 0 is still
         // written when the flag is set, and a nonzero ticket is dropped when the flag is clear.
         if (value.pet_ticketSpecified) {
-          int num4 = (int)value.pet_ticket;
           // SignedVariant means zigzag encoding, so small negative numbers stay short. For
           // example, 0 becomes 0, -1 becomes 1, 1 becomes 2 and -2 becomes 3.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.pet_ticket, dest);
         }
         // Unknown fields kept from a read are appended after all known fields. Their original
         // position among the known fields is not kept.
@@ -175,20 +174,20 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<global::proto.Pet> tmp75 = value.list;
-              if(tmp75 == null)
+              global::System.Collections.Generic.List<global::proto.Pet> list = value.list;
+              if(list == null)
               {
-                  tmp75 = new global::System.Collections.Generic.List<global::proto.Pet>();
-                  value.list = tmp75;
+                  list = new global::System.Collections.Generic.List<global::proto.Pet>();
+                  value.list = list;
               }
               {
                   int fieldNumber = source.FieldNumber;
                   do
                   {
-                  global::ProtoBuf.SubItemToken token76 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::proto.Pet item76 = Read((global::proto.Pet)null, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(token76, source);
-                  tmp75.Add(item76);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::proto.Pet item = Read((global::proto.Pet)null, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(item);
                   }
               while (source.TryReadFieldHeader(fieldNumber));
                   
@@ -201,20 +200,20 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<global::proto.Equip> tmp101 = value.equip_list;
-              if(tmp101 == null)
+              global::System.Collections.Generic.List<global::proto.Equip> list = value.equip_list;
+              if(list == null)
               {
-                  tmp101 = new global::System.Collections.Generic.List<global::proto.Equip>();
-                  value.equip_list = tmp101;
+                  list = new global::System.Collections.Generic.List<global::proto.Equip>();
+                  value.equip_list = list;
               }
               {
                   int fieldNumber = source.FieldNumber;
                   do
                   {
-                  global::ProtoBuf.SubItemToken token102 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::proto.Equip item102 = Read((global::proto.Equip)null, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(token102, source);
-                  tmp101.Add(item102);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::proto.Equip item = Read((global::proto.Equip)null, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(item);
                   }
               while (source.TryReadFieldHeader(fieldNumber));
                   
@@ -304,9 +303,8 @@ namespace proto {
       
         if (value.stage_idSpecified) {
           // Unsigned values use plain Variant, not zigzag, so 300 is encoded as two bytes.
-          uint num49 = (uint)value.stage_id;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteUInt32(num49, dest);
+          global::ProtoBuf.ProtoWriter.WriteUInt32(value.stage_id, dest);
         }
         if (value.awarded_chapters != null) {
           // Chapters are written unpacked, with one header per element. For example, [3, 5]
@@ -342,27 +340,27 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<uint> tmp202 = value.awarded_chapters;
-              if(tmp202 == null)
+              global::System.Collections.Generic.List<uint> list = value.awarded_chapters;
+              if(list == null)
               {
-                  tmp202 = new global::System.Collections.Generic.List<uint>();
-                  value.awarded_chapters = tmp202;
+                  list = new global::System.Collections.Generic.List<uint>();
+                  value.awarded_chapters = list;
               }
               // Accepts the packed form, a single length-delimited block of varints, as well as
               // the unpacked form, so either encoding a peer chooses is read.
               if (source.WireType == global::ProtoBuf.WireType.String) {
-                  global::ProtoBuf.SubItemToken token203 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                   // Values are read until the block's length is used up. An empty block adds
                   // nothing.
                   while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-                      tmp202.Add(source.ReadUInt32());
+                      list.Add(source.ReadUInt32());
                   }
-                  global::ProtoBuf.ProtoReader.EndSubItem(token203, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               } else {
                   // The unpacked form takes every consecutive field-2 varint in a single pass.
                   int fieldNumber = source.FieldNumber;
                   do {
-                      tmp202.Add(source.ReadUInt32());
+                      list.Add(source.ReadUInt32());
                   } while (source.TryReadFieldHeader(fieldNumber));
               }
               break;
@@ -433,79 +431,73 @@ namespace proto {
         }
       
         if (value.line_list != null) {
-          foreach (global::proto.StageLine item1 in value.line_list) {
+          foreach (global::proto.StageLine item in value.line_list) {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-              global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(item1, dest);
-              Write(item1, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+              Write(item, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
         if (value.rank_list != null) {
-          foreach (global::proto.StageRank item2 in value.rank_list) {
+          foreach (global::proto.StageRank item in value.rank_list) {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-              global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
-              Write(item2, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+              Write(item, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
         // sp and max_sp are zigzag-encoded 32-bit values. Each is written only when its Specified
         // flag is set.
         if (value.spSpecified) {
-          int num200 = (int)value.sp;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(num200, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.sp, dest);
         }
         if (value.max_spSpecified) {
-          int num201 = (int)value.max_sp;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(num201, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.max_sp, dest);
         }
         // The two recovery times are 64-bit zigzag values. A value of -1 still takes one byte on
         // the wire.
         if (value.sp_recover_timeSpecified) {
-          long num202 = (long)value.sp_recover_time;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt64(num202, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt64(value.sp_recover_time, dest);
         }
         if (value.sp_recover_full_timeSpecified) {
-          long num203 = (long)value.sp_recover_full_time;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt64(num203, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt64(value.sp_recover_full_time, dest);
         }
         // sp_price has no Specified flag. Its presence is decided by null alone, and an empty Res
         // still writes a zero-length field 7.
         if (value.sp_price != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoWriter.StartSubItem(value.sp_price, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value.sp_price, dest);
           Write(value.sp_price, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Booleans go out as a Variant 0 or 1 and are controlled by their own flag, so false is
         // written when the flag is set.
         if (value.new_normal_boss_stage_passedSpecified) {
-          bool num204 = (bool)value.new_normal_boss_stage_passed;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteBoolean(num204, dest);
+          global::ProtoBuf.ProtoWriter.WriteBoolean(value.new_normal_boss_stage_passed, dest);
         }
         if (value.counter_list != null) {
-          foreach (global::proto.StageCounter item9 in value.counter_list) {
+          foreach (global::proto.StageCounter item in value.counter_list) {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-              global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoWriter.StartSubItem(item9, dest);
-              Write(item9, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(token9, dest);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+              Write(item, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
         if (value.ticketSpecified) {
-          int num205 = (int)value.ticket;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(num205, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.ticket, dest);
         }
         if (value.reward_list != null) {
-          foreach (global::proto.StageReward item11 in value.reward_list) {
+          foreach (global::proto.StageReward item in value.reward_list) {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-              global::ProtoBuf.SubItemToken token11 = global::ProtoBuf.ProtoWriter.StartSubItem(item11, dest);
-              Write(item11, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(token11, dest);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+              Write(item, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
         // awarded_chapters is written unpacked here as well, with one field-12 header per value.
@@ -516,9 +508,8 @@ namespace proto {
           }
         }
         if (value.can_unlock_titleSpecified) {
-          bool num207 = (bool)value.can_unlock_title;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteBoolean(num207, dest);
+          global::ProtoBuf.ProtoWriter.WriteBoolean(value.can_unlock_title, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 }
@@ -537,20 +528,20 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<global::proto.StageLine> tmp541 = value.line_list;
-              if(tmp541 == null)
+              global::System.Collections.Generic.List<global::proto.StageLine> list = value.line_list;
+              if(list == null)
               {
-                  tmp541 = new global::System.Collections.Generic.List<global::proto.StageLine>();
-                  value.line_list = tmp541;
+                  list = new global::System.Collections.Generic.List<global::proto.StageLine>();
+                  value.line_list = list;
               }
               {
                   int fieldNumber = source.FieldNumber;
                   do
                   {
-                  global::ProtoBuf.SubItemToken token542 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::proto.StageLine item542 = Read((global::proto.StageLine)null, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(token542, source);
-                  tmp541.Add(item542);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::proto.StageLine item = Read((global::proto.StageLine)null, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(item);
                   }
               while (source.TryReadFieldHeader(fieldNumber));
                   
@@ -563,20 +554,20 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<global::proto.StageRank> tmp567 = value.rank_list;
-              if(tmp567 == null)
+              global::System.Collections.Generic.List<global::proto.StageRank> list = value.rank_list;
+              if(list == null)
               {
-                  tmp567 = new global::System.Collections.Generic.List<global::proto.StageRank>();
-                  value.rank_list = tmp567;
+                  list = new global::System.Collections.Generic.List<global::proto.StageRank>();
+                  value.rank_list = list;
               }
               {
                   int fieldNumber = source.FieldNumber;
                   do
                   {
-                  global::ProtoBuf.SubItemToken token568 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::proto.StageRank item568 = Read((global::proto.StageRank)null, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(token568, source);
-                  tmp567.Add(item568);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::proto.StageRank item = Read((global::proto.StageRank)null, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(item);
                   }
               while (source.TryReadFieldHeader(fieldNumber));
                   
@@ -642,12 +633,12 @@ namespace proto {
               // The existing sp_price is passed in, so a second field 7, or a value supplied by
               // the caller, merges into the same Res instead of replacing it.
               global::proto.Res subBuilder595 = value.sp_price;
-              global::ProtoBuf.SubItemToken token601 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::proto.Res item595 = Read(subBuilder595, source);
-              global::ProtoBuf.ProtoReader.EndSubItem(token601, source);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              global::proto.Res item = Read(subBuilder595, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               // The result is assigned only when non-null, so an earlier sp_price is never cleared
               // by this step.
-              if(item595 != null) value.sp_price = item595;
+              if(item != null) value.sp_price = item;
               break;
             }
             case 8: {
@@ -669,20 +660,20 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<global::proto.StageCounter> tmp626 = value.counter_list;
-              if(tmp626 == null)
+              global::System.Collections.Generic.List<global::proto.StageCounter> list = value.counter_list;
+              if(list == null)
               {
-                  tmp626 = new global::System.Collections.Generic.List<global::proto.StageCounter>();
-                  value.counter_list = tmp626;
+                  list = new global::System.Collections.Generic.List<global::proto.StageCounter>();
+                  value.counter_list = list;
               }
               {
                   int fieldNumber = source.FieldNumber;
                   do
                   {
-                  global::ProtoBuf.SubItemToken token627 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::proto.StageCounter item627 = Read((global::proto.StageCounter)null, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(token627, source);
-                  tmp626.Add(item627);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::proto.StageCounter item = Read((global::proto.StageCounter)null, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(item);
                   }
               while (source.TryReadFieldHeader(fieldNumber));
                   
@@ -707,20 +698,20 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<global::proto.StageReward> tmp655 = value.reward_list;
-              if(tmp655 == null)
+              global::System.Collections.Generic.List<global::proto.StageReward> list = value.reward_list;
+              if(list == null)
               {
-                  tmp655 = new global::System.Collections.Generic.List<global::proto.StageReward>();
-                  value.reward_list = tmp655;
+                  list = new global::System.Collections.Generic.List<global::proto.StageReward>();
+                  value.reward_list = list;
               }
               {
                   int fieldNumber = source.FieldNumber;
                   do
                   {
-                  global::ProtoBuf.SubItemToken token656 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::proto.StageReward item656 = Read((global::proto.StageReward)null, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(token656, source);
-                  tmp655.Add(item656);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::proto.StageReward item = Read((global::proto.StageReward)null, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(item);
                   }
               while (source.TryReadFieldHeader(fieldNumber));
                   
@@ -733,24 +724,24 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<uint> tmp681 = value.awarded_chapters;
-              if(tmp681 == null)
+              global::System.Collections.Generic.List<uint> list = value.awarded_chapters;
+              if(list == null)
               {
-                  tmp681 = new global::System.Collections.Generic.List<uint>();
-                  value.awarded_chapters = tmp681;
+                  list = new global::System.Collections.Generic.List<uint>();
+                  value.awarded_chapters = list;
               }
               // Like field 2 of the atlas response, chapters here are accepted both packed and
               // unpacked.
               if (source.WireType == global::ProtoBuf.WireType.String) {
-                  global::ProtoBuf.SubItemToken token682 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                   while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-                      tmp681.Add(source.ReadUInt32());
+                      list.Add(source.ReadUInt32());
                   }
-                  global::ProtoBuf.ProtoReader.EndSubItem(token682, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               } else {
                   int fieldNumber = source.FieldNumber;
                   do {
-                      tmp681.Add(source.ReadUInt32());
+                      list.Add(source.ReadUInt32());
                   } while (source.TryReadFieldHeader(fieldNumber));
               }
               break;
@@ -834,17 +825,16 @@ namespace proto {
         }
       
         if (value.list != null) {
-          foreach (global::proto.Talent item1 in value.list) {
+          foreach (global::proto.Talent item in value.list) {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-              global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(item1, dest);
-              Write(item1, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+              Write(item, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
         if (value.pieceSpecified) {
-          int num89 = (int)value.piece;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(num89, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(value.piece, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 }
@@ -859,20 +849,20 @@ namespace proto {
                   global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                   value = newItem;
               }
-              global::System.Collections.Generic.List<global::proto.Talent> tmp150 = value.list;
-              if(tmp150 == null)
+              global::System.Collections.Generic.List<global::proto.Talent> list = value.list;
+              if(list == null)
               {
-                  tmp150 = new global::System.Collections.Generic.List<global::proto.Talent>();
-                  value.list = tmp150;
+                  list = new global::System.Collections.Generic.List<global::proto.Talent>();
+                  value.list = list;
               }
               {
                   int fieldNumber = source.FieldNumber;
                   do
                   {
-                  global::ProtoBuf.SubItemToken token151 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::proto.Talent item151 = Read((global::proto.Talent)null, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(token151, source);
-                  tmp150.Add(item151);
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::proto.Talent item = Read((global::proto.Talent)null, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  list.Add(item);
                   }
               while (source.TryReadFieldHeader(fieldNumber));
                   
