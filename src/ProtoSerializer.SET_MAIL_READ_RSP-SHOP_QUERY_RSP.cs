@@ -14,54 +14,54 @@ namespace proto {
             // bytes, so a reader cannot tell them apart.
             if((obj.res_list != null))
             {
-                global::System.Collections.Generic.List<Res> typedSeq2 = obj.res_list;
-                for (int index0=0; index0<typedSeq2.Count; index0++)
+                global::System.Collections.Generic.List<Res> list = obj.res_list;
+                for (int index=0; index<list.Count; index++)
                 {
-                    Res item3 = typedSeq2[index0];
+                    Res item = list[index];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem must always be paired around the nested Write,
                     // because the token is what lets the writer fill in the length prefix of the
                     // element just written.
-                    global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(item3, dest);
-                    Write(item3, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
 
-            ShopMotionGoods typedVal5 = obj.goods;
+            ShopMotionGoods goods = obj.goods;
 
-            if ((typedVal5 != null))
+            if ((goods != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(typedVal5, dest);
-                Write(typedVal5, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(goods, dest);
+                Write(goods, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
 
 
             if((obj.equip_list != null))
             {
-                global::System.Collections.Generic.List<Equip> typedSeq7 = obj.equip_list;
-                for (int index8=0; index8<typedSeq7.Count; index8++)
+                global::System.Collections.Generic.List<Equip> list = obj.equip_list;
+                for (int index=0; index<list.Count; index++)
                 {
-                    Equip item9 = typedSeq7[index8];
+                    Equip item = list[index];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token10 = global::ProtoBuf.ProtoWriter.StartSubItem(item9, dest);
-                    Write(item9, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token10, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
 
-            Item typedVal11 = obj.feed_item;
+            Item feedItem = obj.feed_item;
 
-            if ((typedVal11 != null))
+            if ((feedItem != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token12 = global::ProtoBuf.ProtoWriter.StartSubItem(typedVal11, dest);
-                Write(typedVal11, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token12, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(feedItem, dest);
+                Write(feedItem, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
 
 
@@ -70,51 +70,51 @@ namespace proto {
             // omitted.
             if (obj.pet_ticketSpecified)
             {
-                int typedVal13 = obj.pet_ticket;
+                int petTicket = obj.pet_ticket;
                 // SignedVariant is zigzag encoding, so small negatives stay short. For example, -1
                 // is sent as 1 and 1 is sent as 2. The reader must use the same wire type, which
                 // case 5 of Read does with its hint.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedVal13, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(petTicket, dest);
             }
 
 
             if((obj.pet_list != null))
             {
-                global::System.Collections.Generic.List<Pet> typedSeq14 = obj.pet_list;
-                for (int index15=0; index15<typedSeq14.Count; index15++)
+                global::System.Collections.Generic.List<Pet> list = obj.pet_list;
+                for (int index=0; index<list.Count; index++)
                 {
-                    Pet item16 = typedSeq14[index15];
+                    Pet item = list[index];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token17 = global::ProtoBuf.ProtoWriter.StartSubItem(item16, dest);
-                    Write(item16, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token17, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
 
             if((obj.theme_list != null))
             {
-                global::System.Collections.Generic.List<uint> typedSeq18 = obj.theme_list;
-                for (int index19=0; index19<typedSeq18.Count; index19++)
+                global::System.Collections.Generic.List<uint> list = obj.theme_list;
+                for (int index=0; index<list.Count; index++)
                 {
-                    uint item20 = typedSeq18[index19];
+                    uint item = list[index];
                     // theme_list is written unpacked as plain varints. The reader accepts both
                     // this form and the packed form.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteUInt32(item20, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
                 }
             }
 
 
-            Player typedVal21 = obj.diff_player;
+            Player diffPlayer = obj.diff_player;
 
-            if ((typedVal21 != null))
+            if ((diffPlayer != null))
             {
                 // Field 15 is used for diff_player in every response in this file, so the number
                 // must stay the same across all of them.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token22 = global::ProtoBuf.ProtoWriter.StartSubItem(typedVal21, dest);
-                Write(typedVal21, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token22, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(diffPlayer, dest);
+                Write(diffPlayer, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
 
 
@@ -140,9 +140,9 @@ namespace proto {
                         {
                             // res_list
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            global::System.Collections.Generic.List<Res> typedSeq24 = obj.res_list;
-                            if (typedSeq24 == null) { typedSeq24 = new global::System.Collections.Generic.List<Res>(); }
-                            obj.res_list = typedSeq24;
+                            global::System.Collections.Generic.List<Res> list = obj.res_list;
+                            if (list == null) { list = new global::System.Collections.Generic.List<Res>(); }
+                            obj.res_list = list;
 
                             int num2 = source.FieldNumber;
                             // After the first element, further consecutive headers with the same
@@ -150,10 +150,10 @@ namespace proto {
                             // for the outer switch to handle.
                             do
                             {
-                                global::ProtoBuf.SubItemToken token24 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Res item24 = Read((Res)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(token24, source);
-                                typedSeq24.Add(item24);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Res item = Read((Res)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while(source.TryReadFieldHeader(num2));
                         }
@@ -162,33 +162,33 @@ namespace proto {
                         {
                             // goods
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            ShopMotionGoods typedVal25 = obj.goods;
+                            ShopMotionGoods goods = obj.goods;
                             // The existing goods value is passed into Read, so a repeated field 2
                             // merges into the earlier value instead of replacing it.
-                            global::ProtoBuf.SubItemToken token25 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            typedVal25 = Read(typedVal25, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token25, source);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            goods = Read(goods, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                             // A null result leaves the current goods unchanged rather than
                             // clearing it.
-                            if (typedVal25 != null) { obj.goods = typedVal25; }
+                            if (goods != null) { obj.goods = goods; }
                         }
                         break;
                     case 3:
                         {
                             // equip_list
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            global::System.Collections.Generic.List<Equip> typedSeq26 = obj.equip_list;
-                            if (typedSeq26 == null) { typedSeq26 = new global::System.Collections.Generic.List<Equip>(); }
-                            obj.equip_list = typedSeq26;
+                            global::System.Collections.Generic.List<Equip> list = obj.equip_list;
+                            if (list == null) { list = new global::System.Collections.Generic.List<Equip>(); }
+                            obj.equip_list = list;
 
                             int num3 = source.FieldNumber;
                             do
                             {
-                                global::ProtoBuf.SubItemToken token26 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Equip item26 = Read((Equip)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(token26, source);
-                                typedSeq26.Add(item26);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Equip item = Read((Equip)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while(source.TryReadFieldHeader(num3));
                         }
@@ -197,12 +197,12 @@ namespace proto {
                         {
                             // feed_item
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            Item typedVal27 = obj.feed_item;
-                            global::ProtoBuf.SubItemToken token27 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            typedVal27 = Read(typedVal27, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token27, source);
+                            Item feedItem = obj.feed_item;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            feedItem = Read(feedItem, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                            if (typedVal27 != null) { obj.feed_item = typedVal27; }
+                            if (feedItem != null) { obj.feed_item = feedItem; }
                         }
                         break;
                     case 5:
@@ -213,10 +213,10 @@ namespace proto {
                             // SignedVariant wire type that Write uses for field 5. Without it, -1
                             // would be read back as a large value.
                             source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                            int typedVal28 = obj.pet_ticket;
-                            typedVal28 = source.ReadInt32();
+                            int petTicket = obj.pet_ticket;
+                            petTicket = source.ReadInt32();
 
-                            obj.pet_ticket = typedVal28;
+                            obj.pet_ticket = petTicket;
                             obj.pet_ticketSpecified = true;
                         }
                         break;
@@ -224,17 +224,17 @@ namespace proto {
                         {
                             // pet_list
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            global::System.Collections.Generic.List<Pet> typedSeq29 = obj.pet_list;
-                            if (typedSeq29 == null) { typedSeq29 = new global::System.Collections.Generic.List<Pet>(); }
-                            obj.pet_list = typedSeq29;
+                            global::System.Collections.Generic.List<Pet> list = obj.pet_list;
+                            if (list == null) { list = new global::System.Collections.Generic.List<Pet>(); }
+                            obj.pet_list = list;
 
                             int num4 = source.FieldNumber;
                             do
                             {
-                                global::ProtoBuf.SubItemToken token29 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Pet item29 = Read((Pet)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(token29, source);
-                                typedSeq29.Add(item29);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Pet item = Read((Pet)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while(source.TryReadFieldHeader(num4));
                         }
@@ -243,9 +243,9 @@ namespace proto {
                         {
                             // theme_list
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            global::System.Collections.Generic.List<uint> typedSeq30 = obj.theme_list;
-                            if (typedSeq30 == null) { typedSeq30 = new global::System.Collections.Generic.List<uint>(); }
-                            obj.theme_list = typedSeq30;
+                            global::System.Collections.Generic.List<uint> list = obj.theme_list;
+                            if (list == null) { list = new global::System.Collections.Generic.List<uint>(); }
+                            obj.theme_list = list;
 
                             // Field 7 may arrive in either of two forms. One is unpacked, as one
                             // varint per header. The other is packed, as a single length-delimited
@@ -255,21 +255,21 @@ namespace proto {
                                 int num5;
                                 do
                                 {
-                                    uint item31 = source.ReadUInt32();
-                                    typedSeq30.Add(item31);
+                                    uint item = source.ReadUInt32();
+                                    list.Add(item);
                                 }
                                 while(source.TryReadFieldHeader(num5 = source.FieldNumber));
                             }
                             else
                             {
-                                global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Varints are read until the packed block's length is used up. An
                                 // empty block adds nothing.
                                 while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-                                    uint item32 = source.ReadUInt32();
-                                    typedSeq30.Add(item32);
+                                    uint item = source.ReadUInt32();
+                                    list.Add(item);
                                 }
-                                global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             }
 
                         }
@@ -278,12 +278,12 @@ namespace proto {
                         {
                             // diff_player
                             if(obj == null) { obj = new SHOP_BUY_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            Player typedVal33 = obj.diff_player;
-                            global::ProtoBuf.SubItemToken token33 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            typedVal33 = Read(typedVal33, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token33, source);
+                            Player diffPlayer = obj.diff_player;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            diffPlayer = Read(diffPlayer, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                            if (typedVal33 != null) { obj.diff_player = typedVal33; }
+                            if (diffPlayer != null) { obj.diff_player = diffPlayer; }
                         }
                         break;
                     default:
@@ -348,12 +348,12 @@ namespace proto {
                         {
                             // diff_player
                             if(obj == null) { obj = new SET_PLAYER_NICKNAME_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            Player typedVal2 = obj.diff_player;
-                            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            typedVal2 = Read(typedVal2, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                            Player diffPlayer = obj.diff_player;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            diffPlayer = Read(diffPlayer, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                            if (typedVal2 != null) { obj.diff_player = typedVal2; }
+                            if (diffPlayer != null) { obj.diff_player = diffPlayer; }
                         }
                         break;
                     default:
@@ -375,14 +375,14 @@ namespace proto {
         /// </summary>
         private static void Write(SET_PLAYER_NICKNAME_RSP obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(SET_PLAYER_NICKNAME_RSP)){global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SET_PLAYER_NICKNAME_RSP), obj.GetType());}
 
-            Player typedVal3 = obj.diff_player;
+            Player diffPlayer = obj.diff_player;
 
-            if ((typedVal3 != null))
+            if ((diffPlayer != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(typedVal3, dest);
-                Write(typedVal3, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(diffPlayer, dest);
+                Write(diffPlayer, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
 
 
@@ -395,11 +395,11 @@ namespace proto {
             // but nickname is null, nothing is written.
             if (obj.nicknameSpecified)
             {
-                string typedVal5 = obj.nickname;
-                if (typedVal5 != null)
+                string nickname = obj.nickname;
+                if (nickname != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(typedVal5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(nickname, dest);
                 }
             }
 
@@ -417,12 +417,12 @@ namespace proto {
                         {
                             // nickname
                             if(obj == null) { obj = new SET_PLAYER_NICKNAME_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            string typedVal6 = obj.nickname;
+                            string nickname = obj.nickname;
                             // The value already on obj is discarded here. A string field is
                             // replaced by the last occurrence in the stream, not merged.
-                            typedVal6 = source.ReadString();
+                            nickname = source.ReadString();
 
-                            if (typedVal6 != null) { obj.nickname = typedVal6; }
+                            if (nickname != null) { obj.nickname = nickname; }
                             // The flag is set even though the string is assigned only when
                             // non-null, so a re-write sends the nickname exactly when it was
                             // present in the input.
@@ -444,14 +444,14 @@ namespace proto {
         
         private static void Write(SET_PLAYER_INFO_RSP obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(SET_PLAYER_INFO_RSP)){global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SET_PLAYER_INFO_RSP), obj.GetType());}
 
-            Player typedVal7 = obj.diff_player;
+            Player diffPlayer = obj.diff_player;
 
-            if ((typedVal7 != null))
+            if ((diffPlayer != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(typedVal7, dest);
-                Write(typedVal7, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(diffPlayer, dest);
+                Write(diffPlayer, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
 
 
@@ -468,12 +468,12 @@ namespace proto {
                         {
                             // diff_player
                             if(obj == null) { obj = new SET_PLAYER_INFO_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            Player typedVal9 = obj.diff_player;
-                            global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            typedVal9 = Read(typedVal9, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
+                            Player diffPlayer = obj.diff_player;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            diffPlayer = Read(diffPlayer, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                            if (typedVal9 != null) { obj.diff_player = typedVal9; }
+                            if (diffPlayer != null) { obj.diff_player = diffPlayer; }
                         }
                         break;
                     default:
@@ -499,12 +499,12 @@ namespace proto {
                         {
                             // sex
                             if(obj == null) { obj = new SET_PLAYER_INFO_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            SEX typedVal10 = obj.sex;
+                            SEX sex = obj.sex;
                             // The SEX reader validates the number, so an out-of-range sex aborts
                             // the whole message with an exception rather than being skipped.
-                            typedVal10 = Read(typedVal10, source);
+                            sex = Read(sex, source);
 
-                            obj.sex = typedVal10;
+                            obj.sex = sex;
                             // sexSpecified records that field 1 was present. Without it, the
                             // default MALE (0) could not be told apart from an absent field.
                             obj.sexSpecified = true;
@@ -514,10 +514,10 @@ namespace proto {
                         {
                             // signature
                             if(obj == null) { obj = new SET_PLAYER_INFO_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            string typedVal11 = obj.signature;
-                            typedVal11 = source.ReadString();
+                            string signature = obj.signature;
+                            signature = source.ReadString();
 
-                            if (typedVal11 != null) { obj.signature = typedVal11; }
+                            if (signature != null) { obj.signature = signature; }
                             obj.signatureSpecified = true;
                         }
                         break;
@@ -525,10 +525,10 @@ namespace proto {
                         {
                             // headurl
                             if(obj == null) { obj = new SET_PLAYER_INFO_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            string typedVal12 = obj.headurl;
-                            typedVal12 = source.ReadString();
+                            string headurl = obj.headurl;
+                            headurl = source.ReadString();
 
-                            if (typedVal12 != null) { obj.headurl = typedVal12; }
+                            if (headurl != null) { obj.headurl = headurl; }
                             obj.headurlSpecified = true;
                         }
                         break;
@@ -536,14 +536,14 @@ namespace proto {
                         {
                             // birthday
                             if(obj == null) { obj = new SET_PLAYER_INFO_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            Date typedVal13 = obj.birthday;
-                            global::ProtoBuf.SubItemToken token13 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Date birthday = obj.birthday;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // As with other nested messages, an existing birthday object is merged
                             // into rather than replaced.
-                            typedVal13 = Read(typedVal13, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token13, source);
+                            birthday = Read(birthday, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                            if (typedVal13 != null) { obj.birthday = typedVal13; }
+                            if (birthday != null) { obj.birthday = birthday; }
                         }
                         break;
                     default:
@@ -565,43 +565,43 @@ namespace proto {
             // why no WriteFieldHeader call appears here.
             if (obj.sexSpecified)
             {
-                SEX typedVal14 = obj.sex;
-                Write(typedVal14, dest);
+                SEX sex = obj.sex;
+                Write(sex, dest);
             }
 
 
             if (obj.signatureSpecified)
             {
-                string typedVal15 = obj.signature;
-                if (typedVal15 != null)
+                string signature = obj.signature;
+                if (signature != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(typedVal15, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(signature, dest);
                 }
             }
 
 
             if (obj.headurlSpecified)
             {
-                string typedVal16 = obj.headurl;
-                if (typedVal16 != null)
+                string headurl = obj.headurl;
+                if (headurl != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(typedVal16, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(headurl, dest);
                 }
             }
 
 
             // birthday has no Specified flag, so a null reference is the only way for this field
             // to be omitted.
-            Date typedVal17 = obj.birthday;
+            Date birthday = obj.birthday;
 
-            if ((typedVal17 != null))
+            if ((birthday != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token18 = global::ProtoBuf.ProtoWriter.StartSubItem(typedVal17, dest);
-                Write(typedVal17, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token18, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(birthday, dest);
+                Write(birthday, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
 
 
@@ -614,54 +614,54 @@ namespace proto {
             // must decode them the same way, or a negative value will come back wrong.
             if (obj.arena_gradeSpecified)
             {
-                int typedVal26 = obj.arena_grade;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedVal26, dest);
+                int arenaGrade = obj.arena_grade;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(arenaGrade, dest);
             }
 
 
             if((obj.pet_list != null))
             {
-                global::System.Collections.Generic.List<Pet> typedSeq27 = obj.pet_list;
-                for (int index28=0; index28<typedSeq27.Count; index28++)
+                global::System.Collections.Generic.List<Pet> list = obj.pet_list;
+                for (int index=0; index<list.Count; index++)
                 {
-                    Pet item29 = typedSeq27[index28];
+                    Pet item = list[index];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token30 = global::ProtoBuf.ProtoWriter.StartSubItem(item29, dest);
-                    Write(item29, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token30, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
 
             if((obj.equip_list != null))
             {
-                global::System.Collections.Generic.List<Equip> typedSeq31 = obj.equip_list;
-                for (int index32=0; index32<typedSeq31.Count; index32++)
+                global::System.Collections.Generic.List<Equip> list = obj.equip_list;
+                for (int index=0; index<list.Count; index++)
                 {
-                    Equip item33 = typedSeq31[index32];
+                    Equip item = list[index];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token34 = global::ProtoBuf.ProtoWriter.StartSubItem(item33, dest);
-                    Write(item33, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token34, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
 
             if((obj.theme_list != null))
             {
-                global::System.Collections.Generic.List<uint> typedSeq35 = obj.theme_list;
-                for (int index36=0; index36<typedSeq35.Count; index36++)
+                global::System.Collections.Generic.List<uint> list = obj.theme_list;
+                for (int index=0; index<list.Count; index++)
                 {
-                    uint item37 = typedSeq35[index36];
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteUInt32(item37, dest);
+                    uint item = list[index];
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
                 }
             }
 
 
             if (obj.equip_pieceSpecified)
             {
-                int typedVal38 = obj.equip_piece;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedVal38, dest);
+                int equipPiece = obj.equip_piece;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(equipPiece, dest);
             }
 
 
@@ -710,10 +710,10 @@ namespace proto {
                         {
                             // id
                             if(obj == null) { obj = new SHOP_BUY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            uint typedVal39 = obj.id;
-                            typedVal39 = source.ReadUInt32();
+                            uint id = obj.id;
+                            id = source.ReadUInt32();
 
-                            obj.id = typedVal39;
+                            obj.id = id;
                             obj.idSpecified = true;
                         }
                         break;
@@ -721,13 +721,13 @@ namespace proto {
                         {
                             // price_idx
                             if(obj == null) { obj = new SHOP_BUY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            int typedVal40 = obj.price_idx;
+                            int priceIdx = obj.price_idx;
                             // price_idx and amount are plain varints, not zigzag, which matches
                             // how Write encodes them with WireType.Variant. A negative int32 sent
                             // this way takes ten bytes on the wire.
-                            typedVal40 = source.ReadInt32();
+                            priceIdx = source.ReadInt32();
 
-                            obj.price_idx = typedVal40;
+                            obj.price_idx = priceIdx;
                             obj.price_idxSpecified = true;
                         }
                         break;
@@ -735,10 +735,10 @@ namespace proto {
                         {
                             // amount
                             if(obj == null) { obj = new SHOP_BUY_REQ(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            int typedVal41 = obj.amount;
-                            typedVal41 = source.ReadInt32();
+                            int amount = obj.amount;
+                            amount = source.ReadInt32();
 
-                            obj.amount = typedVal41;
+                            obj.amount = amount;
                             obj.amountSpecified = true;
                         }
                         break;
@@ -759,26 +759,26 @@ namespace proto {
 
             if (obj.idSpecified)
             {
-                uint typedVal42 = obj.id;
+                uint id = obj.id;
                 // id is unsigned, so values up to uint.MaxValue are carried as a varint of at most
                 // five bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteUInt32(typedVal42, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
             }
 
 
             if (obj.price_idxSpecified)
             {
-                int typedVal43 = obj.price_idx;
+                int priceIdx = obj.price_idx;
                 // Plain Variant with WriteInt32 sign-extends a negative value, so -1 is written as
                 // ten bytes rather than one.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedVal43, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(priceIdx, dest);
             }
 
 
             if (obj.amountSpecified)
             {
-                int typedVal44 = obj.amount;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(typedVal44, dest);
+                int amount = obj.amount;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(amount, dest);
             }
 
 
@@ -797,17 +797,17 @@ namespace proto {
                             if(obj == null) { obj = new SET_MAIL_READ_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                             // Consecutive field-1 entries are read as elements of res_list, in the
                             // same way as res_list in SHOP_BUY_RSP.
-                            global::System.Collections.Generic.List<Res> typedSeq45 = obj.res_list;
-                            if (typedSeq45 == null) { typedSeq45 = new global::System.Collections.Generic.List<Res>(); }
-                            obj.res_list = typedSeq45;
+                            global::System.Collections.Generic.List<Res> list = obj.res_list;
+                            if (list == null) { list = new global::System.Collections.Generic.List<Res>(); }
+                            obj.res_list = list;
 
                             int num2 = source.FieldNumber;
                             do
                             {
-                                global::ProtoBuf.SubItemToken token45 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Res item45 = Read((Res)null, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(token45, source);
-                                typedSeq45.Add(item45);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Res item = Read((Res)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while(source.TryReadFieldHeader(num2));
                         }
@@ -816,12 +816,12 @@ namespace proto {
                         {
                             // diff_player
                             if(obj == null) { obj = new SET_MAIL_READ_RSP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                            Player typedVal46 = obj.diff_player;
-                            global::ProtoBuf.SubItemToken token46 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            typedVal46 = Read(typedVal46, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token46, source);
+                            Player diffPlayer = obj.diff_player;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            diffPlayer = Read(diffPlayer, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                            if (typedVal46 != null) { obj.diff_player = typedVal46; }
+                            if (diffPlayer != null) { obj.diff_player = diffPlayer; }
                         }
                         break;
                     default:
